@@ -1,0 +1,47 @@
+namespace ZalsaRen.WebService.WsAccurint {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class ContactCardReportResponse : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private ResponseHeader headerField;
+        
+        private ContactCardReportIndividual individualField;
+        
+        /// <remarks/>
+        public ResponseHeader Header {
+            get {
+                return this.headerField;
+            }
+            set {
+                this.headerField = value;
+                this.RaisePropertyChanged("Header");
+            }
+        }
+        
+        /// <remarks/>
+        public ContactCardReportIndividual Individual {
+            get {
+                return this.individualField;
+            }
+            set {
+                this.individualField = value;
+                this.RaisePropertyChanged("Individual");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

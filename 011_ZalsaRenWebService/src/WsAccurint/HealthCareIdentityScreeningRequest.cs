@@ -1,0 +1,46 @@
+namespace ZalsaRen.WebService.WsAccurint {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="HealthCareIdentityScreeningRequest", WrapperNamespace="http://webservices.melromex.com/WsAccurint", IsWrapped=true)]
+    public class HealthCareIdentityScreeningRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/WsAccurint", Order=0)]
+        public ZalsaRen.WebService.WsAccurint.User User;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/WsAccurint", Order=1)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Item", IsNullable=false)]
+        public string[] RemoteLocations;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/WsAccurint", Order=2)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public ZalsaRen.WebService.WsAccurint.ServiceLocation[] ServiceLocations;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/WsAccurint", Order=3)]
+        public ZalsaRen.WebService.WsAccurint.HealthCareIdentityScreeningOption Options;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/WsAccurint", Order=4)]
+        public ZalsaRen.WebService.WsAccurint.HealthCareIdentityScreeningSearchBy SearchBy;
+        
+        /// <remarks/>
+        public HealthCareIdentityScreeningRequest() {
+        }
+        
+        /// <remarks/>
+        public HealthCareIdentityScreeningRequest(ZalsaRen.WebService.WsAccurint.User User, string[] RemoteLocations, ZalsaRen.WebService.WsAccurint.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsAccurint.HealthCareIdentityScreeningOption Options, ZalsaRen.WebService.WsAccurint.HealthCareIdentityScreeningSearchBy SearchBy) {
+            this.User = User;
+            this.RemoteLocations = RemoteLocations;
+            this.ServiceLocations = ServiceLocations;
+            this.Options = Options;
+            this.SearchBy = SearchBy;
+        }
+    }
+}

@@ -1,0 +1,251 @@
+namespace ZalsaRen.WebService.WsAccurint {
+    using System;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.ComponentModel;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class LaborAction_EBSAOption : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private bool blindField;
+
+        private bool blindFieldSpecified;
+
+        private bool encryptField;
+
+        private bool encryptFieldSpecified;
+
+        private string intendedUseField;
+
+        private bool strictMatchField;
+
+        private bool strictMatchFieldSpecified;
+
+        private int maxResultsField;
+
+        private bool maxResultsFieldSpecified;
+
+        private bool useNicknamesField;
+
+        private bool includeAlsoFoundField;
+
+        private bool usePhoneticsField;
+
+        private int returnCountField;
+
+        private bool returnCountFieldSpecified;
+
+        private int startingRecordField;
+
+        private bool startingRecordFieldSpecified;
+
+        public LaborAction_EBSAOption() {
+            this.useNicknamesField = true;
+            this.includeAlsoFoundField = false;
+            this.usePhoneticsField = false;
+        }
+
+        /// <remarks/>
+        public bool Blind {
+            get {
+                return this.blindField;
+            }
+            set {
+                this.blindField = value;
+                this.RaisePropertyChanged("Blind");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BlindSpecified {
+            get {
+                return this.blindFieldSpecified;
+            }
+            set {
+                this.blindFieldSpecified = value;
+                this.RaisePropertyChanged("BlindSpecified");
+            }
+        }
+
+        /// <remarks/>
+        public bool Encrypt {
+            get {
+                return this.encryptField;
+            }
+            set {
+                this.encryptField = value;
+                this.RaisePropertyChanged("Encrypt");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EncryptSpecified {
+            get {
+                return this.encryptFieldSpecified;
+            }
+            set {
+                this.encryptFieldSpecified = value;
+                this.RaisePropertyChanged("EncryptSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        public string IntendedUse {
+            get {
+                return this.intendedUseField;
+            }
+            set {
+                this.intendedUseField = value;
+                this.RaisePropertyChanged("IntendedUse");
+            }
+        }
+        
+        /// <remarks/>
+        public bool StrictMatch {
+            get {
+                return this.strictMatchField;
+            }
+            set {
+                this.strictMatchField = value;
+                this.RaisePropertyChanged("StrictMatch");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool StrictMatchSpecified {
+            get {
+                return this.strictMatchFieldSpecified;
+            }
+            set {
+                this.strictMatchFieldSpecified = value;
+                this.RaisePropertyChanged("StrictMatchSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        public int MaxResults {
+            get {
+                return this.maxResultsField;
+            }
+            set {
+                this.maxResultsField = value;
+                this.RaisePropertyChanged("MaxResults");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MaxResultsSpecified {
+            get {
+                return this.maxResultsFieldSpecified;
+            }
+            set {
+                this.maxResultsFieldSpecified = value;
+                this.RaisePropertyChanged("MaxResultsSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(true)]
+        public bool UseNicknames {
+            get {
+                return this.useNicknamesField;
+            }
+            set {
+                this.useNicknamesField = value;
+                this.RaisePropertyChanged("UseNicknames");
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(false)]
+        public bool IncludeAlsoFound {
+            get {
+                return this.includeAlsoFoundField;
+            }
+            set {
+                this.includeAlsoFoundField = value;
+                this.RaisePropertyChanged("IncludeAlsoFound");
+            }
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(false)]
+        public bool UsePhonetics {
+            get {
+                return this.usePhoneticsField;
+            }
+            set {
+                this.usePhoneticsField = value;
+                this.RaisePropertyChanged("UsePhonetics");
+            }
+        }
+        
+        /// <remarks/>
+        public int ReturnCount {
+            get {
+                return this.returnCountField;
+            }
+            set {
+                this.returnCountField = value;
+                this.RaisePropertyChanged("ReturnCount");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ReturnCountSpecified {
+            get {
+                return this.returnCountFieldSpecified;
+            }
+            set {
+                this.returnCountFieldSpecified = value;
+                this.RaisePropertyChanged("ReturnCountSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        public int StartingRecord {
+            get {
+                return this.startingRecordField;
+            }
+            set {
+                this.startingRecordField = value;
+                this.RaisePropertyChanged("StartingRecord");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool StartingRecordSpecified {
+            get {
+                return this.startingRecordFieldSpecified;
+            }
+            set {
+                this.startingRecordFieldSpecified = value;
+                this.RaisePropertyChanged("StartingRecordSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

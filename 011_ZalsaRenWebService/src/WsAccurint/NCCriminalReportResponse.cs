@@ -1,0 +1,45 @@
+namespace ZalsaRen.WebService.WsAccurint {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class NCCriminalReportResponse : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private ResponseHeader headerField;
+        
+        private PRINONORResponse prinoNorField;
+        
+        public ResponseHeader Header {
+            get {
+                return this.headerField;
+            }
+            set {
+                this.headerField = value;
+                this.RaisePropertyChanged("Header");
+            }
+        }
+        
+        public PRINONORResponse PRINONOR {
+            get {
+                return this.prinoNorField;
+            }
+            set {
+                this.prinoNorField = value;
+                this.RaisePropertyChanged("PRINONOR");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

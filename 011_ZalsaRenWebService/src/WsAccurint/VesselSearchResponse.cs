@@ -1,0 +1,93 @@
+using System.Xml.Serialization;
+using System;
+
+
+namespace ZalsaRen.WebService.WsAccurint
+{
+    // Generated
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://services.vesselsearch.example/WsAccurint")]
+    public class VesselSearchResponse : object, System.ComponentModel.INotifyPropertyChanged
+    {
+
+        private ResponseHeader headerField;
+
+        private int recordCountField;
+
+        private bool recordCountFieldSpecified;
+
+        private VesselRecord[] recordsField;
+
+        /// <remarks/>
+        public ResponseHeader Header
+        {
+            get
+            {
+                return this.headerField;
+            }
+            set
+            {
+                this.headerField = value;
+                this.RaisePropertyChanged("Header");
+            }
+        }
+
+        /// <remarks/>
+        public int RecordCount
+        {
+            get
+            {
+                return this.recordCountField;
+            }
+            set
+            {
+                this.recordCountField = value;
+                this.RaisePropertyChanged("RecordCount");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RecordCountSpecified
+        {
+            get
+            {
+                return this.recordCountFieldSpecified;
+            }
+            set
+            {
+                this.recordCountFieldSpecified = value;
+                this.RaisePropertyChanged("RecordCountSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Record", IsNullable=false)]
+        public VesselRecord[] Records
+        {
+            get
+            {
+                return this.recordsField;
+            }
+            set
+            {
+                this.recordsField = value;
+                this.RaisePropertyChanged("Records");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

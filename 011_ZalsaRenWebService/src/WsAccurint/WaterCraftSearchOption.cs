@@ -1,0 +1,194 @@
+namespace ZalsaRen.WebService.WsAccurint {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [
+        System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    [System.ComponentModel.DesignerCategory("code")]
+    public class WaterCraftSearchOption : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private bool blindField;
+        
+        private bool blindFieldSpecified;
+        
+        private bool encryptField;
+        
+        private bool encryptFieldSpecified;
+        
+        private string intendedUseField;
+        
+        private bool strictMatchField;
+        
+        private bool strictMatchFieldSpecified;
+        
+        private int maxResultsField;
+        
+        private bool maxResultsFieldSpecified;
+        
+        private int returnCountField;
+        
+        private int startingRecordField;
+        
+        private bool usePhoneticsField;
+        
+        public WaterCraftSearchOption() {
+            this.returnCountField = 10;
+            this.startingRecordField = 1;
+            this.usePhoneticsField = false;
+        }
+        
+        /// <remarks/>
+        public bool Blind {
+            get {
+                return this.blindField;
+            }
+            set {
+                this.blindField = value;
+                this.RaisePropertyChanged("Blind");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BlindSpecified {
+            get {
+                return this.blindFieldSpecified;
+            }
+            set {
+                this.blindFieldSpecified = value;
+                this.RaisePropertyChanged("BlindSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        public bool Encrypt {
+            get {
+                return this.encryptField;
+            }
+            set {
+                this.encryptField = value;
+                this.RaisePropertyChanged("Encrypt");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EncryptSpecified {
+            get {
+                return this.encryptFieldSpecified;
+            }
+            set {
+                this.encryptFieldSpecified = value;
+                this.RaisePropertyChanged("EncryptSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        public string IntendedUse {
+            get {
+                return this.intendedUseField;
+            }
+            set {
+                this.intendedUseField = value;
+                this.RaisePropertyChanged("IntendedUse");
+            }
+        }
+        
+        /// <remarks/>
+        public bool StrictMatch {
+            get {
+                return this.strictMatchField;
+            }
+            set {
+                this.strictMatchField = value;
+                this.RaisePropertyChanged("StrictMatch");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool StrictMatchSpecified {
+            get {
+                return this.strictMatchFieldSpecified;
+            }
+            set {
+                this.strictMatchFieldSpecified = value;
+                this.RaisePropertyChanged("StrictMatchSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        public int MaxResults {
+            get {
+                return this.maxResultsField;
+            }
+            set {
+                this.maxResultsField = value;
+                this.RaisePropertyChanged("MaxResults");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MaxResultsSpecified {
+            get {
+                return this.maxResultsFieldSpecified;
+            }
+            set {
+                this.maxResultsFieldSpecified = value;
+                this.RaisePropertyChanged("MaxResultsSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(10)]
+        public int ReturnCount {
+            get {
+                return this.returnCountField;
+            }
+            set {
+                this.returnCountField = value;
+                this.RaisePropertyChanged("ReturnCount");
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(1)]
+        public int StartingRecord {
+            get {
+                return this.startingRecordField;
+            }
+            set {
+                this.startingRecordField = value;
+                this.RaisePropertyChanged("StartingRecord");
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(false)]
+        public bool UsePhonetics {
+            get {
+                return this.usePhoneticsField;
+            }
+            set {
+                this.usePhoneticsField = value;
+                this.RaisePropertyChanged("UsePhonetics");
+            }
+        }
+        
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

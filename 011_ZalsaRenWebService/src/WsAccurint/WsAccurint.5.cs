@@ -1,0 +1,1252 @@
+namespace ZalsaRen.WebService.WsAccurint {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class CompReportResponse : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private ResponseHeader headerField;
+        
+        private CodeMap[] messagesField;
+        
+        private CompReportIndividual individualField;
+        
+        private string pdfField;
+        
+        /// <remarks/>
+        public ResponseHeader Header {
+            get {
+                return this.headerField;
+            }
+            set {
+                this.headerField = value;
+                this.RaisePropertyChanged("Header");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Message", IsNullable=false)]
+        public CodeMap[] Messages {
+            get {
+                return this.messagesField;
+            }
+            set {
+                this.messagesField = value;
+                this.RaisePropertyChanged("Messages");
+            }
+        }
+        
+        /// <remarks/>
+        public CompReportIndividual Individual {
+            get {
+                return this.individualField;
+            }
+            set {
+                this.individualField = value;
+                this.RaisePropertyChanged("Individual");
+            }
+        }
+        
+        /// <remarks/>
+        public string Pdf {
+            get {
+                return this.pdfField;
+            }
+            set {
+                this.pdfField = value;
+                this.RaisePropertyChanged("Pdf");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class CompReportIndividual : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string uniqueIdField;
+        
+        private string probabilityField;
+        
+        private bool hasCriminalConvictionField;
+        
+        private bool hasCriminalConvictionFieldSpecified;
+        
+        private string criminalConvictionIdField;
+        
+        private bool isSexualOffenderField;
+        
+        private bool isSexualOffenderFieldSpecified;
+        
+        private string sexualOffenderIdField;
+        
+        private bool hasConcealedWeaponField;
+        
+        private bool hasConcealedWeaponFieldSpecified;
+        
+        private string concealedWeaponIdField;
+        
+        private bool hasBankruptcyField;
+        
+        private bool hasBankruptcyFieldSpecified;
+        
+        private bool hasPropertyField;
+        
+        private bool hasPropertyFieldSpecified;
+        
+        private bool hasCorporateAffiliationField;
+        
+        private bool hasCorporateAffiliationFieldSpecified;
+        
+        private SexOffReportRecord[] sexualOffensesField;
+        
+        private CivilCourtReportRecord[] civilCourtRecordsField;
+        
+        private AircraftReportRecord[] aircraftsField;
+        
+        private AccidentReportRecord[] accidentsField;
+        
+        private MotorVehicleReport2Record[] vehiclesField;
+        
+        private MotorVehicleReport2Record[] realTimeVehiclesField;
+        
+        private GlobalWatchListSearchRecord[] globalWatchListsField;
+        
+        private FictitiousBusinessSearchRecord[] fictitiousBusinessesField;
+        
+        private ForeclosureSearchRecord[] noticesOfDefaultsField;
+        
+        private UCCReport2Record[] uCCFilingsField;
+        
+        private CrimReportRecord[] criminalRecordsField;
+        
+        private MatrixCrimReportRecord[] criminalHistoriesField;
+        
+        private BpsReportImposter[] impostersField;
+        
+        private BpsReportIdentity[] aKAsField;
+        
+        private BpsReportAddressEx[] bpsReportAddressesField;
+        
+        private BpsReportOldPhone[] oldPhonesField;
+        
+        private BpsReportAssociate[] associatesField;
+        
+        private BankruptcyReport2Record[] bankruptciesField;
+        
+        private BpsCorpAffiliation[] corporateAffiliationsField;
+        
+        private BpsFAACertification[] fAACertificationsField;
+        
+        private PropertyReport2Record[] propertiesField;
+        
+        private Neighbor[] historicalNeighborsField;
+        
+        private Neighbor[] neighborsField;
+        
+        private LienJudgmentReportRecord[] liensJudgmentsField;
+        
+        private BpsReportRelative[] relativesField;
+        
+        private ProfessionalLicenseRecord[] professionalLicensesField;
+        
+        private ProviderRecord[] providersField;
+        
+        private SanctionRecord[] sanctionsField;
+        
+        private DEAControlledSubstanceSearch2Record[] controlledSubstancesField;
+        
+        private VoterReport2Record[] voterRegistrationsField;
+        
+        private HuntFishRecord[] huntingFishingLicensesField;
+        
+        private WeaponRecord[] weaponPermitsField;
+        
+        private FirearmRecord[] firearmExplosivesField;
+        
+        private WaterCraftReport2Record[] waterCraftsField;
+        
+        private BpsPeopleAtWorkRecord[] peopleAtWorksField;
+        
+        private SourceSection[] sourcesField;
+        
+        private string[] superiorLiensField;
+        
+        private ForeclosureReportRecord[] foreclosuresField;
+        
+        private BpsReportPhonesPlusRecord[] phonesPlusesField;
+        
+        private BpsReportBestInfo bestInfoField;
+        
+        private EmailSearchRecord[] emailAddressesField;
+        
+        private BpsReportUtilityData[] utilitiesDataField;
+        
+        private BpsProgressivePhones[] progressivePhonesField;
+        
+        private PossibleStudentInformation possibleStudentInformationField;
+        
+        private StudentRecord[] possibleStudentRecordsField;
+        
+        private FDNSearchRecord[] fDNRecordsField;
+        
+        /// <remarks/>
+        public string UniqueId {
+            get {
+                return this.uniqueIdField;
+            }
+            set {
+                this.uniqueIdField = value;
+                this.RaisePropertyChanged("UniqueId");
+            }
+        }
+        
+        /// <remarks/>
+        public string Probability {
+            get {
+                return this.probabilityField;
+            }
+            set {
+                this.probabilityField = value;
+                this.RaisePropertyChanged("Probability");
+            }
+        }
+        
+        /// <remarks/>
+        public bool HasCriminalConviction {
+            get {
+                return this.hasCriminalConvictionField;
+            }
+            set {
+                this.hasCriminalConvictionField = value;
+                this.RaisePropertyChanged("HasCriminalConviction");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool HasCriminalConvictionSpecified {
+            get {
+                return this.hasCriminalConvictionFieldSpecified;
+            }
+            set {
+                this.hasCriminalConvictionFieldSpecified = value;
+                this.RaisePropertyChanged("HasCriminalConvictionSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        public string CriminalConvictionId {
+            get {
+                return this.criminalConvictionIdField;
+            }
+            set {
+                this.criminalConvictionIdField = value;
+                this.RaisePropertyChanged("CriminalConvictionId");
+            }
+        }
+        
+        /// <remarks/>
+        public bool IsSexualOffender {
+            get {
+                return this.isSexualOffenderField;
+            }
+            set {
+                this.isSexualOffenderField = value;
+                this.RaisePropertyChanged("IsSexualOffender");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsSexualOffenderSpecified {
+            get {
+                return this.isSexualOffenderFieldSpecified;
+            }
+            set {
+                this.isSexualOffenderFieldSpecified = value;
+                this.RaisePropertyChanged("IsSexualOffenderSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        public string SexualOffenderId {
+            get {
+                return this.sexualOffenderIdField;
+            }
+            set {
+                this.sexualOffenderIdField = value;
+                this.RaisePropertyChanged("SexualOffenderId");
+            }
+        }
+        
+        /// <remarks/>
+        public bool HasConcealedWeapon {
+            get {
+                return this.hasConcealedWeaponField;
+            }
+            set {
+                this.hasConcealedWeaponField = value;
+                this.RaisePropertyChanged("HasConcealedWeapon");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool HasConcealedWeaponSpecified {
+            get {
+                return this.hasConcealedWeaponFieldSpecified;
+            }
+            set {
+                this.hasConcealedWeaponFieldSpecified = value;
+                this.RaisePropertyChanged("HasConcealedWeaponSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        public string ConcealedWeaponId {
+            get {
+                return this.concealedWeaponIdField;
+            }
+            set {
+                this.concealedWeaponIdField = value;
+                this.RaisePropertyChanged("ConcealedWeaponId");
+            }
+        }
+        
+        /// <remarks/>
+        public bool HasBankruptcy {
+            get {
+                return this.hasBankruptcyField;
+            }
+            set {
+                this.hasBankruptcyField = value;
+                this.RaisePropertyChanged("HasBankruptcy");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool HasBankruptcySpecified {
+            get {
+                return this.hasBankruptcyFieldSpecified;
+            }
+            set {
+                this.hasBankruptcyFieldSpecified = value;
+                this.RaisePropertyChanged("HasBankruptcySpecified");
+            }
+        }
+        
+        /// <remarks/>
+        public bool HasProperty {
+            get {
+                return this.hasPropertyField;
+            }
+            set {
+                this.hasPropertyField = value;
+                this.RaisePropertyChanged("HasProperty");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool HasPropertySpecified {
+            get {
+                return this.hasPropertyFieldSpecified;
+            }
+            set {
+                this.hasPropertyFieldSpecified = value;
+                this.RaisePropertyChanged("HasPropertySpecified");
+            }
+        }
+        
+        /// <remarks/>
+        public bool HasCorporateAffiliation {
+            get {
+                return this.hasCorporateAffiliationField;
+            }
+            set {
+                this.hasCorporateAffiliationField = value;
+                this.RaisePropertyChanged("HasCorporateAffiliation");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool HasCorporateAffiliationSpecified {
+            get {
+                return this.hasCorporateAffiliationFieldSpecified;
+            }
+            set {
+                this.hasCorporateAffiliationFieldSpecified = value;
+                this.RaisePropertyChanged("HasCorporateAffiliationSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("SexualOffense", IsNullable=false)]
+        public SexOffReportRecord[] SexualOffenses {
+            get {
+                return this.sexualOffensesField;
+            }
+            set {
+                this.sexualOffensesField = value;
+                this.RaisePropertyChanged("SexualOffenses");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("CivilCourt", IsNullable=false)]
+        public CivilCourtReportRecord[] CivilCourtRecords {
+            get {
+                return this.civilCourtRecordsField;
+            }
+            set {
+                this.civilCourtRecordsField = value;
+                this.RaisePropertyChanged("CivilCourtRecords");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Aircraft", IsNullable=false)]
+        public AircraftReportRecord[] Aircrafts {
+            get {
+                return this.aircraftsField;
+            }
+            set {
+                this.aircraftsField = value;
+                this.RaisePropertyChanged("Aircrafts");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Accident", IsNullable=false)]
+        public AccidentReportRecord[] Accidents {
+            get {
+                return this.accidentsField;
+            }
+            set {
+                this.accidentsField = value;
+                this.RaisePropertyChanged("Accidents");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Vehicle", IsNullable=false)]
+        public MotorVehicleReport2Record[] Vehicles {
+            get {
+                return this.vehiclesField;
+            }
+            set {
+                this.vehiclesField = value;
+                this.RaisePropertyChanged("Vehicles");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("RealTimeVehicle", IsNullable=false)]
+        public MotorVehicleReport2Record[] RealTimeVehicles {
+            get {
+                return this.realTimeVehiclesField;
+            }
+            set {
+                this.realTimeVehiclesField = value;
+                this.RaisePropertyChanged("RealTimeVehicles");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("GlobalWatchList", IsNullable=false)]
+        public GlobalWatchListSearchRecord[] GlobalWatchLists {
+            get {
+                return this.globalWatchListsField;
+            }
+            set {
+                this.globalWatchListsField = value;
+                this.RaisePropertyChanged("GlobalWatchLists");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("FictitiousBusiness", IsNullable=false)]
+        public FictitiousBusinessSearchRecord[] FictitiousBusinesses {
+            get {
+                return this.fictitiousBusinessesField;
+            }
+            set {
+                this.fictitiousBusinessesField = value;
+                this.RaisePropertyChanged("FictitiousBusinesses");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("NoticeOfDefaults", IsNullable=false)]
+        public ForeclosureSearchRecord[] NoticesOfDefaults {
+            get {
+                return this.noticesOfDefaultsField;
+            }
+            set {
+                this.noticesOfDefaultsField = value;
+                this.RaisePropertyChanged("NoticesOfDefaults");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("UCCFiling", IsNullable=false)]
+        public UCCReport2Record[] UCCFilings {
+            get {
+                return this.uCCFilingsField;
+            }
+            set {
+                this.uCCFilingsField = value;
+                this.RaisePropertyChanged("UCCFilings");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Criminal", IsNullable=false)]
+        public CrimReportRecord[] CriminalRecords {
+            get {
+                return this.criminalRecordsField;
+            }
+            set {
+                this.criminalRecordsField = value;
+                this.RaisePropertyChanged("CriminalRecords");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("CriminalHistory", IsNullable=false)]
+        public MatrixCrimReportRecord[] CriminalHistories {
+            get {
+                return this.criminalHistoriesField;
+            }
+            set {
+                this.criminalHistoriesField = value;
+                this.RaisePropertyChanged("CriminalHistories");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Imposter", IsNullable=false)]
+        public BpsReportImposter[] Imposters {
+            get {
+                return this.impostersField;
+            }
+            set {
+                this.impostersField = value;
+                this.RaisePropertyChanged("Imposters");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Identity", IsNullable=false)]
+        public BpsReportIdentity[] AKAs {
+            get {
+                return this.aKAsField;
+            }
+            set {
+                this.aKAsField = value;
+                this.RaisePropertyChanged("AKAs");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("BpsReportAddress", IsNullable=false)]
+        public BpsReportAddressEx[] BpsReportAddresses {
+            get {
+                return this.bpsReportAddressesField;
+            }
+            set {
+                this.bpsReportAddressesField = value;
+                this.RaisePropertyChanged("BpsReportAddresses");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("OldPhone", IsNullable=false)]
+        public BpsReportOldPhone[] OldPhones {
+            get {
+                return this.oldPhonesField;
+            }
+            set {
+                this.oldPhonesField = value;
+                this.RaisePropertyChanged("OldPhones");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Associate", IsNullable=false)]
+        public BpsReportAssociate[] Associates {
+            get {
+                return this.associatesField;
+            }
+            set {
+                this.associatesField = value;
+                this.RaisePropertyChanged("Associates");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Bankruptcy", IsNullable=false)]
+        public BankruptcyReport2Record[] Bankruptcies {
+            get {
+                return this.bankruptciesField;
+            }
+            set {
+                this.bankruptciesField = value;
+                this.RaisePropertyChanged("Bankruptcies");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Affiliation", IsNullable=false)]
+        public BpsCorpAffiliation[] CorporateAffiliations {
+            get {
+                return this.corporateAffiliationsField;
+            }
+            set {
+                this.corporateAffiliationsField = value;
+                this.RaisePropertyChanged("CorporateAffiliations");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Certification", IsNullable=false)]
+        public BpsFAACertification[] FAACertifications {
+            get {
+                return this.fAACertificationsField;
+            }
+            set {
+                this.fAACertificationsField = value;
+                this.RaisePropertyChanged("FAACertifications");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public PropertyReport2Record[] Properties {
+            get {
+                return this.propertiesField;
+            }
+            set {
+                this.propertiesField = value;
+                this.RaisePropertyChanged("Properties");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Neighborhood", IsNullable=false)]
+        public Neighbor[] HistoricalNeighbors {
+            get {
+                return this.historicalNeighborsField;
+            }
+            set {
+                this.historicalNeighborsField = value;
+                this.RaisePropertyChanged("HistoricalNeighbors");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Neighborhood", IsNullable=false)]
+        public Neighbor[] Neighbors {
+            get {
+                return this.neighborsField;
+            }
+            set {
+                this.neighborsField = value;
+                this.RaisePropertyChanged("Neighbors");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("LienJudgment", IsNullable=false)]
+        public LienJudgmentReportRecord[] LiensJudgments {
+            get {
+                return this.liensJudgmentsField;
+            }
+            set {
+                this.liensJudgmentsField = value;
+                this.RaisePropertyChanged("LiensJudgments");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Relative", IsNullable=false)]
+        public BpsReportRelative[] Relatives {
+            get {
+                return this.relativesField;
+            }
+            set {
+                this.relativesField = value;
+                this.RaisePropertyChanged("Relatives");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("ProfessionalLicense", IsNullable=false)]
+        public ProfessionalLicenseRecord[] ProfessionalLicenses {
+            get {
+                return this.professionalLicensesField;
+            }
+            set {
+                this.professionalLicensesField = value;
+                this.RaisePropertyChanged("ProfessionalLicenses");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Provider", IsNullable=false)]
+        public ProviderRecord[] Providers {
+            get {
+                return this.providersField;
+            }
+            set {
+                this.providersField = value;
+                this.RaisePropertyChanged("Providers");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Sanction", IsNullable=false)]
+        public SanctionRecord[] Sanctions {
+            get {
+                return this.sanctionsField;
+            }
+            set {
+                this.sanctionsField = value;
+                this.RaisePropertyChanged("Sanctions");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("ControlledSubstance", IsNullable=false)]
+        public DEAControlledSubstanceSearch2Record[] ControlledSubstances {
+            get {
+                return this.controlledSubstancesField;
+            }
+            set {
+                this.controlledSubstancesField = value;
+                this.RaisePropertyChanged("ControlledSubstances");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("VoterRegistration", IsNullable=false)]
+        public VoterReport2Record[] VoterRegistrations {
+            get {
+                return this.voterRegistrationsField;
+            }
+            set {
+                this.voterRegistrationsField = value;
+                this.RaisePropertyChanged("VoterRegistrations");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("HuntingFishingLicense", IsNullable=false)]
+        public HuntFishRecord[] HuntingFishingLicenses {
+            get {
+                return this.huntingFishingLicensesField;
+            }
+            set {
+                this.huntingFishingLicensesField = value;
+                this.RaisePropertyChanged("HuntingFishingLicenses");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("WeaponPermit", IsNullable=false)]
+        public WeaponRecord[] WeaponPermits {
+            get {
+                return this.weaponPermitsField;
+            }
+            set {
+                this.weaponPermitsField = value;
+                this.RaisePropertyChanged("WeaponPermits");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("FirearmExplosive", IsNullable=false)]
+        public FirearmRecord[] FirearmExplosives {
+            get {
+                return this.firearmExplosivesField;
+            }
+            set {
+                this.firearmExplosivesField = value;
+                this.RaisePropertyChanged("FirearmExplosives");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("WaterCraft", IsNullable=false)]
+        public WaterCraftReport2Record[] WaterCrafts {
+            get {
+                return this.waterCraftsField;
+            }
+            set {
+                this.waterCraftsField = value;
+                this.RaisePropertyChanged("WaterCrafts");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("PeopleAtWork", IsNullable=false)]
+        public BpsPeopleAtWorkRecord[] PeopleAtWorks {
+            get {
+                return this.peopleAtWorksField;
+            }
+            set {
+                this.peopleAtWorksField = value;
+                this.RaisePropertyChanged("PeopleAtWorks");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Source", IsNullable=false)]
+        public SourceSection[] Sources {
+            get {
+                return this.sourcesField;
+            }
+            set {
+                this.sourcesField = value;
+                this.RaisePropertyChanged("Sources");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("SuperiorLien", IsNullable=false)]
+        public string[] SuperiorLiens {
+            get {
+                return this.superiorLiensField;
+            }
+            set {
+                this.superiorLiensField = value;
+                this.RaisePropertyChanged("SuperiorLiens");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Foreclosure", IsNullable=false)]
+        public ForeclosureReportRecord[] Foreclosures {
+            get {
+                return this.foreclosuresField;
+            }
+            set {
+                this.foreclosuresField = value;
+                this.RaisePropertyChanged("Foreclosures");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("PhonesPlus", IsNullable=false)]
+        public BpsReportPhonesPlusRecord[] PhonesPluses {
+            get {
+                return this.phonesPlusesField;
+            }
+            set {
+                this.phonesPlusesField = value;
+                this.RaisePropertyChanged("PhonesPluses");
+            }
+        }
+        
+        /// <remarks/>
+        public BpsReportBestInfo BestInfo {
+            get {
+                return this.bestInfoField;
+            }
+            set {
+                this.bestInfoField = value;
+                this.RaisePropertyChanged("BestInfo");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("EmailAddress", IsNullable=false)]
+        public EmailSearchRecord[] EmailAddresses {
+            get {
+                return this.emailAddressesField;
+            }
+            set {
+                this.emailAddressesField = value;
+                this.RaisePropertyChanged("EmailAddresses");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("UtilityData", IsNullable=false)]
+        public BpsReportUtilityData[] UtilitiesData {
+            get {
+                return this.utilitiesDataField;
+            }
+            set {
+                this.utilitiesDataField = value;
+                this.RaisePropertyChanged("UtilitiesData");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Phone", IsNullable=false)]
+        public BpsProgressivePhones[] ProgressivePhones {
+            get {
+                return this.progressivePhonesField;
+            }
+            set {
+                this.progressivePhonesField = value;
+                this.RaisePropertyChanged("ProgressivePhones");
+            }
+        }
+        
+        /// <remarks/>
+        public PossibleStudentInformation PossibleStudentInformation {
+            get {
+                return this.possibleStudentInformationField;
+            }
+            set {
+                this.possibleStudentInformationField = value;
+                this.RaisePropertyChanged("PossibleStudentInformation");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("PossibleStudentRecord", IsNullable=false)]
+        public StudentRecord[] PossibleStudentRecords {
+            get {
+                return this.possibleStudentRecordsField;
+            }
+            set {
+                this.possibleStudentRecordsField = value;
+                this.RaisePropertyChanged("PossibleStudentRecords");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("FDNRecord", IsNullable=false)]
+        public FDNSearchRecord[] FDNRecords {
+            get {
+                return this.fDNRecordsField;
+            }
+            set {
+                this.fDNRecordsField = value;
+                this.RaisePropertyChanged("FDNRecords");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class WeaponSearchBy : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string sSNField;
+        
+        private string uniqueIdField;
+        
+        private Name nameField;
+        
+        private Address addressField;
+        
+        /// <remarks/>
+        public string SSN {
+            get {
+                return this.sSNField;
+            }
+            set {
+                this.sSNField = value;
+                this.RaisePropertyChanged("SSN");
+            }
+        }
+        
+        /// <remarks/>
+        public string UniqueId {
+            get {
+                return this.uniqueIdField;
+            }
+            set {
+                this.uniqueIdField = value;
+                this.RaisePropertyChanged("UniqueId");
+            }
+        }
+        
+        /// <remarks/>
+        public Name Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("Name");
+            }
+        }
+        
+        /// <remarks/>
+        public Address Address {
+            get {
+                return this.addressField;
+            }
+            set {
+                this.addressField = value;
+                this.RaisePropertyChanged("Address");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class WeaponOption : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private bool blindField;
+        
+        private bool blindFieldSpecified;
+        
+        private bool encryptField;
+        
+        private bool encryptFieldSpecified;
+        
+        private string intendedUseField;
+        
+        private bool strictMatchField;
+        
+        private bool strictMatchFieldSpecified;
+        
+        private int maxResultsField;
+        
+        private bool maxResultsFieldSpecified;
+        
+        private bool useNicknamesField;
+        
+        private bool includeAlsoFoundField;
+        
+        private bool usePhoneticsField;
+        
+        private int returnCountField;
+        
+        private int startingRecordField;
+        
+        public WeaponOption() {
+            this.useNicknamesField = true;
+            this.includeAlsoFoundField = false;
+            this.usePhoneticsField = false;
+            this.returnCountField = 10;
+            this.startingRecordField = 1;
+        }
+        
+        /// <remarks/>
+        public bool Blind {
+            get {
+                return this.blindField;
+            }
+            set {
+                this.blindField = value;
+                this.RaisePropertyChanged("Blind");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BlindSpecified {
+            get {
+                return this.blindFieldSpecified;
+            }
+            set {
+                this.blindFieldSpecified = value;
+                this.RaisePropertyChanged("BlindSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        public bool Encrypt {
+            get {
+                return this.encryptField;
+            }
+            set {
+                this.encryptField = value;
+                this.RaisePropertyChanged("Encrypt");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EncryptSpecified {
+            get {
+                return this.encryptFieldSpecified;
+            }
+            set {
+                this.encryptFieldSpecified = value;
+                this.RaisePropertyChanged("EncryptSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        public string IntendedUse {
+            get {
+                return this.intendedUseField;
+            }
+            set {
+                this.intendedUseField = value;
+                this.RaisePropertyChanged("IntendedUse");
+            }
+        }
+        
+        /// <remarks/>
+        public bool StrictMatch {
+            get {
+                return this.strictMatchField;
+            }
+            set {
+                this.strictMatchField = value;
+                this.RaisePropertyChanged("StrictMatch");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool StrictMatchSpecified {
+            get {
+                return this.strictMatchFieldSpecified;
+            }
+            set {
+                this.strictMatchFieldSpecified = value;
+                this.RaisePropertyChanged("StrictMatchSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        public int MaxResults {
+            get {
+                return this.maxResultsField;
+            }
+            set {
+                this.maxResultsField = value;
+                this.RaisePropertyChanged("MaxResults");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MaxResultsSpecified
+        {
+            get
+            {
+                return this.maxResultsFieldSpecified;
+            }
+            set
+            {
+                this.maxResultsFieldSpecified = value;
+                this.RaisePropertyChanged("MaxResultsSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(true)]
+        public bool UseNicknames {
+            get {
+                return this.useNicknamesField;
+            }
+            set {
+                this.useNicknamesField = value;
+                this.RaisePropertyChanged("UseNicknames");
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(false)]
+        public bool IncludeAlsoFound {
+            get {
+                return this.includeAlsoFoundField;
+            }
+            set {
+                this.includeAlsoFoundField = value;
+                this.RaisePropertyChanged("IncludeAlsoFound");
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(false)]
+        public bool UsePhonetics {
+            get {
+                return this.usePhoneticsField;
+            }
+            set {
+                this.usePhoneticsField = value;
+                this.RaisePropertyChanged("UsePhonetics");
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(10)]
+        public int ReturnCount {
+            get {
+                return this.returnCountField;
+            }
+            set {
+                this.returnCountField = value;
+                this.RaisePropertyChanged("ReturnCount");
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(1)]
+        public int StartingRecord {
+            get {
+                return this.startingRecordField;
+            }
+            set {
+                this.startingRecordField = value;
+                this.RaisePropertyChanged("StartingRecord");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,91 @@
+namespace ZalsaRen.WebService.WsAccurintAsync {
+    using System.Xml.Serialization;
+    using System;
+    using System.Diagnostics;
+    using System.ComponentModel;
+    using System.CodeDom.Compiler;
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [Serializable()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class AccidentReportInvestigationAgent : object, INotifyPropertyChanged {
+        
+        private string agentReportNumberField;
+        
+        private string agentNameField;
+        
+        private string agentRankField;
+        
+        private string agentIdBadgeNumberField;
+        
+        private string agentDepartmentNameField;
+
+        /// <remarks/>
+        public string AgentReportNumber {
+            get {
+                return this.agentReportNumberField;
+            }
+            set {
+                this.agentReportNumberField = value;
+                this.RaisePropertyChanged("AgentReportNumber");
+            }
+        }
+        
+        /// <remarks/>
+        public string AgentName {
+            get {
+                return this.agentNameField;
+            }
+            set {
+                this.agentNameField = value;
+                this.RaisePropertyChanged("AgentName");
+            }
+        }
+        
+        /// <remarks/>
+        public string AgentRank {
+            get {
+                return this.agentRankField;
+            }
+            set {
+                this.agentRankField = value;
+                this.RaisePropertyChanged("AgentRank");
+            }
+        }
+        
+        /// <remarks/>
+        public string AgentIdBadgeNumber {
+            get {
+                return this.agentIdBadgeNumberField;
+            }
+            set {
+                this.agentIdBadgeNumberField = value;
+                this.RaisePropertyChanged("AgentIdBadgeNumber");
+            }
+        }
+        
+        /// <remarks/>
+        public string AgentDepartmentName {
+            get {
+                return this.agentDepartmentNameField;
+            }
+            set {
+                this.agentDepartmentNameField = value;
+                this.RaisePropertyChanged("AgentDepartmentName");
+            }
+        }
+        
+        /// <remarks/>
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,50 @@
+#pragma warning disable 1591
+
+namespace ZalsaRen.WebService.WsAccurintAsync {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class AddrReportHuntingFishings : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string remarkField;
+        
+        private HuntFishRecord[] huntingFishingsField;
+        
+        /// <remarks/>
+        public string Remark {
+            get {
+                return this.remarkField;
+            }
+            set {
+                this.remarkField = value;
+                this.RaisePropertyChanged("Remark");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("HuntingFishing", IsNullable=false)]
+        public HuntFishRecord[] HuntingFishings {
+            get {
+                return this.huntingFishingsField;
+            }
+            set {
+                this.huntingFishingsField = value;
+                this.RaisePropertyChanged("HuntingFishings");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,107 @@
+namespace ZalsaRen.WebService.WsAccurintAsync {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public partial class AddressPreFillResponse : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private ResponseHeader headerField;
+        
+        private int recordCountField;
+        private bool recordCountFieldSpecified;
+        
+        private bool isMultiStateReturnField;
+        private bool isMultiStateReturnFieldSpecified;
+        
+        private StateRecordCount[] stateRecordCountsField;
+        
+        private AddressPreFillRecord[] recordsField;
+        
+        public ResponseHeader Header {
+            get {
+                return this.headerField;
+            }
+            set {
+                this.headerField = value;
+                this.RaisePropertyChanged("Header");
+            }
+        }
+        
+        public int RecordCount {
+            get {
+                return this.recordCountField;
+            }
+            set {
+                this.recordCountField = value;
+                this.RaisePropertyChanged("RecordCount");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RecordCountSpecified {
+            get {
+                return this.recordCountFieldSpecified;
+            }
+            set {
+                this.recordCountFieldSpecified = value;
+                this.RaisePropertyChanged("RecordCountSpecified");
+            }
+        }
+        
+        public bool IsMultiStateReturn {
+            get {
+                return this.isMultiStateReturnField;
+            }
+            set {
+                this.isMultiStateReturnField = value;
+                this.RaisePropertyChanged("IsMultiStateReturn");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsMultiStateReturnSpecified {
+            get {
+                return this.isMultiStateReturnFieldSpecified;
+            }
+            set {
+                this.isMultiStateReturnFieldSpecified = value;
+                this.RaisePropertyChanged("IsMultiStateReturnSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("RecordCount", IsNullable=false)]
+        public StateRecordCount[] StateRecordCounts {
+            get {
+                return this.stateRecordCountsField;
+            }
+            set {
+                this.stateRecordCountsField = value;
+                this.RaisePropertyChanged("StateRecordCounts");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Record", IsNullable=false)]
+        public AddressPreFillRecord[] Records {
+            get {
+                return this.recordsField;
+            }
+            set {
+                this.recordsField = value;
+                this.RaisePropertyChanged("Records");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,87 @@
+#pragma warning disable 1591
+
+namespace ZalsaRen.WebService.WsAccurintAsync {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.example/WsAccurint")]
+    public class BankruptcySearch2Response : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private ResponseHeader headerField;
+        
+        private int recordCountField;
+        
+        private bool recordCountFieldSpecified;
+        
+        private BankrupcyLienJudgmentRecord[] recordsField;
+        
+        private string pdfField;
+        
+        public ResponseHeader Header {
+            get {
+                return this.headerField;
+            }
+            set {
+                this.headerField = value;
+                this.RaisePropertyChanged("Header");
+            }
+        }
+        
+        public int RecordCount {
+            get {
+                return this.recordCountField;
+            }
+            set {
+                this.recordCountField = value;
+                this.RaisePropertyChanged("RecordCount");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RecordCountSpecified {
+            get {
+                return this.recordCountFieldSpecified;
+            }
+            set {
+                this.recordCountFieldSpecified = value;
+                this.RaisePropertyChanged("RecordCountSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Record", IsNullable=false)]
+        public BankrupcyLienJudgmentRecord[] Records {
+            get {
+                return this.recordsField;
+            }
+            set {
+                this.recordsField = value;
+                this.RaisePropertyChanged("Records");
+            }
+        }
+        
+        public string Pdf {
+            get {
+                return this.pdfField;
+            }
+            set {
+                this.pdfField = value;
+                this.RaisePropertyChanged("Pdf");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,121 @@
+namespace ZalsaRen.WebService.WsAccurintAsync {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public partial class ChildIdentityFraudReportOption : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private bool blindField;
+        
+        private bool blindFieldSpecified;
+        
+        private bool encryptField;
+        
+        private bool encryptFieldSpecified;
+        
+        private string intendedUseField;
+        
+        private MVRealTimePermissibleUse realTimePermissibleUseField;
+        
+        private bool realTimePermissibleUseFieldSpecified;
+        
+        public ChildIdentityFraudReportOption() {
+            this.realTimePermissibleUseField = MVRealTimePermissibleUse.Item;
+        }
+        
+        /// <remarks/>
+        public bool Blind {
+            get {
+                return this.blindField;
+            }
+            set {
+                this.blindField = value;
+                this.RaisePropertyChanged("Blind");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BlindSpecified {
+            get {
+                return this.blindFieldSpecified;
+            }
+            set {
+                this.blindFieldSpecified = value;
+                this.RaisePropertyChanged("BlindSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        public bool Encrypt {
+            get {
+                return this.encryptField;
+            }
+            set {
+                this.encryptField = value;
+                this.RaisePropertyChanged("Encrypt");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EncryptSpecified {
+            get {
+                return this.encryptFieldSpecified;
+            }
+            set {
+                this.encryptFieldSpecified = value;
+                this.RaisePropertyChanged("EncryptSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        public string IntendedUse {
+            get {
+                return this.intendedUseField;
+            }
+            set {
+                this.intendedUseField = value;
+                this.RaisePropertyChanged("IntendedUse");
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(MVRealTimePermissibleUse.Item)]
+        public MVRealTimePermissibleUse RealTimePermissibleUse {
+            get {
+                return this.realTimePermissibleUseField;
+            }
+            set {
+                this.realTimePermissibleUseField = value;
+                this.RaisePropertyChanged("RealTimePermissibleUse");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RealTimePermissibleUseSpecified {
+            get {
+                return this.realTimePermissibleUseFieldSpecified;
+            }
+            set {
+                this.realTimePermissibleUseFieldSpecified = value;
+                this.RaisePropertyChanged("RealTimePermissibleUseSpecified");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,116 @@
+namespace ZalsaRen.WebService.WsAccurintAsync {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class ContactCardReportBy : object, System.ComponentModel.INotifyPropertyChanged {
+        private Name nameField;
+        
+        private Address addressField;
+        
+        private string sSNField;
+        
+        private string sSNLast4Field;
+        
+        private string sSNFirst5Field;
+        
+        private string uniqueIdField;
+        
+        private Date dOBField;
+        
+        private string phone10Field;
+        
+        public Name Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("Name");
+            }
+        }
+        
+        public Address Address {
+            get {
+                return this.addressField;
+            }
+            set {
+                this.addressField = value;
+                this.RaisePropertyChanged("Address");
+            }
+        }
+        
+        public string SSN {
+            get {
+                return this.sSNField;
+            }
+            set {
+                this.sSNField = value;
+                this.RaisePropertyChanged("SSN");
+            }
+        }
+        
+        public string SSNLast4 {
+            get {
+                return this.sSNLast4Field;
+            }
+            set {
+                this.sSNLast4Field = value;
+                this.RaisePropertyChanged("SSNLast4");
+            }
+        }
+        
+        public string SSNFirst5 {
+            get {
+                return this.sSNFirst5Field;
+            }
+            set {
+                this.sSNFirst5Field = value;
+                this.RaisePropertyChanged("SSNFirst5");
+            }
+        }
+        
+        public string UniqueId {
+            get {
+                return this.uniqueIdField;
+            }
+            set {
+                this.uniqueIdField = value;
+                this.RaisePropertyChanged("UniqueId");
+            }
+        }
+        
+        public Date DOB {
+            get {
+                return this.dOBField;
+            }
+            set {
+                this.dOBField = value;
+                this.RaisePropertyChanged("DOB");
+            }
+        }
+        
+        public string Phone10 {
+            get {
+                return this.phone10Field;
+            }
+            set {
+                this.phone10Field = value;
+                this.RaisePropertyChanged("Phone10");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,88 @@
+using System.Xml.Serialization;
+
+namespace ZalsaRen.WebService.WsAccurintAsync
+{
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://webservices.provider.example/WsAccurint")]
+    public class MilitaryRecordSearchResponse : object, System.ComponentModel.INotifyPropertyChanged
+    {
+
+        private ResponseHeader headerField;
+
+        private int recordCountField;
+
+        private bool recordCountFieldSpecified;
+
+        private MilitaryRecordSearchRecord[] recordsField;
+
+
+        public ResponseHeader Header
+        {
+            get
+            {
+                return this.headerField;
+            }
+            set
+            {
+                this.headerField = value;
+                this.RaisePropertyChanged("Header");
+            }
+        }
+
+        public int RecordCount
+        {
+            get
+            {
+                return this.recordCountField;
+            }
+            set
+            {
+                this.recordCountField = value;
+                this.RaisePropertyChanged("RecordCount");
+            }
+        }
+
+        [XmlIgnore]
+        public bool RecordCountSpecified
+        {
+            get
+            {
+                return this.recordCountFieldSpecified;
+            }
+            set
+            {
+                this.recordCountFieldSpecified = value;
+                this.RaisePropertyChanged("RecordCountSpecified");
+            }
+        }
+
+        [XmlArrayItem("Record", IsNullable = false)]
+        public MilitaryRecordSearchRecord[] Records
+        {
+            get
+            {
+                return this.recordsField;
+            }
+            set
+            {
+                this.recordsField = value;
+                this.RaisePropertyChanged("Records");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,372 @@
+namespace ZalsaRen.WebService.WsAccurintAsync;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+public class PropertySearch2Option: System.ComponentModel.INotifyPropertyChanged {
+    private bool blindField;
+
+    private bool blindFieldSpecified;
+
+    private bool encryptField;
+
+    private bool encryptFieldSpecified;
+
+    private string intendedUseField;
+
+    private bool strictMatchField;
+
+    private bool strictMatchFieldSpecified;
+
+    private int maxResultsField;
+
+    private bool maxResultsFieldSpecified;
+
+    private int returnCountField;
+
+    private int startingRecordField;
+
+    private bool useNicknamesField;
+
+    private bool includeAlsoFoundField;
+
+    private bool usePhoneticsField;
+
+    private PropertyLookupType lookupTypeField;
+
+    private bool lookupTypeFieldSpecified;
+
+    private bool includePropertyDetailsField;
+
+    private bool currentOnlyField;
+
+    private bool propAddressSearchField;
+
+    private int linkingWeightThresholdField;
+
+    private bool linkingWeightThresholdFieldSpecified;
+
+    private bool currentByVendorField;
+
+    private bool groupRecordTypeOnlyField;
+
+    private bool robustnessScoreSortingField;
+
+    private bool robustnessScoreSortingFieldSpecified;
+
+    private TopBusinessLevelType businessIdFetchLevelField;
+
+    private bool businessIdFetchLevelFieldSpecified;
+
+    public PropertySearch2Option() {
+        this.returnCountField = 10;
+        this.startingRecordField = 1;
+        this.useNicknamesField = false;
+        this.includeAlsoFoundField = false;
+        this.usePhoneticsField = false;
+        this.includePropertyDetailsField = false;
+        this.currentOnlyField = false;
+        this.propAddressSearchField = false;
+        this.currentByVendorField = false;
+        this.groupRecordTypeOnlyField = false;
+    }
+
+    public bool Blind {
+        get {
+            return this.blindField;
+        }
+        set {
+            this.blindField = value;
+            this.RaisePropertyChanged("Blind");
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool BlindSpecified {
+        get {
+            return this.blindFieldSpecified;
+        }
+        set {
+            this.blindFieldSpecified = value;
+            this.RaisePropertyChanged("BlindSpecified");
+        }
+    }
+
+    public bool Encrypt {
+        get {
+            return this.encryptField;
+        }
+        set {
+            this.encryptField = value;
+            this.RaisePropertyChanged("Encrypt");
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool EncryptSpecified {
+        get {
+            return this.encryptFieldSpecified;
+        }
+        set {
+            this.encryptFieldSpecified = value;
+            this.RaisePropertyChanged("EncryptSpecified");
+        }
+    }
+
+    public string IntendedUse {
+        get {
+            return this.intendedUseField;
+        }
+        set {
+            this.intendedUseField = value;
+            this.RaisePropertyChanged("IntendedUse");
+        }
+    }
+
+    public bool StrictMatch {
+        get {
+            return this.strictMatchField;
+        }
+        set {
+            this.strictMatchField = value;
+            this.RaisePropertyChanged("StrictMatch");
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool StrictMatchSpecified {
+        get {
+            return this.strictMatchFieldSpecified;
+        }
+        set {
+            this.strictMatchFieldSpecified = value;
+            this.RaisePropertyChanged("StrictMatchSpecified");
+        }
+    }
+
+    public int MaxResults {
+        get {
+            return this.maxResultsField;
+        }
+        set {
+            this.maxResultsField = value;
+            this.RaisePropertyChanged("MaxResults");
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool MaxResultsSpecified {
+        get {
+            return this.maxResultsFieldSpecified;
+        }
+        set {
+            this.maxResultsFieldSpecified = value;
+            this.RaisePropertyChanged("MaxResultsSpecified");
+        }
+    }
+
+    [System.ComponentModel.DefaultValueAttribute(10)]
+    public int ReturnCount {
+        get {
+            return this.returnCountField;
+        }
+        set {
+            this.returnCountField = value;
+            this.RaisePropertyChanged("ReturnCount");
+        }
+    }
+
+    [System.ComponentModel.DefaultValueAttribute(1)]
+    public int StartingRecord {
+        get {
+            return this.startingRecordField;
+        }
+        set {
+            this.startingRecordField = value;
+            this.RaisePropertyChanged("StartingRecord");
+        }
+    }
+
+    [System.ComponentModel.DefaultValueAttribute(false)]
+    public bool UseNicknames {
+        get {
+            return this.useNicknamesField;
+        }
+        set {
+            this.useNicknamesField = value;
+            this.RaisePropertyChanged("UseNicknames");
+        }
+    }
+
+    [System.ComponentModel.DefaultValueAttribute(false)]
+    public bool IncludeAlsoFound {
+        get {
+            return this.includeAlsoFoundField;
+        }
+        set {
+            this.includeAlsoFoundField = value;
+            this.RaisePropertyChanged("IncludeAlsoFound");
+        }
+    }
+
+    [System.ComponentModel.DefaultValueAttribute(false)]
+    public bool UsePhonetics {
+        get {
+            return this.usePhoneticsField;
+        }
+        set {
+            this.usePhoneticsField = value;
+            this.RaisePropertyChanged("UsePhonetics");
+        }
+    }
+
+    public PropertyLookupType LookupType {
+        get {
+            return this.lookupTypeField;
+        }
+        set {
+            this.lookupTypeField = value;
+            this.RaisePropertyChanged("LookupType");
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool LookupTypeSpecified {
+        get {
+            return this.lookupTypeFieldSpecified;
+        }
+        set {
+            this.lookupTypeFieldSpecified = value;
+            this.RaisePropertyChanged("LookupTypeSpecified");
+        }
+    }
+
+    [System.ComponentModel.DefaultValueAttribute(false)]
+    public bool IncludePropertyDetails {
+        get {
+            return this.includePropertyDetailsField;
+        }
+        set {
+            this.includePropertyDetailsField = value;
+            this.RaisePropertyChanged("IncludePropertyDetails");
+        }
+    }
+
+    [System.ComponentModel.DefaultValueAttribute(false)]
+    public bool CurrentOnly {
+        get {
+            return this.currentOnlyField;
+        }
+        set {
+            this.currentOnlyField = value;
+            this.RaisePropertyChanged("CurrentOnly");
+        }
+    }
+
+    [System.ComponentModel.DefaultValueAttribute(false)]
+    public bool PropAddressSearch {
+        get {
+            return this.propAddressSearchField;
+        }
+        set {
+            this.propAddressSearchField = value;
+            this.RaisePropertyChanged("PropAddressSearch");
+        }
+    }
+
+    public int LinkingWeightThreshold {
+        get {
+            return this.linkingWeightThresholdField;
+        }
+        set {
+            this.linkingWeightThresholdField = value;
+            this.RaisePropertyChanged("LinkingWeightThreshold");
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool LinkingWeightThresholdSpecified {
+        get {
+            return this.linkingWeightThresholdFieldSpecified;
+        }
+        set {
+            this.linkingWeightThresholdFieldSpecified = value;
+            this.RaisePropertyChanged("LinkingWeightThresholdSpecified");
+        }
+    }
+
+    [System.ComponentModel.DefaultValueAttribute(false)]
+    public bool CurrentByVendor {
+        get {
+            return this.currentByVendorField;
+        }
+        set {
+            this.currentByVendorField = value;
+            this.RaisePropertyChanged("CurrentByVendor");
+        }
+    }
+
+    [System.ComponentModel.DefaultValueAttribute(false)]
+    public bool GroupRecordTypeOnly {
+        get {
+            return this.groupRecordTypeOnlyField;
+        }
+        set {
+            this.groupRecordTypeOnlyField = value;
+            this.RaisePropertyChanged("GroupRecordTypeOnly");
+        }
+    }
+
+    public bool RobustnessScoreSorting {
+        get {
+            return this.robustnessScoreSortingField;
+        }
+        set {
+            this.robustnessScoreSortingField = value;
+            this.RaisePropertyChanged("RobustnessScoreSorting");
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool RobustnessScoreSortingSpecified {
+        get {
+            return this.robustnessScoreSortingFieldSpecified;
+        }
+        set {
+            this.robustnessScoreSortingFieldSpecified = value;
+            this.RaisePropertyChanged("RobustnessScoreSortingSpecified");
+        }
+    }
+
+    public TopBusinessLevelType BusinessIdFetchLevel {
+        get {
+            return this.businessIdFetchLevelField;
+        }
+        set {
+            this.businessIdFetchLevelField = value;
+            this.RaisePropertyChanged("BusinessIdFetchLevel");
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool BusinessIdFetchLevelSpecified {
+        get {
+            return this.businessIdFetchLevelFieldSpecified;
+        }
+        set {
+            this.businessIdFetchLevelFieldSpecified = value;
+            this.RaisePropertyChanged("BusinessIdFetchLevelSpecified");
+        }
+    }
+
+    public event System.ComponentModel.PropertyChangedEventHandler? PropertyChanged;
+
+    protected void RaisePropertyChanged(string propertyName) {
+        var propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
+}

@@ -1,0 +1,70 @@
+using System;
+using System.ComponentModel;
+using System.Xml;
+using System.Xml.Serialization;
+
+
+namespace ZalsaRen.WebService.WsAccurintAsync
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public partial class ProviderIntegrityScoreOption : object, System.ComponentModel.INotifyPropertyChanged
+    {
+        private bool blindField;
+        private bool blindFieldSpecified;
+        private bool encryptField;
+        private bool encryptFieldSpecified;
+        private string intendedUseField;
+        private ProviderIntegrityModels includeModelsField;
+        
+        public bool Blind
+        {
+            get { return this.blindField; }
+            set { this.blindField = value; this.RaisePropertyChanged("Blind"); }
+        }
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BlindSpecified
+        {
+            get { return this.blindFieldSpecified; }
+            set { this.blindFieldSpecified = value; this.RaisePropertyChanged("BlindSpecified"); }
+        }
+        
+        public bool Encrypt
+        {
+            get { return this.encryptField; }
+            set { this.encryptField = value; this.RaisePropertyChanged("Encrypt"); }
+        }
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EncryptSpecified
+        {
+            get { return this.encryptFieldSpecified; }
+            set { this.encryptFieldSpecified = value; this.RaisePropertyChanged("EncryptSpecified"); }
+        }
+        
+        public string IntendedUse
+        {
+            get { return this.intendedUseField; }
+            set { this.intendedUseField = value; this.RaisePropertyChanged("IntendedUse"); }
+        }
+
+        public ProviderIntegrityModels IncludeModels
+        {
+            get { return this.includeModelsField; }
+            set { this.includeModelsField = value; this.RaisePropertyChanged("IncludeModels"); }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,1297 @@
+namespace ZalsaRen.WebService.WsAccurintAsync {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class SLRLiensJudgments : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private SLRLienJudgment[] activeLiensJudgmentsField;
+        
+        private SLRLienJudgment[] closedLiensJudgmentsField;
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("LienJudgment", IsNullable=false)]
+        public SLRLienJudgment[] ActiveLiensJudgments {
+            get {
+                return this.activeLiensJudgmentsField;
+            }
+            set {
+                this.activeLiensJudgmentsField = value;
+                this.RaisePropertyChanged("ActiveLiensJudgments");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("LienJudgment", IsNullable=false)]
+        public SLRLienJudgment[] ClosedLiensJudgments {
+            get {
+                return this.closedLiensJudgmentsField;
+            }
+            set {
+                this.closedLiensJudgmentsField = value;
+                this.RaisePropertyChanged("ClosedLiensJudgments");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class SLRLienJudgment : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private BusinessIdentity businessIdsField;
+        
+        private string idValueField;
+        
+        private string rMSIdField;
+        
+        private string originFilingTimeField;
+        
+        private string taxCodeField;
+        
+        private string judgeField;
+        
+        private string externalKeyField;
+        
+        private string tMSIdField;
+        
+        private MatchedParty matchedPartyField;
+        
+        private string iRSSerialNumberField;
+        
+        private string originFilingNumberField;
+        
+        private string originFilingTypeField;
+        
+        private Date originFilingDateField;
+        
+        private string caseNumberField;
+        
+        private string evictionField;
+        
+        private string amountField;
+        
+        private string filingJurisdictionField;
+        
+        private string filingJurisdictionNameField;
+        
+        private string filingStateField;
+        
+        private string filingStatusField;
+        
+        private string certificateNumberField;
+        
+        private string multipleDefendantField;
+        
+        private Date judgeSatisfiedDateField;
+        
+        private Date suitDateField;
+        
+        private Date judgeVacatedDateField;
+        
+        private Date releaseDateField;
+        
+        private string legalLotField;
+        
+        private string legalBlockField;
+        
+        private LienJudgmentDebtor[] debtorsField;
+        
+        private LienJudgmentThirdParty[] thirdPartiesField;
+        
+        private LienJudgmentCreditor[] creditorsField;
+        
+        private LienJudgmentDebtorAttorney[] debtorAttorneysField;
+        
+        private LienJudgmentFiling[] filingsField;
+        
+        private string activeClosedField;
+        
+        public BusinessIdentity BusinessIds {
+            get {
+                return this.businessIdsField;
+            }
+            set {
+                this.businessIdsField = value;
+                this.RaisePropertyChanged("BusinessIds");
+            }
+        }
+        
+        public string IdValue {
+            get {
+                return this.idValueField;
+            }
+            set {
+                this.idValueField = value;
+                this.RaisePropertyChanged("IdValue");
+            }
+        }
+        
+        public string RMSId {
+            get {
+                return this.rMSIdField;
+            }
+            set {
+                this.rMSIdField = value;
+                this.RaisePropertyChanged("RMSId");
+            }
+        }
+        
+        public string OriginFilingTime {
+            get {
+                return this.originFilingTimeField;
+            }
+            set {
+                this.originFilingTimeField = value;
+                this.RaisePropertyChanged("OriginFilingTime");
+            }
+        }
+        
+        public string TaxCode {
+            get {
+                return this.taxCodeField;
+            }
+            set {
+                this.taxCodeField = value;
+                this.RaisePropertyChanged("TaxCode");
+            }
+        }
+        
+        public string Judge {
+            get {
+                return this.judgeField;
+            }
+            set {
+                this.judgeField = value;
+                this.RaisePropertyChanged("Judge");
+            }
+        }
+        
+        public string ExternalKey {
+            get {
+                return this.externalKeyField;
+            }
+            set {
+                this.externalKeyField = value;
+                this.RaisePropertyChanged("ExternalKey");
+            }
+        }
+        
+        public string TMSId {
+            get {
+                return this.tMSIdField;
+            }
+            set {
+                this.tMSIdField = value;
+                this.RaisePropertyChanged("TMSId");
+            }
+        }
+        
+        public MatchedParty MatchedParty {
+            get {
+                return this.matchedPartyField;
+            }
+            set {
+                this.matchedPartyField = value;
+                this.RaisePropertyChanged("MatchedParty");
+            }
+        }
+        
+        public string IRSSerialNumber {
+            get {
+                return this.iRSSerialNumberField;
+            }
+            set {
+                this.iRSSerialNumberField = value;
+                this.RaisePropertyChanged("IRSSerialNumber");
+            }
+        }
+        
+        public string OriginFilingNumber {
+            get {
+                return this.originFilingNumberField;
+            }
+            set {
+                this.originFilingNumberField = value;
+                this.RaisePropertyChanged("OriginFilingNumber");
+            }
+        }
+        
+        public string OriginFilingType {
+            get {
+                return this.originFilingTypeField;
+            }
+            set {
+                this.originFilingTypeField = value;
+                this.RaisePropertyChanged("OriginFilingType");
+            }
+        }
+        
+        public Date OriginFilingDate {
+            get {
+                return this.originFilingDateField;
+            }
+            set {
+                this.originFilingDateField = value;
+                this.RaisePropertyChanged("OriginFilingDate");
+            }
+        }
+        
+        public string CaseNumber {
+            get {
+                return this.caseNumberField;
+            }
+            set {
+                this.caseNumberField = value;
+                this.RaisePropertyChanged("CaseNumber");
+            }
+        }
+        
+        public string Eviction {
+            get {
+                return this.evictionField;
+            }
+            set {
+                this.evictionField = value;
+                this.RaisePropertyChanged("Eviction");
+            }
+        }
+        
+        public string Amount {
+            get {
+                return this.amountField;
+            }
+            set {
+                this.amountField = value;
+                this.RaisePropertyChanged("Amount");
+            }
+        }
+        
+        public string FilingJurisdiction {
+            get {
+                return this.filingJurisdictionField;
+            }
+            set {
+                this.filingJurisdictionField = value;
+                this.RaisePropertyChanged("FilingJurisdiction");
+            }
+        }
+        
+        public string FilingJurisdictionName {
+            get {
+                return this.filingJurisdictionNameField;
+            }
+            set {
+                this.filingJurisdictionNameField = value;
+                this.RaisePropertyChanged("FilingJurisdictionName");
+            }
+        }
+        
+        public string FilingState {
+            get {
+                return this.filingStateField;
+            }
+            set {
+                this.filingStateField = value;
+                this.RaisePropertyChanged("FilingState");
+            }
+        }
+        
+        public string FilingStatus {
+            get {
+                return this.filingStatusField;
+            }
+            set {
+                this.filingStatusField = value;
+                this.RaisePropertyChanged("FilingStatus");
+            }
+        }
+        
+        public string CertificateNumber {
+            get {
+                return this.certificateNumberField;
+            }
+            set {
+                this.certificateNumberField = value;
+                this.RaisePropertyChanged("CertificateNumber");
+            }
+        }
+        
+        public string MultipleDefendant {
+            get {
+                return this.multipleDefendantField;
+            }
+            set {
+                this.multipleDefendantField = value;
+                this.RaisePropertyChanged("MultipleDefendant");
+            }
+        }
+        
+        public Date JudgeSatisfiedDate {
+            get {
+                return this.judgeSatisfiedDateField;
+            }
+            set {
+                this.judgeSatisfiedDateField = value;
+                this.RaisePropertyChanged("JudgeSatisfiedDate");
+            }
+        }
+        
+        public Date SuitDate {
+            get {
+                return this.suitDateField;
+            }
+            set {
+                this.suitDateField = value;
+                this.RaisePropertyChanged("SuitDate");
+            }
+        }
+        
+        public Date JudgeVacatedDate {
+            get {
+                return this.judgeVacatedDateField;
+            }
+            set {
+                this.judgeVacatedDateField = value;
+                this.RaisePropertyChanged("JudgeVacatedDate");
+            }
+        }
+        
+        public Date ReleaseDate {
+            get {
+                return this.releaseDateField;
+            }
+            set {
+                this.releaseDateField = value;
+                this.RaisePropertyChanged("ReleaseDate");
+            }
+        }
+        
+        public string LegalLot {
+            get {
+                return this.legalLotField;
+            }
+            set {
+                this.legalLotField = value;
+                this.RaisePropertyChanged("LegalLot");
+            }
+        }
+        
+        public string LegalBlock {
+            get {
+                return this.legalBlockField;
+            }
+            set {
+                this.legalBlockField = value;
+                this.RaisePropertyChanged("LegalBlock");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Debtor", IsNullable=false)]
+        public LienJudgmentDebtor[] Debtors {
+            get {
+                return this.debtorsField;
+            }
+            set {
+                this.debtorsField = value;
+                this.RaisePropertyChanged("Debtors");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("ThirdParty", IsNullable=false)]
+        public LienJudgmentThirdParty[] ThirdParties {
+            get {
+                return this.thirdPartiesField;
+            }
+            set {
+                this.thirdPartiesField = value;
+                this.RaisePropertyChanged("ThirdParties");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Creditor", IsNullable=false)]
+        public LienJudgmentCreditor[] Creditors {
+            get {
+                return this.creditorsField;
+            }
+            set {
+                this.creditorsField = value;
+                this.RaisePropertyChanged("Creditors");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Attorney", IsNullable=false)]
+        public LienJudgmentDebtorAttorney[] DebtorAttorneys {
+            get {
+                return this.debtorAttorneysField;
+            }
+            set {
+                this.debtorAttorneysField = value;
+                this.RaisePropertyChanged("DebtorAttorneys");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Filing", IsNullable=false)]
+        public LienJudgmentFiling[] Filings {
+            get {
+                return this.filingsField;
+            }
+            set {
+                this.filingsField = value;
+                this.RaisePropertyChanged("Filings");
+            }
+        }
+        
+        public string ActiveClosed {
+            get {
+                return this.activeClosedField;
+            }
+            set {
+                this.activeClosedField = value;
+                this.RaisePropertyChanged("ActiveClosed");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class SLRAddresses : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private SLRAddress[] currentAddressesField;
+        
+        private SLRAddress[] priorAddressesField;
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Address", IsNullable=false)]
+        public SLRAddress[] CurrentAddresses {
+            get {
+                return this.currentAddressesField;
+            }
+            set {
+                this.currentAddressesField = value;
+                this.RaisePropertyChanged("CurrentAddresses");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Address", IsNullable=false)]
+        public SLRAddress[] PriorAddresses {
+            get {
+                return this.priorAddressesField;
+            }
+            set {
+                this.priorAddressesField = value;
+                this.RaisePropertyChanged("PriorAddresses");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class SLRAddress : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private SLRIdentity[] residentsField;
+        
+        private SLRAddressSourceInfo addressField;
+        
+        private string locationIdField;
+        
+        private Date dateLastSeenField;
+        
+        private Date dateFirstSeenField;
+        
+        private bool sharedField;
+        
+        private bool sharedFieldSpecified;
+        
+        private bool verifiedField;
+        
+        private bool verifiedFieldSpecified;
+        
+        private BpsReportCensusData censusDataField;
+        
+        private SLRAddressMetaData addressCDSField;
+        
+        private DirAssistWirelessSearchRecord[] phonesField;
+        
+        private bool hIDTAField;
+        
+        private bool hIDTAFieldSpecified;
+        
+        private bool hIFCAField;
+        
+        private bool hIFCAFieldSpecified;
+        
+        private bool crimeIndexIndField;
+        
+        private bool crimeIndexIndFieldSpecified;
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Identity", IsNullable=false)]
+        public SLRIdentity[] Residents {
+            get {
+                return this.residentsField;
+            }
+            set {
+                this.residentsField = value;
+                this.RaisePropertyChanged("Residents");
+            }
+        }
+        
+        public SLRAddressSourceInfo Address {
+            get {
+                return this.addressField;
+            }
+            set {
+                this.addressField = value;
+                this.RaisePropertyChanged("Address");
+            }
+        }
+        
+        public string LocationId {
+            get {
+                return this.locationIdField;
+            }
+            set {
+                this.locationIdField = value;
+                this.RaisePropertyChanged("LocationId");
+            }
+        }
+        
+        public Date DateLastSeen {
+            get {
+                return this.dateLastSeenField;
+            }
+            set {
+                this.dateLastSeenField = value;
+                this.RaisePropertyChanged("DateLastSeen");
+            }
+        }
+        
+        public Date DateFirstSeen {
+            get {
+                return this.dateFirstSeenField;
+            }
+            set {
+                this.dateFirstSeenField = value;
+                this.RaisePropertyChanged("DateFirstSeen");
+            }
+        }
+        
+        public bool Shared {
+            get {
+                return this.sharedField;
+            }
+            set {
+                this.sharedField = value;
+                this.RaisePropertyChanged("Shared");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SharedSpecified {
+            get {
+                return this.sharedFieldSpecified;
+            }
+            set {
+                this.sharedFieldSpecified = value;
+                this.RaisePropertyChanged("SharedSpecified");
+            }
+        }
+        
+        public bool Verified {
+            get {
+                return this.verifiedField;
+            }
+            set {
+                this.verifiedField = value;
+                this.RaisePropertyChanged("Verified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool VerifiedSpecified {
+            get {
+                return this.verifiedFieldSpecified;
+            }
+            set {
+                this.verifiedFieldSpecified = value;
+                this.RaisePropertyChanged("VerifiedSpecified");
+            }
+        }
+        
+        public BpsReportCensusData CensusData {
+            get {
+                return this.censusDataField;
+            }
+            set {
+                this.censusDataField = value;
+                this.RaisePropertyChanged("CensusData");
+            }
+        }
+        
+        public SLRAddressMetaData AddressCDS {
+            get {
+                return this.addressCDSField;
+            }
+            set {
+                this.addressCDSField = value;
+                this.RaisePropertyChanged("AddressCDS");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Phone", IsNullable=false)]
+        public DirAssistWirelessSearchRecord[] Phones {
+            get {
+                return this.phonesField;
+            }
+            set {
+                this.phonesField = value;
+                this.RaisePropertyChanged("Phones");
+            }
+        }
+        
+        public bool HIDTA {
+            get {
+                return this.hIDTAField;
+            }
+            set {
+                this.hIDTAField = value;
+                this.RaisePropertyChanged("HIDTA");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool HIDTASpecified {
+            get {
+                return this.hIDTAFieldSpecified;
+            }
+            set {
+                this.hIDTAFieldSpecified = value;
+                this.RaisePropertyChanged("HIDTASpecified");
+            }
+        }
+        
+        public bool HIFCA {
+            get {
+                return this.hIFCAField;
+            }
+            set {
+                this.hIFCAField = value;
+                this.RaisePropertyChanged("HIFCA");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool HIFCASpecified {
+            get {
+                return this.hIFCAFieldSpecified;
+            }
+            set {
+                this.hIFCAFieldSpecified = value;
+                this.RaisePropertyChanged("HIFCASpecified");
+            }
+        }
+        
+        public bool CrimeIndexInd {
+            get {
+                return this.crimeIndexIndField;
+            }
+            set {
+                this.crimeIndexIndField = value;
+                this.RaisePropertyChanged("CrimeIndexInd");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CrimeIndexIndSpecified {
+            get {
+                return this.crimeIndexIndFieldSpecified;
+            }
+            set {
+                this.crimeIndexIndFieldSpecified = value;
+                this.RaisePropertyChanged("CrimeIndexIndSpecified");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class SLRIdentity : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string uniqueIdField;
+        
+        private Name nameField;
+        
+        private string genderField;
+        
+        private SSNInfoEx sSNInfoField;
+        
+        private Date dOBField;
+        
+        private Date dODField;
+        
+        private TriStateBoolean deceasedField;
+        
+        private int ageField;
+        
+        private bool ageFieldSpecified;
+        
+        private int ageAtDeathField;
+        
+        private bool ageAtDeathFieldSpecified;
+        
+        private string deathCountyField;
+        
+        private string deathStateField;
+        
+        private string deathVerificationCodeField;
+        
+        private bool isLimitedAccessDMFField;
+        
+        private bool isCurrentNameField;
+        
+        private bool isCurrentNameFieldSpecified;
+        
+        private bool isCorrectDOBField;
+        
+        private bool isCorrectDOBFieldSpecified;
+        
+        private SubjectSSNRelation subjectSSNIndicatorField;
+        
+        private bool subjectSSNIndicatorFieldSpecified;
+        
+        private bool hasCriminalConvictionField;
+        
+        private bool hasCriminalConvictionFieldSpecified;
+        
+        private bool isSexualOffenderField;
+        
+        private bool isSexualOffenderFieldSpecified;
+        
+        private SLRKRIIndicators kriIndicatorsField;
+        
+        public SLRIdentity() {
+            this.deceasedField = TriStateBoolean.U;
+            this.isLimitedAccessDMFField = false;
+        }
+        
+        public string UniqueId {
+            get {
+                return this.uniqueIdField;
+            }
+            set {
+                this.uniqueIdField = value;
+                this.RaisePropertyChanged("UniqueId");
+            }
+        }
+        
+        public Name Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("Name");
+            }
+        }
+        
+        public string Gender {
+            get {
+                return this.genderField;
+            }
+            set {
+                this.genderField = value;
+                this.RaisePropertyChanged("Gender");
+            }
+        }
+        
+        public SSNInfoEx SSNInfo {
+            get {
+                return this.sSNInfoField;
+            }
+            set {
+                this.sSNInfoField = value;
+                this.RaisePropertyChanged("SSNInfo");
+            }
+        }
+        
+        public Date DOB {
+            get {
+                return this.dOBField;
+            }
+            set {
+                this.dOBField = value;
+                this.RaisePropertyChanged("DOB");
+            }
+        }
+        
+        public Date DOD {
+            get {
+                return this.dODField;
+            }
+            set {
+                this.dODField = value;
+                this.RaisePropertyChanged("DOD");
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(TriStateBoolean.U)]
+        public TriStateBoolean Deceased {
+            get {
+                return this.deceasedField;
+            }
+            set {
+                this.deceasedField = value;
+                this.RaisePropertyChanged("Deceased");
+            }
+        }
+        
+        public int Age {
+            get {
+                return this.ageField;
+            }
+            set {
+                this.ageField = value;
+                this.RaisePropertyChanged("Age");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AgeSpecified {
+            get {
+                return this.ageFieldSpecified;
+            }
+            set {
+                this.ageFieldSpecified = value;
+                this.RaisePropertyChanged("AgeSpecified");
+            }
+        }
+        
+        public int AgeAtDeath {
+            get {
+                return this.ageAtDeathField;
+            }
+            set {
+                this.ageAtDeathField = value;
+                this.RaisePropertyChanged("AgeAtDeath");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AgeAtDeathSpecified {
+            get {
+                return this.ageAtDeathFieldSpecified;
+            }
+            set {
+                this.ageAtDeathFieldSpecified = value;
+                this.RaisePropertyChanged("AgeAtDeathSpecified");
+            }
+        }
+        
+        public string DeathCounty {
+            get {
+                return this.deathCountyField;
+            }
+            set {
+                this.deathCountyField = value;
+                this.RaisePropertyChanged("DeathCounty");
+            }
+        }
+        
+        public string DeathState {
+            get {
+                return this.deathStateField;
+            }
+            set {
+                this.deathStateField = value;
+                this.RaisePropertyChanged("DeathState");
+            }
+        }
+        
+        public string DeathVerificationCode {
+            get {
+                return this.deathVerificationCodeField;
+            }
+            set {
+                this.deathVerificationCodeField = value;
+                this.RaisePropertyChanged("DeathVerificationCode");
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(false)]
+        public bool IsLimitedAccessDMF {
+            get {
+                return this.isLimitedAccessDMFField;
+            }
+            set {
+                this.isLimitedAccessDMFField = value;
+                this.RaisePropertyChanged("IsLimitedAccessDMF");
+            }
+        }
+        
+        public bool IsCurrentName {
+            get {
+                return this.isCurrentNameField;
+            }
+            set {
+                this.isCurrentNameField = value;
+                this.RaisePropertyChanged("IsCurrentName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsCurrentNameSpecified {
+            get {
+                return this.isCurrentNameFieldSpecified;
+            }
+            set {
+                this.isCurrentNameFieldSpecified = value;
+                this.RaisePropertyChanged("IsCurrentNameSpecified");
+            }
+        }
+        
+        public bool IsCorrectDOB {
+            get {
+                return this.isCorrectDOBField;
+            }
+            set {
+                this.isCorrectDOBField = value;
+                this.RaisePropertyChanged("IsCorrectDOB");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsCorrectDOBSpecified {
+            get {
+                return this.isCorrectDOBFieldSpecified;
+            }
+            set {
+                this.isCorrectDOBFieldSpecified = value;
+                this.RaisePropertyChanged("IsCorrectDOBSpecified");
+            }
+        }
+        
+        public SubjectSSNRelation SubjectSSNIndicator {
+            get {
+                return this.subjectSSNIndicatorField;
+            }
+            set {
+                this.subjectSSNIndicatorField = value;
+                this.RaisePropertyChanged("SubjectSSNIndicator");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SubjectSSNIndicatorSpecified {
+            get {
+                return this.subjectSSNIndicatorFieldSpecified;
+            }
+            set {
+                this.subjectSSNIndicatorFieldSpecified = value;
+                this.RaisePropertyChanged("SubjectSSNIndicatorSpecified");
+            }
+        }
+        
+        public bool HasCriminalConviction {
+            get {
+                return this.hasCriminalConvictionField;
+            }
+            set {
+                this.hasCriminalConvictionField = value;
+                this.RaisePropertyChanged("HasCriminalConviction");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool HasCriminalConvictionSpecified {
+            get {
+                return this.hasCriminalConvictionFieldSpecified;
+            }
+            set {
+                this.hasCriminalConvictionFieldSpecified = value;
+                this.RaisePropertyChanged("HasCriminalConvictionSpecified");
+            }
+        }
+        
+        public bool IsSexualOffender {
+            get {
+                return this.isSexualOffenderField;
+            }
+            set {
+                this.isSexualOffenderField = value;
+                this.RaisePropertyChanged("IsSexualOffender");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsSexualOffenderSpecified {
+            get {
+                return this.isSexualOffenderFieldSpecified;
+            }
+            set {
+                this.isSexualOffenderFieldSpecified = value;
+                this.RaisePropertyChanged("IsSexualOffenderSpecified");
+            }
+        }
+        
+        public SLRKRIIndicators KriIndicators {
+            get {
+                return this.kriIndicatorsField;
+            }
+            set {
+                this.kriIndicatorsField = value;
+                this.RaisePropertyChanged("KriIndicators");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class SLRKRIIndicators : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string indHighValueAssetsField;
+        
+        private string indAccesstoFundsField;
+        
+        private string indGeographicRiskField;
+        
+        private string indMobilityField;
+        
+        private string indLegalEventsField;
+        
+        private string indHighRiskNewsProfilesField;
+        
+        private string indHighRiskNewsProfileTypeField;
+        
+        private string indAgeRangeField;
+        
+        private string indIdentityRiskField;
+        
+        private string indResidencyRiskField;
+        
+        private string indMatchLevelField;
+        
+        private string indPersonalAssocRiskField;
+        
+        private string indAssocResidencyRiskField;
+        
+        private string indProfessionalRiskField;
+        
+        private string indBusExecOffAssocRiskField;
+        
+        public string IndHighValueAssets {
+            get {
+                return this.indHighValueAssetsField;
+            }
+            set {
+                this.indHighValueAssetsField = value;
+                this.RaisePropertyChanged("IndHighValueAssets");
+            }
+        }
+        
+        public string IndAccesstoFunds {
+            get {
+                return this.indAccesstoFundsField;
+            }
+            set {
+                this.indAccesstoFundsField = value;
+                this.RaisePropertyChanged("IndAccesstoFunds");
+            }
+        }
+        
+        public string IndGeographicRisk {
+            get {
+                return this.indGeographicRiskField;
+            }
+            set {
+                this.indGeographicRiskField = value;
+                this.RaisePropertyChanged("IndGeographicRisk");
+            }
+        }
+        
+        public string IndMobility {
+            get {
+                return this.indMobilityField;
+            }
+            set {
+                this.indMobilityField = value;
+                this.RaisePropertyChanged("IndMobility");
+            }
+        }
+        
+        public string IndLegalEvents {
+            get {
+                return this.indLegalEventsField;
+            }
+            set {
+                this.indLegalEventsField = value;
+                this.RaisePropertyChanged("IndLegalEvents");
+            }
+        }
+        
+        public string IndHighRiskNewsProfiles {
+            get {
+                return this.indHighRiskNewsProfilesField;
+            }
+            set {
+                this.indHighRiskNewsProfilesField = value;
+                this.RaisePropertyChanged("IndHighRiskNewsProfiles");
+            }
+        }
+        
+        public string IndHighRiskNewsProfileType {
+            get {
+                return this.indHighRiskNewsProfileTypeField;
+            }
+            set {
+                this.indHighRiskNewsProfileTypeField = value;
+                this.RaisePropertyChanged("IndHighRiskNewsProfileType");
+            }
+        }
+        
+        public string IndAgeRange {
+            get {
+                return this.indAgeRangeField;
+            }
+            set {
+                this.indAgeRangeField = value;
+                this.RaisePropertyChanged("IndAgeRange");
+            }
+        }
+        
+        public string IndIdentityRisk {
+            get {
+                return this.indIdentityRiskField;
+            }
+            set {
+                this.indIdentityRiskField = value;
+                this.RaisePropertyChanged("IndIdentityRisk");
+            }
+        }
+        
+        public string IndResidencyRisk {
+            get {
+                return this.indResidencyRiskField;
+            }
+            set {
+                this.indResidencyRiskField = value;
+                this.RaisePropertyChanged("IndResidencyRisk");
+            }
+        }
+        
+        public string IndMatchLevel {
+            get {
+                return this.indMatchLevelField;
+            }
+            set {
+                this.indMatchLevelField = value;
+                this.RaisePropertyChanged("IndMatchLevel");
+            }
+        }
+        
+        public string IndPersonalAssocRisk {
+            get {
+                return this.indPersonalAssocRiskField;
+            }
+            set {
+                this.indPersonalAssocRiskField = value;
+                this.RaisePropertyChanged("IndPersonalAssocRisk");
+            }
+        }
+        
+        public string IndAssocResidencyRisk {
+            get {
+                return this.indAssocResidencyRiskField;
+            }
+            set {
+                this.indAssocResidencyRiskField = value;
+                this.RaisePropertyChanged("IndAssocResidencyRisk");
+            }
+        }
+        
+        public string IndProfessionalRisk {
+            get {
+                return this.indProfessionalRiskField;
+            }
+            set {
+                this.indProfessionalRiskField = value;
+                this.RaisePropertyChanged("IndProfessionalRisk");
+            }
+        }
+        
+        public string IndBusExecOffAssocRisk {
+            get {
+                return this.indBusExecOffAssocRiskField;
+            }
+            set {
+                this.indBusExecOffAssocRiskField = value;
+                this.RaisePropertyChanged("IndBusExecOffAssocRisk");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

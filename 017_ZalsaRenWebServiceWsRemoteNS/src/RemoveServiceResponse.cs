@@ -1,0 +1,24 @@
+namespace ZalsaRen.WebService.WsRemoteNS {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="RemoveServiceResponse", WrapperNamespace="http://webservices.example/WsRemoteNS", IsWrapped=true)]
+    public class RemoveServiceResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsRemoteNS", Order=0)]
+        public bool Status;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsRemoteNS", Order=1)]
+        public string StatusMessage;
+        
+        public RemoveServiceResponse() {
+        }
+        
+        public RemoveServiceResponse(bool Status, string StatusMessage) {
+            this.Status = Status;
+            this.StatusMessage = StatusMessage;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Melromex.Authentication
+{
+    public enum AuthenticationManagerTypes
+    {
+        Authenticate = 0,
+        AuthenticateEx = 1
+    }
+}

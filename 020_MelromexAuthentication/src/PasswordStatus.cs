@@ -1,0 +1,11 @@
+namespace Melromex.Authentication
+{
+    public enum PasswordStatus
+    {
+        Valid,
+        TooShort,
+        Mismatch,
+        MatchesOld,
+        MatchesLogin
+    }
+}

@@ -1,0 +1,807 @@
+using System;
+using System.Windows.Forms;
+using Melromex.Authentication;
+
+using Melromex.DataAccess;
+using Melromex.DataAccess.AuthenticationService;
+using Melromex.Utility;
+using Melromex.InfoClasses;
+
+using Melromex.TypedCollections;
+using ZalsaRen.WebService.WsAccurint;
+using ZalsaRen.WebService.WsFactsSoap;
+using ZalsaRen.WebService.WsGateway;
+using ZalsaRen.WebService.WsPublications;
+using ZalsaRen.WebService.WsIdentity;
+using ZalsaRen.WebService.WsDistrix;
+using Melromex.CollectionBaseClasses;
+using System.ServiceModel;
+using AutoMapper;
+
+
+namespace Melromex.DataAccess
+{
+    public partial class MoxieSoapWrapper : IDataHandler
+    {
+
+        #region Public_Methods
+
+        #region Accurint_Services
+
+        #region LexID_Search
+
+        /// <summary>
+        /// Completion callback for an asynchronous property deed search. The begin call must pass
+        /// AsyncState as an object array whose element 0 is the boxed int query id and element 1 is
+        /// the WsAccurintEx that started the call; any other shape throws here and is reported
+        /// through the Exception branch.
+        /// </summary>
+        public void PropertyDeedSearch2Complete(IAsyncResult result)
+        {
+            // Starts at 0 so a failure before the state is read still reports completion, but
+            // under query id 0 rather than the real one.
+            int queryID = 0;
+            // Kept outside the try so the catch blocks can still build a collection from it. It is
+            // still null whenever the End call itself threw.
+            PropertySearch2Response responseObject = null;
+
+            try
+            {
+                // The "as" cast yields null for a state that is not an object array, and the
+                // indexing on the next line then throws a NullReferenceException, which the
+                // general catch handles.
+                Object[] AsyncState = result.AsyncState as Object[];
+                // An unboxing cast: the element must be a boxed int exactly, so a boxed long or
+                // short throws InvalidCastException here.
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                // The End call must run on the same client instance that began the call, which is
+                // why that instance travels in the state array. Faults from the service surface
+                // here as exceptions.
+                responseObject = (ZalsaRen.WebService.WsAccurint.PropertySearch2Response)
+                    (accurint.EndPropertySearch2(result));
+
+                // The header is passed only when a response exists, so a null response yields a
+                // null header rather than a NullReferenceException.
+                this.QueryComplete(this.GetPropertyDeedSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                // CommunicationException covers WCF transport and fault errors. This branch
+                // currently does the same as the general one; keep both in step if either changes.
+                this.QueryComplete(this.GetPropertyDeedSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                // The collection builder receives null whenever the End call failed, so every
+                // Get...TypedCollection method must accept a null response.
+                this.QueryComplete(this.GetPropertyDeedSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        /// <summary>
+        /// Uses the same EndPropertySearch2 call as the deed search but shapes the result with the
+        /// general property collection builder, so the begin call must use the matching begin
+        /// method.
+        /// </summary>
+        public void PropertySearchComplete(IAsyncResult result)
+        {
+            int queryID = 0;
+            PropertySearch2Response responseObject = null;
+
+            try
+            {
+                // Same state layout as every callback here: element 0 is the query id and element
+                // 1 is the client.
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.PropertySearch2Response)
+                    (accurint.EndPropertySearch2(result));
+
+                this.QueryComplete(this.GetPropertySearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetPropertySearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetPropertySearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        /// <summary>
+        /// UCC debtor results come from the UCC filing search End call.
+        /// </summary>
+        public void UCCDebtorSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            UCCSearch2Response responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.UCCSearch2Response)
+                    (accurint.EndUCCFilingSearch2(result));
+
+                this.QueryComplete(this.GetUCCDebtorSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetUCCDebtorSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetUCCDebtorSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        /// <summary>
+        /// Unlike its neighbours, this callback reports success without the response header.
+        /// </summary>
+        public void BankruptcySearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            BankruptcySearch2Response responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.BankruptcySearch2Response)
+                    (accurint.EndBankruptcySearch2(result));
+
+                // Uses the QueryComplete overload that takes no header, so any header data in this
+                // response is not passed on.
+                this.QueryComplete(this.GetBankruptcySearchTypedCollection(responseObject), queryID);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetBankruptcySearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetBankruptcySearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        public void DEAControlledSubstanceSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            DEASearchResponse responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.DEASearchResponse)
+                    (accurint.EndDEAControlledSubstanceSearch(result));
+
+                this.QueryComplete(this.GetDEAControlledSubstanceSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetDEAControlledSubstanceSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetDEAControlledSubstanceSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        public void FirearmsExplosivesSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            FirearmSearchResponse responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.FirearmSearchResponse)
+                    (accurint.EndFirearmExplosiveSearch(result));
+
+                this.QueryComplete(this.GetFirearmsExplosivesSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetFirearmsExplosivesSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetFirearmsExplosivesSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        public void OfficialRecordsSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            OfficialRecSearchResponse responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.OfficialRecSearchResponse)
+                    (accurint.EndOfficialRecordSearch(result));
+
+                this.QueryComplete(this.GetOfficalRecordsSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetOfficalRecordsSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetOfficalRecordsSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        /// <summary>
+        /// Directory assistance search; the results go into the phone collection.
+        /// </summary>
+        public void PhoneSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            AssistSearchResponse responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.AssistSearchResponse)
+                    (accurint.EndDirectoryAssistanceSearch(result));
+
+                this.QueryComplete(this.GetPhoneSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetPhoneSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetPhoneSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        /// <summary>
+        /// Shares GetPhoneSearchTypedCollection with PhoneSearchComplete, so that builder must
+        /// accept both AssistSearchResponse and ReverseSearchResponse.
+        /// </summary>
+        public void ReversePhoneSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            ReverseSearchResponse responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.ReverseSearchResponse)
+                    accurint.EndDirectoryAssistanceReverseSearch(result);
+
+                this.QueryComplete(this.GetPhoneSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetPhoneSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetPhoneSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        public void InternetDomainSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            InetDomainSearchResponse responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.InetDomainSearchResponse)
+                    accurint.EndInternetDomainSearch(result);
+
+                this.QueryComplete(this.GetInternetDomainSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetInternetDomainSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetInternetDomainSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        public void HuntingFishingLicenseSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            HuntFishSearchResponse responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.HuntFishSearchResponse)
+                    accurint.EndHuntingFishingLicenseSearch(result);
+
+                this.QueryComplete(this.GetHuntingFishingLicenseSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetHuntingFishingLicenseSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetHuntingFishingLicenseSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        public void MarriageDivorceSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            MarriageSearch2Response responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.MarriageSearch2Response)
+                    accurint.EndMarriageDivorceSearch2(result);
+
+                this.QueryComplete(this.GetMarriageDivorceSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetMarriageDivorceSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetMarriageDivorceSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        /// <summary>
+        /// Criminal search End call; the results go into the DOC collection.
+        /// </summary>
+        public void DOCSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            CrimSearchResponse responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.CrimSearchResponse)
+                    accurint.EndCriminalSearch(result);
+
+                this.QueryComplete(this.GetDOCSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetDOCSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetDOCSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        /// <summary>
+        /// The body is empty, so it never calls QueryComplete.
+        /// </summary>
+        public void MatrixCrimSearchComplete(System.IAsyncResult result)
+        {
+        }
+
+        /// <summary>
+        /// The state array must carry a WsFactsEx, not a WsAccurintEx. Any other client type fails
+        /// the cast and is reported as an error.
+        /// </summary>
+        public void MotorVehicleWildcardSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            // The type is fully qualified because the Facts response types live in a nested
+            // FactsSoap namespace.
+            ZalsaRen.WebService.WsFactsSoap.FactsSoap.MVSearchResponse responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsFactsEx facts = (WsFactsEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsFactsSoap.FactsSoap.MVSearchResponse)
+                    facts.EndMotorVehicleWildcardSearch(result);
+
+                this.QueryComplete(this.GetWildcardSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetWildcardSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetWildcardSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        public void PeopleAtWorkSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            PeopleAtWorkSearch2Response responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.PeopleAtWorkSearch2Response)
+                    (accurint.EndPeopleAtWorkSearch2(result));
+
+                this.QueryComplete(this.GetPeopleAtWorkSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetPeopleAtWorkSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetPeopleAtWorkSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        #endregion /* LexID_Search */
+
+        #region Batch
+        /// <summary>
+        /// Batch callbacks use the Facts client stored in element 1 of the state array.
+        /// </summary>
+        public void BatchPhoneSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            ZalsaRen.WebService.WsFactsSoap.FactsSoap.PhonesPlusBatchSearchResponse responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsFactsEx facWrapper = (WsFactsEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsFactsSoap.FactsSoap.PhonesPlusBatchSearchResponse)
+                    facWrapper.EndPhonesPlusBatchSearch(result);
+
+                this.QueryComplete(this.GetPhoneBatchSearchCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetPhoneBatchSearchCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetPhoneBatchSearchCollection(responseObject), queryID, e);
+            }
+        }
+
+        public void BatchPersonSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            ZalsaRen.WebService.WsFactsSoap.FactsSoap.PeopleBatchResponse responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsFactsEx facWrapper = (WsFactsEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsFactsSoap.FactsSoap.PeopleBatchResponse)
+                    (facWrapper.EndPeopleBatchSearch(result));
+
+                this.QueryComplete(this.GetPeopleBatchSearchCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetPeopleBatchSearchCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetPeopleBatchSearchCollection(responseObject), queryID, e);
+            }
+        }
+        #endregion /* Batch */
+
+        public void GlobalWatchListSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            GlobalWatchListSearchResponse responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.GlobalWatchListSearchResponse)
+                    (accurint.EndGlobalWatchListSearch(result));
+
+                this.QueryComplete(this.GetGlobalWatchListSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetGlobalWatchListSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetGlobalWatchListSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        public void WatercraftSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            WaterCraftSearch2Response responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.WaterCraftSearch2Response)
+                    (accurint.EndWaterCraftSearch2(result));
+
+                this.QueryComplete(this.GetWatercraftSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetWatercraftSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetWatercraftSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        #region Accurint_TLOSearch
+
+        public void ForeclosuresSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            ForeclosureSearchResponse responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.ForeclosureSearchResponse)
+                    (accurint.EndForeclosureSearch(result));
+
+                this.QueryComplete(this.GetForeclosuresSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetForeclosuresSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetForeclosuresSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        public void LienJudgementSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            LienJudgmentSearchResponse responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.LienJudgmentSearchResponse)
+                    (accurint.EndLienJudgmentSearch(result));
+
+                this.QueryComplete(this.GetLienJudgementSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetLienJudgementSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetLienJudgementSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        public void AccidentSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            AccidentSearchResponse responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.AccidentSearchResponse)
+                    (accurint.EndAccidentSearch(result));
+
+                this.QueryComplete(this.GetAccidentSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetAccidentSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetAccidentSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        /// <summary>
+        /// This is the only callback that also forwards the response Messages alongside the header.
+        /// </summary>
+        public void PhonePlusSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            DirAssistWirelessSearchResponse responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.DirAssistWirelessSearchResponse)
+                    (accurint.EndDirectoryAssistanceWirelessSearch(result));
+
+                // The null-conditional operators give a null header and null messages when the
+                // response is null.
+                this.QueryComplete(this.GetPhonePlusSearchTypedCollection(responseObject), queryID, responseObject?.Header,
+                    responseObject?.Messages);
+            }
+            catch (CommunicationException e)
+            {
+				// On failure the messages are not forwarded; only the exception is.
+				this.QueryComplete(this.GetPhonePlusSearchTypedCollection(responseObject), queryID, e);			
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetPhonePlusSearchTypedCollection(responseObject), queryID, e);
+
+            }
+        }
+
+        #endregion
+
+        #endregion /* Accurint_Services */
+
+        #region Gateway_Services
+
+        #region TLOSearch
+
+        /// <summary>
+        /// The state array must carry a WsGatewayEx client.
+        /// </summary>
+        public void LocatePlusComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            LocatePlusResponse responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsGatewayEx gateway = (WsGatewayEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsGateway.LocatePlusResponse)
+                    gateway.EndLocatePlus(result);
+
+                this.QueryComplete(this.GetLocatePlusSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetLocatePlusSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetLocatePlusSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+
+        #endregion /* LocatePlus */
+
+        #region Boolean
+        /// <summary>
+        /// Although it sits in the Gateway region, it casts element 1 to WsAccurintEx, so the begin
+        /// call must supply the Accurint client.
+        /// </summary>
+        public void BooleanSearchComplete(System.IAsyncResult result)
+        {
+            int queryID = 0;
+            PowerSearchResponse responseObject = null;
+
+            try
+            {
+                Object[] AsyncState = result.AsyncState as Object[];
+                queryID = (int)(AsyncState[0]);
+
+                WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
+                responseObject = (ZalsaRen.WebService.WsAccurint.PowerSearchResponse)(accurint.EndPowerSearch(result));
+
+                this.QueryComplete(this.GetBooleanSearchTypedCollection(responseObject), queryID,
+                    (responseObject == null) ? null : responseObject.Header);
+            }
+            catch (CommunicationException e)
+            {
+                this.QueryComplete(this.GetBooleanSearchTypedCollection(responseObject), queryID, e);
+            }
+            catch (Exception e)
+            {
+                this.QueryComplete(this.GetBooleanSearchTypedCollection(responseObject), queryID, e);
+            }
+        }
+        #endregion /* Boolean */
+
+        #endregion /* Gateway_Services */
+
+        #endregion /* Public_Methods */
+    }
+}

@@ -1,0 +1,30 @@
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using System;
+using System.Threading.Tasks;
+
+namespace Melromex.Interfaces
+{
+    /// <summary>
+    /// Raised with the history that has just been serialized.
+    /// </summary>
+    public delegate void HistorySerializedEventHandler(object sender, IHistory historyItem);
+
+    public interface IHistoryFolderManager
+    {
+        event EventHandler HistoryItemsLoaded;
+        event HistorySerializedEventHandler HistorySerialized;
+        
+        Task<IHistoryContainer> GetHistoryAsync(IHistoryItem historyItem);
+        /// <summary>
+        /// Returns whether a node was added.
+        /// </summary>
+        bool AddHistoryTreeItem(TreeList tree, TreeListNode parentNode, IHistoryItem historyItem, IHistoryContainer container);
+        /// <summary>
+        /// Loads only the history dated between the oldest and youngest dates, adding it under the
+        /// parent node.
+        /// </summary>
+        Task<bool> LoadHistoryItemsAsync(TreeList tree, TreeListNode parentNode, DateTime oldestDate, DateTime youngestDate);
+        Task<bool> RemoveHistoryItemAsync(IHistoryItem historyItem);
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+
+namespace Melromex.Reporting
+{
+    public class AssetReportInfo : BaseReportInfo
+    {
+        public string UniqueId { get; set; }
+        public AssetReportInfo(string uniqueId, DateTime dateCreated, string createdBy, string url) : 
+            base(ReportType.AssetReport, dateCreated, createdBy, null, url)
+        {
+            this.UniqueId = uniqueId;
+        }
+        public override string ReportDescription
+        {
+            get
+            {
+                // The summary is just the unique id, and it may be null.
+                return this.UniqueId;
+            }
+        }
+    }
+}

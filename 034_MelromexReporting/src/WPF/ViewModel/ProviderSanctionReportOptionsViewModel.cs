@@ -1,0 +1,30 @@
+using Melromex.Reporting.WPF.Model;
+using Melromex.Utility;
+
+namespace Melromex.Reporting.WPF.ViewModel
+{
+    /// <summary>
+    /// Keeps only the base options, saved under a "ProviderSanction" prefix to keep them apart from
+    /// other reports.
+    /// </summary>
+    public class ProviderSanctionReportOptionsViewModel : ReportOptionsViewModel
+    {
+        protected override string userSettingKey
+        {
+            get
+            {
+                return string.Format("ProviderSanction{0}", Melromex.Reporting.WPF.Model.ReportOptions.SerializationKey);
+            }
+        }
+
+        public ProviderSanctionReportOptionsViewModel(IOptionsWindow optionsWindow, bool showPlainTextOption, bool showWordOption) : base(optionsWindow, showPlainTextOption, showWordOption)
+        {
+            // A missing or mismatched setting falls back to new default ReportOptions.
+            reportOptionsState = ConfigManager.Singleton.GetUserSetting(userSettingKey) as Melromex.Reporting.WPF.Model.ReportOptions;
+            if (reportOptionsState == null)
+            {
+                reportOptionsState = new Melromex.Reporting.WPF.Model.ReportOptions();
+            }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using Melromex.CollectionBaseClasses;
+
+
+namespace Melromex.TypedCollections
+{
+	/// <summary>
+	/// Typed collection of PropertyAvmSearchRecords in BaseSearchCollection inheriting from CollectionBase.
+	/// </summary>
+	[Serializable]
+	[DesignerCategory("code")]
+	[ToolboxItem(true)]
+	[DesignTimeVisible(true)]
+	public class PropertyAvmSearchCollection : BaseSearchCollection
+	{
+		#region Constructors
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		public PropertyAvmSearchCollection()
+			: base()
+		{
+		}
+
+		/// <summary>
+		/// Deserialization constructor: initialize PropertyAvmSearchCollection from serialized data.
+		/// </summary>
+		public PropertyAvmSearchCollection(SerializationInfo info, StreamingContext context)
+			: base(info, context)
+		{
+		}
+		#endregion // Constructors
+
+		#region Methods
+		/// <summary>
+		/// Returns Properties in joint Collection for Bindable Controls.There is one of these two
+		/// methods in all joint Collections.
+		/// </summary>
+		public override PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors)
+		{
+			Type type = typeof(PropertyAvmSearchRecord);
+			// Only properties marked Bindable(true) are offered to bound controls. listAccessors
+			// is ignored, so the same flat list is returned at every level.
+			Attribute[] attributes = new Attribute[] { new BindableAttribute(true) };
+			return TypeDescriptor.GetProperties(type, attributes);
+		}
+
+		/// <summary>
+		/// Returns Properties  for Bindable Controls.There is one of these two
+		/// methods in all joint Collections.
+		/// </summary>
+		public override string GetListName(PropertyDescriptor[] listAccessors)
+		{
+			// Must match the record type used in GetItemProperties, since both describe the same
+			// list.
+			return "PropertyAvmSearchRecord";
+		}
+		#endregion // Methods
+	}
+}

@@ -1,0 +1,63 @@
+#region Using directives
+
+using System;
+using System.Drawing.Design;
+using System.Runtime.Serialization;
+using Melromex.CollectionBaseClasses;
+
+using Melromex.InfoClasses;
+using Melromex.Interfaces;
+using Melromex.Utility.Collections;
+using System.ComponentModel;
+
+#endregion
+namespace Melromex.TypedCollections
+{
+    /// <summary>
+    /// Summary description for <see cref="WildcardSearchCollection"/>.
+    /// This class inherits from base class <see cref="BaseSearchCollection"/>.
+    /// </summary>
+    [Serializable]
+    [DesignerCategory("code")]
+    [ToolboxItem(true)]
+    [DesignTimeVisible(true)]
+    public class WildcardSearchCollection : BaseSearchCollection
+    {
+        #region constructors
+
+        /// <summary>
+        /// Default constructor of the <see cref="WildcardSearchCollection"/> class.
+        /// </summary>
+        public WildcardSearchCollection() : base() { }
+
+        /// <summary>
+        /// Deserialization constructor; hands the stored state to the base class unchanged.
+        /// </summary>
+        public WildcardSearchCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+        #endregion
+
+        #region Properties
+
+        /// <summary>
+        /// Data-binding asks for the row columns here. listAccessors is ignored, so every binding
+        /// level sees the same record properties.
+        /// </summary>
+        public override PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors)
+        {
+            Type TypeOfRecord = typeof(WildcardSearchRecord);
+            // The attribute filter keeps only properties marked Bindable(true); unmarked ones get
+            // no column.
+            Attribute[] attributes = new Attribute[] { new BindableAttribute(true) };
+            return TypeDescriptor.GetProperties(TypeOfRecord, attributes);
+        }
+
+        public override string GetListName(PropertyDescriptor[] listAccessors)
+        {
+            // Fixed text equal to the record type's name; keep the two in step on a rename.
+            return "WildcardSearchRecord";
+        }
+
+        #endregion
+    }
+}
