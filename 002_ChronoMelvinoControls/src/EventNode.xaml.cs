@@ -37,8 +37,8 @@ namespace ChronoMelvino.Controls
             this.pip1.Style = Application.Current.Resources["PipNormal"] as Style;
             this.macroNode.Style = Application.Current.Resources["MacroNodeNormal"] as Style;
 
-            this.Main.Children.Add(pip1);
-            this.MacroViewControl.AddNode(macroNode);
+            Main.Children.Add(pip1);
+            MacroViewControl.AddNode(macroNode);
 
             this.Loaded += OnLoaded;
             // Any change to the time settings moves this node; Dispose removes this handler again.
@@ -92,7 +92,7 @@ namespace ChronoMelvino.Controls
             Canvas.SetLeft(this.macroNode, macroLeft);
             // Maps the node's Y position into the overview strip. Example: Y 65 gives top 25, and
             // Y equal to 65 plus the view height gives top 52.
-            Canvas.SetTop(this.macroNode, 25 + (((this.Position.Y - 65) / this.Main.ViewBounds.Height) * 27));
+            Canvas.SetTop(this.macroNode, 25 + (((this.Position.Y - 65) / Main.ViewBounds.Height) * 27));
         }
 
         public override List<FrameworkElement> StyledElements
@@ -187,9 +187,9 @@ namespace ChronoMelvino.Controls
             Model.TimeSettings.PropertyChanged -= OnTimelinePropertyChanged;
 
             //Remove the small triangle pip used to identify when an event occurs on the time line
-            this.Main.Children.Remove(this.pip1);
+            Main.Children.Remove(this.pip1);
 
-            this.MacroViewControl.RemoveNode(this.macroNode);
+            MacroViewControl.RemoveNode(this.macroNode);
             base.Dispose();
         }
 

@@ -58,10 +58,11 @@ namespace ChronoMelvino.Controls
                 // so the next new node does not overlap it.
                 this.currentNode = new EventNode();
                 this.currentNode.Properties = new EventNodeProperties(this.DataContext as EventNodeProperties);
-                this.currentNode.Properties.PositionY = this.Main.CurrentNewTimePositionY;
-                this.Main.UpdateCurrentNewTimePositionY();
+                this.currentNode.Properties.PositionY = Main.CurrentNewTimePositionY;
+                Canvas.SetTop(this.currentNode, this.currentNode.Properties.PositionY);
+                Main.UpdateCurrentNewTimePositionY();
                 Model.Add(this.currentNode.Properties);
-                this.Main.Children.Add(this.currentNode);
+                Main.Children.Add(this.currentNode);
             }
             else
             {
@@ -73,17 +74,17 @@ namespace ChronoMelvino.Controls
 
             // Called for both new and edited events, so the scale can take in a date outside the
             // current range.
-            this.Main.UpdateOffScaleDate(this.currentNode.Properties.Date);
+            Main.UpdateOffScaleDate(this.currentNode.Properties.Date);
 
             //Make the document dirty and remove the node from Main
-            this.Main.Dirty = true;
+            Main.Dirty = true;
             // The input panel removes itself, so it is used only once.
-            this.Main.Children.Remove(this);
+            Main.Children.Remove(this);
         }
 
         private void OnCancelClick(object sender, RoutedEventArgs e)
         {
-            this.Main.Children.Remove(this);
+            Main.Children.Remove(this);
         }
 
         private void btnDate_Click(object sender, RoutedEventArgs e)

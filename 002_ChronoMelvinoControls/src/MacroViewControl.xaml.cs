@@ -168,7 +168,7 @@ namespace ChronoMelvino.Controls
                 case IntervalType.Year:
                     this.RenderYearIntervals();
                     break;
-                case IntervalType.Decade:
+                case IntervalType.Century:
                     this.RenderDecadeIntervals();
                     break;
             }
@@ -279,7 +279,7 @@ namespace ChronoMelvino.Controls
 
                 this.AddMajorTick(position);
 
-                this.AddIntervalLabel(date, position, IntervalType.Decade);
+                this.AddIntervalLabel(date, position, IntervalType.Century);
             }
         }
 
@@ -351,7 +351,7 @@ namespace ChronoMelvino.Controls
                 case IntervalType.Year:
                     builder.Append(dt.ToString("yyyy"));
                     break;
-                case IntervalType.Decade:
+                case IntervalType.Century:
                     builder.Append($"{dt.ToString("yyyy")}-{dt.AddYears(10).ToString("yyyy")}");
                     break;
             }
@@ -365,7 +365,7 @@ namespace ChronoMelvino.Controls
         {
             // The default interval to fall back on when the conditions do not fit
 			// any other more specific area within this method.
-            IntervalType type = IntervalType.Decade;
+            IntervalType type = IntervalType.Century;
 
             // The min and max windows are centred on the current midpoint. With a 10-hour span,
             // currentMinStart = Start + 300 - 30 minutes.
@@ -397,7 +397,7 @@ namespace ChronoMelvino.Controls
             // minutes is 365 days, 120960 is 84 days, 20160 is 14 days, and 960 is 16 hours.
             if (this.currentSpan.TotalMinutes <= 15768000)
             {
-                type = IntervalType.Decade;
+                type = IntervalType.Century;
             }
 
             if (this.currentSpan.TotalMinutes <= 7884000)

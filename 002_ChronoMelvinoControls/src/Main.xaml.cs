@@ -46,10 +46,10 @@ namespace ChronoMelvino.Controls
             // These are static events, so every constructed Main adds its own handlers.
             LinkableElementComponent.LinkStart += this.OnLinkStart;
             LinkableElementComponent.LinkComplete += this.OnLinkComplete;
-            DoubleClickComponent.DoubleClick += this.OnElementDoubleClick;
+            DoubleClickComponent.DoubleClick += OnElementDoubleClick;
             this.KeyDown += OnKeyDown;
 
-            Model.TimeSettings.PropertyChanged += this.OnTimeSettingsChanged;
+            Model.TimeSettings.PropertyChanged += OnTimeSettingsChanged;
         }
         #endregion
         #region External Interfaces
@@ -65,10 +65,10 @@ namespace ChronoMelvino.Controls
         /// </summary>
         public void AttachCommandHost(ITimelineCommandHost host)
         {
-            host.AddDurationNode += this.OnHostAddDurationNode;
-            host.AddEventNode += this.OnHostAddEventNode;
-            host.AddTopicLine += this.OnHostAddTopicLine;
-            host.Import += this.OnHostImport;
+            host.AddDurationNode += OnHostAddDurationNode;
+            host.AddEventNode += OnHostAddEventNode;
+            host.AddTopicLine += OnHostAddTopicLine;
+            host.Import += OnHostImport;
             host.NewTimeline += this.OnHostNew;
             host.LoadTimeline += this.OnHostLoad;
             host.PrintTimeline += this.OnHostPrint;
@@ -79,10 +79,10 @@ namespace ChronoMelvino.Controls
 
         public void DetachCommandHost(ITimelineCommandHost host)
         {
-            host.AddDurationNode -= this.OnHostAddDurationNode;
-            host.AddEventNode -= this.OnHostAddEventNode;
-            host.AddTopicLine -= this.OnHostAddTopicLine;
-            host.Import -= this.OnHostImport;
+            host.AddDurationNode -= OnHostAddDurationNode;
+            host.AddEventNode -= OnHostAddEventNode;
+            host.AddTopicLine -= OnHostAddTopicLine;
+            host.Import -= OnHostImport;
             host.NewTimeline -= this.OnHostNew;
             host.LoadTimeline -= this.OnHostLoad;
             host.PrintTimeline -= this.OnHostPrint;
@@ -210,7 +210,8 @@ namespace ChronoMelvino.Controls
             var openFileDialog = new OpenFileDialog();
             openFileDialog.DefaultExt = ".rtl";
             openFileDialog.Filter = "Melvino Time Chart (.rtl)|*.rtl";
-            if (openFileDialog.ShowDialog() == true)
+            // A cancelled dialog leaves the chart as it is.
+            if (openFileDialog.ShowDialog() != true) return;
             {
                 var stream = File.Open(openFileDialog.FileName, FileMode.Open);
                 var x = new DataContractSerializer(typeof(Model));
@@ -267,6 +268,7 @@ namespace ChronoMelvino.Controls
                         Main.UpdateCurrentNewTimePositionY();
                     }
                     nodeControl.DataContext = propertyObject;
+                    Canvas.SetTop(nodeControl, propertyObject.PositionY);
                     Main.Children.Add(nodeControl);
                     nodeMap.Add(propertyObject, nodeControl);
                 }
@@ -294,7 +296,7 @@ namespace ChronoMelvino.Controls
                                                     Model.TimeSettings.StartDate, 
                                                     Model.TimeSettings.EndDate, 
                                                     propertyObject.Date, 
-                                                    TimeProperties.MAXWIDTH) - 35);
+                                                    TimeProperties.MAXWIDTH));
                 var connectorEdge = new EdgeControl(topicConnector, otherNode);
                 topicConnector.EdgeElements.Add(connectorEdge);
                 otherNode.EdgeElements.Add(connectorEdge);

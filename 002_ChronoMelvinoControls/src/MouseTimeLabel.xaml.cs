@@ -26,7 +26,7 @@ namespace ChronoMelvino.Controls
         public MouseTimeLabel()
         {
             InitializeComponent();
-            this.Components.Add(new MouseFollowComponent(this, Axis.Vertical));
+            this.Components.Add(new MouseFollowComponent(this, Axis.Y));
             // Subscribes to the shared view model for the lifetime of the process; the handler is
             // never removed.
             Main.Instance.PropertyChanged += OnPropertyChanged;

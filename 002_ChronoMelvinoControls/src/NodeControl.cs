@@ -90,6 +90,8 @@ namespace ChronoMelvino.Controls
         public NodeControl()
         {
             EdgeElements = new List<IEdgeElement>();
+            // A drag moves Canvas.Top; the top is kept in the properties so it is saved.
+            MouseLeftButtonUp += (sender, e) => { if (Properties != null) Properties.PositionY = Canvas.GetTop(this); };
         }
 
         #region ISelectableElement Implementation

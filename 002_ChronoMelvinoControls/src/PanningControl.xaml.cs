@@ -18,7 +18,7 @@ namespace ChronoMelvino.Controls
             InitializeComponent();
             // Keeps a reference so IsDragging can be checked and the drag events hooked before the
             // component is registered.
-            this.dragger = new DragElementComponent(this, Axis.Horizontal);
+            this.dragger = new DragElementComponent(this, Axis.X);
             this.dragger.BeforeDrag += this.OnBeforeDrag;
             this.dragger.Drag += this.OnDrag;
             this.Components.Add(this.dragger);

@@ -18,7 +18,7 @@ namespace ChronoMelvino.Controls
         {
             InitializeComponent();
 
-            Components.Add(new DragElementComponent(this, Axis.Horizontal));
+            Components.Add(new DragElementComponent(this, Axis.X));
 
             // The handler stays attached to the shared TimeSettings for as long as it lives,
             // keeping this control reachable.

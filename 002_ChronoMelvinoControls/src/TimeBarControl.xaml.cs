@@ -81,7 +81,7 @@ namespace ChronoMelvino.Controls
                 case Chronology.IntervalType.Year:
                     this.RenderYearIntervals();
                     break;
-                case Chronology.IntervalType.ThreeMonths:
+                case Chronology.IntervalType.MultiYears:
                     this.RenderMultiYearIntervals();
                     break;
                 case Chronology.IntervalType.Century:
@@ -299,7 +299,7 @@ namespace ChronoMelvino.Controls
             {
                 double position = Time.DateTimeToPosition(startTime, endTime, currentMajor, TimeProperties.MAXWIDTH);
                 this.AddMajorTick(position);
-                this.AddIntervalLabel(currentMajor, position, Chronology.IntervalType.ThreeMonths);
+                this.AddIntervalLabel(currentMajor, position, Chronology.IntervalType.MultiYears);
                 currentMajor = currentMajor.AddYears(1);
             }
         }
@@ -439,7 +439,7 @@ namespace ChronoMelvino.Controls
                 case Chronology.IntervalType.Year:
                     stringBuilder.Append(dt.ToString("yyyy"));
                     break;
-                case Chronology.IntervalType.ThreeMonths:
+                case Chronology.IntervalType.MultiYears:
                     stringBuilder.Append(dt.ToString("yy"));
                     break;
                 case Chronology.IntervalType.Century:
@@ -489,7 +489,7 @@ namespace ChronoMelvino.Controls
             // 12 weeks, 20160 is 2 weeks and 960 is 16 hours. Spans above 30 years keep Century.
             if (currentSpan.TotalMinutes <= 15768000.0)
             {
-                interval = IntervalType.ThreeMonths;
+                interval = IntervalType.MultiYears;
             }
             if (currentSpan.TotalMinutes <= 7884000.0)
             {

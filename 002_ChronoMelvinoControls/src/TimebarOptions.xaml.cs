@@ -28,9 +28,9 @@ namespace ChronoMelvino.Controls
             InitializeComponent();
 
             Components.Add(new HotElementComponent(this));
-            // Axis.NONE is passed to the drag component, which this panel uses to become a movable
+            // Axis.Both is passed to the drag component, which this panel uses to become a movable
             // options panel.
-            Components.Add(new DragElementComponent(this, Axis.NONE));
+            Components.Add(new DragElementComponent(this, Axis.Both));
 
             // Any of the four date pickers changing raises one DurationChanged, so listeners
             // redraw without knowing which date moved.

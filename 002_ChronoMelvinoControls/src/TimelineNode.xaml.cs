@@ -24,7 +24,8 @@ namespace ChronoMelvino.Controls
 
         /// <summary>
         /// Registering the behaviour components makes a node hoverable, selectable, sub-selectable,
-        /// linkable, double-clickable and draggable along the horizontal axis only.
+        /// linkable, double-clickable and draggable along the vertical axis only, because the
+        /// horizontal position comes from the dates in Update.
         /// </summary>
         public TimelineNode()
         {
@@ -33,7 +34,7 @@ namespace ChronoMelvino.Controls
             Components.Add(new HotElementComponent(this));
             Components.Add(new SelectableElementComponent(this));
             Components.Add(new SubSelectableElementComponent(this));
-            Components.Add(new DragElementComponent(this, Axis.HORIZONTAL));
+            Components.Add(new DragElementComponent(this, Axis.Y));
             Components.Add(new LinkableElementComponent(this));
             Components.Add(new DoubleClickComponent(this));
 

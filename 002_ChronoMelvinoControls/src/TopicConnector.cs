@@ -35,12 +35,12 @@ namespace ChronoMelvino.Controls
             parent = topicLine;
 
             // The connector itself may only slide sideways along the line.
-            var dragComponent = new DragElementComponent(this, Axis.Horizontal);
+            var dragComponent = new DragElementComponent(this, Axis.X);
             Components.Add(dragComponent);
 
             // When the whole topic line is dragged, forward that drag so any edge drawn from this
             // connector moves with it.
-            foreach (IComponent component in parent.Components)
+            foreach (IComponent component in ((IComponent)parent).Components)
             {
                 if (component is DragElementComponent)
                 {
@@ -53,7 +53,7 @@ namespace ChronoMelvino.Controls
             Components.Add(new SubSelectableElementComponent(this));    
             // Keeps the connector attached to the parent along the vertical axis, so it follows
             // the line up and down.
-            Components.Add(new AttachedElementComponent(this,Axis.Vertical));
+            Components.Add(new AttachedElementComponent(this,Axis.Y));
 
             connector.Style = Application.Current.Resources["ConnectorNormal"] as Style;
             Content = connector;
@@ -73,7 +73,7 @@ namespace ChronoMelvino.Controls
             // parent drag assumes at least one edge is already attached.
             if (edgeComponent == null)
             {
-                foreach (IComponent component in EdgeElements[0].Components)
+                foreach (IComponent component in ((IComponent)EdgeElements[0]).Components)
                 {
                     if (component is EdgeElementComponent)
                     {
@@ -136,7 +136,7 @@ namespace ChronoMelvino.Controls
 
             Model.Remove(Properties);
 
-            foreach (IComponent component in parent.Components)
+            foreach (IComponent component in ((IComponent)parent).Components)
             {
                 if (component is DragElementComponent)
                 {

@@ -33,7 +33,7 @@ namespace ChronoMelvino.Controls
             ThemeLine.Width = TimeProperties.MAXWIDTH;
 
             // Topic lines only move up and down; their horizontal place is fixed at 0.
-            Components.Add(new DragElementComponent(this, Axis.Vertical));
+            Components.Add(new DragElementComponent(this, Axis.Y));
             Components.Add(new HotElementComponent(this));
             Components.Add(new SelectableElementComponent(this));
             Components.Add(new SubSelectableElementComponent(this));

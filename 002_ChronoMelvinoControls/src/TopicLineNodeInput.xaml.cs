@@ -101,8 +101,9 @@ namespace ChronoMelvino.Controls
                 Canvas.SetLeft(node, 0);
                 // Each new line takes the next free vertical slot. Advancing it right away stops
                 // the next new line from landing on top of this one.
-                node.Properties.PositionY = Main.CurrentNewTimePositionY;
-                Main.UpdateCurrentNewTimePositionY();
+                node.Properties.PositionY = Main.CurrentNewTopicPositionY;
+                Canvas.SetTop(node, node.Properties.PositionY);
+                Main.UpdateCurrentNewTopicPositionY();
 
                 Main.Children.Add(node);
                 Model.Add(node.Properties);

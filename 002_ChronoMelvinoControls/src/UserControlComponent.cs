@@ -7,6 +7,7 @@ using ChronoMelvino.ViewModel;
 using Composition;
 using Composition.Components.Contracts;
 using System.ComponentModel;
+using IComponent = Composition.IComponent;
 
 namespace ChronoMelvino.Controls
 {

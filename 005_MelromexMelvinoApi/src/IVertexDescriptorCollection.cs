@@ -4,7 +4,7 @@ namespace Melromex.Melvino.Api
 {
 
     /// <summary>
-    /// List of vertex descriptors, indexed by category id.
+    /// List of vertex descriptors, in the order the plugin adds them.
     /// </summary>
     public interface IVertexDescriptorCollection : IList
     {

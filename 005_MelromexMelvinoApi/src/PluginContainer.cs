@@ -128,6 +128,7 @@ namespace Melromex.Melvino.Api {
 
 			// hook into graph container events
 			container.MelvinoUserControl.EdgeContextMenu += new EdgeEventHandler(MelvinoControl_EdgeContextMenu);
+			container.MelvinoUserControl.EdgeDoubleClick += new EdgeEventHandler(MelvinoControl_EdgeDoubleClick);
 			container.MelvinoUserControl.GraphContextMenu += new PositionalEventHandler(MelvinoControl_GraphContextMenu);
 			container.MelvinoUserControl.GraphDoubleClick += new PositionalEventHandler(MelvinoControl_GraphDoubleClick);
 			container.MelvinoUserControl.GraphMouseOver += new PositionalEventHandler(MelvinoControl_GraphMouseOver);

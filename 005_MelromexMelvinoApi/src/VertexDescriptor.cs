@@ -123,6 +123,15 @@ namespace Melromex.Melvino.Api {
 		}
 
 		/// <summary>
+		/// Constructor with the normal label colors only; selected and mouse-over take the defaults.
+		/// </summary>
+		public VertexDescriptor(Guid pluginId, int categoryId, string categoryLabel, string categoryCode, Image icon, string iconCode, bool visible,
+														LabelColors normalColors)
+			: this() {
+			this.SetMembers(pluginId, categoryId, categoryLabel, categoryCode, icon, iconCode, visible, normalColors, new LabelColors(), new LabelColors());
+		}
+
+		/// <summary>
 		/// Constructor.
 		/// </summary>
 		/// <param name="pluginId">The owning plugin ID.</param>

@@ -57,9 +57,11 @@ namespace Melromex.Melvino.Api
 				else
 				{
 
-					// The category id indexes the plugin's descriptor list directly, so it must be
-					// a valid position there.
-					IVertexDescriptor vertexDescriptor = (IVertexDescriptor) plugin.VertexDescriptorCollection[((Category) graphItem).CategoryId];
+					// The plugin's descriptor list is in the order the plugin added it, so the
+					// descriptor is found by its category id.
+					IVertexDescriptor vertexDescriptor = null;
+					foreach (IVertexDescriptor descriptor in plugin.VertexDescriptorCollection)
+						if (descriptor.Category.CategoryId == ((Category) graphItem).CategoryId) vertexDescriptor = descriptor;
 	
 					IPropertyDescriptor propertyDescriptor = vertexDescriptor.PropertyDescriptors.GetDescriptorByCode(property.ShortName);
 

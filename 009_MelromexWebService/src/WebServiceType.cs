@@ -6,6 +6,6 @@ namespace Melromex.WebService
   public enum WebServiceType
   {
     DataAccess,
-    SNM
+    SNA
   }
 }

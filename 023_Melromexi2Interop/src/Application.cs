@@ -89,7 +89,16 @@ namespace Melromex.i2Interop
 				// Attaches to an instance that is already running, through the running-object
 				// table. It throws when no instance is registered, and the catches turn that into
 				// null.
-				object inst = System.Runtime.InteropServices.Marshal.GetActiveObject("LinkNotebook.Application.6");
+				object inst;
+				try
+				{
+					inst = System.Runtime.InteropServices.Marshal.GetActiveObject("LinkNotebook.Application.6");
+				}
+				catch (NotImplementedException)
+				{
+					// No running-object table (Mono): the program is found by its ProgId instead.
+					inst = Microsoft.VisualBasic.Interaction.CreateObject("LinkNotebook.Application.6");
+				}
 				if (inst is I2LinkNotebookApp.Application)
 				{
 					app = inst as I2LinkNotebookApp.Application;
@@ -181,11 +190,11 @@ namespace Melromex.i2Interop
 			{
                 try
                 {
-                    // The process search only runs when the program is installed, so without the
-                    // registry key this is false.
+                    // The process search only runs when the program is installed; without the
+                    // registry key (no COM registry, as under Mono) the automation attach decides.
                     if (!IsInstalled)
                     {
-                        return false;
+                        return getCOMInstance() != null;
                     }
                     Trace.WriteLine("Application.IsRunning start: " + DateTime.Now.Second.ToString() + "." + DateTime.Now.Millisecond.ToString());
 
@@ -307,9 +316,9 @@ namespace Melromex.i2Interop
 			if (Instance != null)
 			{
 				// Loads the layout component into the program, then calls its DoLayout late-bound
-				// by ProgID.
+				// on the component returned.
 				object e = Instance.FindOrCreateComponent("GRAPHS.PeacockLayoutCtrl.6");
-				System.Type t = System.Type.GetTypeFromProgID("GRAPHS.PeacockLayoutCtrl.6");
+				System.Type t = e.GetType();
 				t.InvokeMember("DoLayout",
 				BindingFlags.InvokeMethod,
 				null, e, null);

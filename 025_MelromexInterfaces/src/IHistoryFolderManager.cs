@@ -5,11 +5,6 @@ using System.Threading.Tasks;
 
 namespace Melromex.Interfaces
 {
-    /// <summary>
-    /// Raised with the history that has just been serialized.
-    /// </summary>
-    public delegate void HistorySerializedEventHandler(object sender, IHistory historyItem);
-
     public interface IHistoryFolderManager
     {
         event EventHandler HistoryItemsLoaded;

@@ -27,7 +27,8 @@ namespace Melromex.Melvino.Control
 		East = 5,
 		SouthWest = 6,
 		South = 7,
-		SouthEast = 8
+		SouthEast = 8,
+		CenterCenter = Center
 	}
 	#endregion
 
@@ -35,10 +36,14 @@ namespace Melromex.Melvino.Control
 	public enum LayoutType
 	{
 		Spring = 0,
+		SimpleSpring = Spring,
 		Circle = 1,
+		CIRCLE = Circle,
 		ForceDirected = 2,
 		CircularHierarchical = 3,
+		Hierarchical2 = CircularHierarchical,
 		Hierarchical = 4,
+		TreeNoCross = Hierarchical,
 		Clustered = 5,
 		/// <summary>
 		/// None sits at 6 between older and newer layouts, so the numbers cannot be read as an
@@ -46,6 +51,7 @@ namespace Melromex.Melvino.Control
 		/// </summary>
 		None = 6,
 		ForceDirected2 = 7,
+		newForceDirected = ForceDirected2,
 		Spring2 = 8
 	}
 	#endregion
@@ -55,6 +61,11 @@ namespace Melromex.Melvino.Control
 	{
 		Grab = 0,
 		Selection = 1,
+		SELECT = Selection,
+		/// <summary>
+		/// No special mode: plain selection, as the designer sets before the frame picks a mode.
+		/// </summary>
+		None = Selection,
 		DrawLinks = 2
 	}
 	#endregion
@@ -66,21 +77,43 @@ namespace Melromex.Melvino.Control
 	public enum PropertyAttributeType
 	{
 		ShortName = 1,
+		Code = ShortName,
 		DisplayName = 2,
+		DISPLAY_NAME = DisplayName,
+		Alias = DisplayName,
+		Name = DisplayName,
 		Serialize = 3,
 		ReadOnlyValue = 4,
 		Hidden = 5,
 		ReadOnlyName = 6,
-		DefaultVisibility = 7
+		/// <summary>
+		/// A system generated property keeps its name; only user defined ones can be renamed.
+		/// </summary>
+		SYSTEM_GENERATED = ReadOnlyName,
+		DefaultVisibility = 7,
+		/// <summary>
+		/// The inverse of Hidden: true shows the property.
+		/// </summary>
+		Show = 8
 	}
 	#endregion
 
 	#region Tristate
+	/// <summary>
+	/// An iterator filter on one flag: True takes only items with the flag set; every other value
+	/// is no filter. Callers pass False/tsFalse (the frame), DontCare (the API), Indeterminive
+	/// (i2 export) and Undetermined (Accurint) for "no filter"; no caller asks for the flag unset.
+	/// </summary>
 	public enum Tristate
 	{
 		Both = 0,
+		DontCare = Both,
+		Indeterminive = Both,
+		Undetermined = Both,
 		True = 1,
-		False = 2
+		tsTrue = True,
+		False = 2,
+		tsFalse = False
 	}
 	#endregion
 
@@ -92,8 +125,19 @@ namespace Melromex.Melvino.Control
 	public enum XmlSaveFormat
 	{
 		ANBCompatible = 1,
+		XML = ANBCompatible,
 		IncludeImages = 2,
-		SelectedOnly = 4
+		MELVINO = IncludeImages,
+		SelectedOnly = 4,
+		SELECTION = IncludeImages | SelectedOnly
+	}
+	#endregion
+
+	#region XmlLoadFormat
+	public enum XmlLoadFormat
+	{
+		XML = XmlSaveFormat.XML,
+		MELVINO = XmlSaveFormat.MELVINO
 	}
 	#endregion
 }

@@ -1,7 +1,5 @@
 using System.Xml.Xsl;
 using System.Xml.Serialization;
-using Melromex.Melvino.X917;
-using Melromex.MetaCarta.Common;
 
 namespace Melromex.Melvino.Control {
 	// Allows us to send events when some other object changes the properties of a 
@@ -31,6 +29,11 @@ namespace Melromex.Melvino.Control {
 			PropertyChangedEventHandler2 handler = PropertyChanged;
 			if (handler != null)
 				handler(sender, layerID,  property, value);
+		}
+
+		internal void OnPropertyChanged(object sender, int propertyId, string property, string value)
+		{
+			raise_PropertyChanged(sender, propertyId, property, value);
 		}
 	}
 }

@@ -89,8 +89,11 @@ namespace Melromex.Melvino.i2Interop
             finally
             {
                 // Redraw is resumed in every case, including after an exception, so the chart is
-                // never left suspended.
-                target.ResumeRedraw();
+                // never left suspended. With no chart (program not running) there is none to resume.
+                if (target != null)
+                {
+                    target.ResumeRedraw();
+                }
             }
         }
     

@@ -18,9 +18,9 @@ namespace Melromex.SDIFramework.ThirdPartyDevExpress
 	{
 		private int absoluteDynamicMenuItemsPosition = -1;
 		private object relativeDynamicMenuItemsPosition = null;
-		private DynamicMenuItemsPosition position = DynamicMenuItemsPosition.Bottom;
+		private DynamicMenuItemsPosition position = DynamicMenuItemsPosition.Last;
 		private DynamicMenuItems children;
-		private DynamicMenuItemsSeparator separator = DynamicMenuItemsSeparator.Top;
+		private DynamicMenuItemsSeparator separator = DynamicMenuItemsSeparator.Before;
 		protected DynamicMenuItemData dynamicMenuItemData = null;
 
 		public DynamicMenuBarItem()
@@ -65,7 +65,7 @@ namespace Melromex.SDIFramework.ThirdPartyDevExpress
 			set { relativeDynamicMenuItemsPosition = value; }
 		}
 		
-		[DefaultValue(DynamicMenuItemsPosition.Bottom)]
+		[DefaultValue(DynamicMenuItemsPosition.Last)]
 		[Category("Dynamic Menus")]
 		[Description("Determines how dynamic menu items will be positioned")]
 		public DynamicMenuItemsPosition DynamicMenuItemsPosition
@@ -89,7 +89,7 @@ namespace Melromex.SDIFramework.ThirdPartyDevExpress
 			}
 		}
 		
-		[DefaultValue(DynamicMenuItemsSeparator.Top)]
+		[DefaultValue(DynamicMenuItemsSeparator.Before)]
 		[Category("Dynamic Menus")]
 		[Description("Determines where separators will be placed when dynamic menu items are added")]
 		public DynamicMenuItemsSeparator DynamicMenuItemsSeparator
@@ -101,7 +101,7 @@ namespace Melromex.SDIFramework.ThirdPartyDevExpress
 		#endregion
 
 		/// <summary>
-		/// Only the DialogMenuItem mode raises this event; handlers fill e.DynamicMenuItems, and
+		/// Only the Custom mode raises this event; handlers fill e.DynamicMenuItems, and
 		/// leaving it null yields an empty menu.
 		/// </summary>
 		protected virtual void OnDynamicMenuItemPopulate(DynamicMenuItemPopulateEventArgs e)
@@ -114,7 +114,17 @@ namespace Melromex.SDIFramework.ThirdPartyDevExpress
 		
 		protected void ClearOldDynamicItems()
 		{
-			this.Reset();
+			// Only the entries built from DynamicMenuItemData go; the menu's own links (such as
+			// "New Window") stay.
+			for (int i = this.ItemLinks.Count - 1; i >= 0; i--)
+			{
+				DynamicMenuBarSubItem item = this.ItemLinks[i].Item as DynamicMenuBarSubItem;
+				if (item != null && item.DynamicMenuItemData != null)
+				{
+					this.ItemLinks.RemoveAt(i);
+					this.Manager.Items.Remove(item);
+				}
+			}
 		}
 
 		/// <summary>
@@ -138,15 +148,15 @@ namespace Melromex.SDIFramework.ThirdPartyDevExpress
 				case DynamicMenuItemsPosition.Absolute:
 					index = absoluteDynamicMenuItemsPosition;
 					break;
-				case DynamicMenuItemsPosition.Top:
+				case DynamicMenuItemsPosition.First:
 					index = 0;
 					break;
-				case DynamicMenuItemsPosition.Bottom:
+				case DynamicMenuItemsPosition.Last:
 					index = this.ItemLinks.Count;
 					break;
 			}
 
-			if (this.separator == DynamicMenuItemsSeparator.Top || this.separator == DynamicMenuItemsSeparator.Both)
+			if (this.separator == DynamicMenuItemsSeparator.Before || this.separator == DynamicMenuItemsSeparator.Both)
 			{
 				index++;
 			}
@@ -167,7 +177,7 @@ namespace Melromex.SDIFramework.ThirdPartyDevExpress
 				index++;
 			}
 
-			if (this.separator == DynamicMenuItemsSeparator.Under || this.separator == DynamicMenuItemsSeparator.Both)
+			if (this.separator == DynamicMenuItemsSeparator.After || this.separator == DynamicMenuItemsSeparator.Both)
 			{
 				index++;
 			}
@@ -210,10 +220,10 @@ namespace Melromex.SDIFramework.ThirdPartyDevExpress
 
 			switch (this.children)
 			{
-				case DynamicMenuItems.FormsMenuItems:
+				case DynamicMenuItems.FormsCollection:
 					FormsCollectionItems(e);
 					break;
-				case DynamicMenuItems.DialogMenuItem:
+				case DynamicMenuItems.Custom:
 					OnDynamicMenuItemPopulate(e);
 					break;
 				default:

@@ -16,11 +16,11 @@ namespace Melromex.SDIFramework.ThirdPartyDevExpress
 	{
 		private int absoluteDynamicMenuItemsPosition = -1;
 		private object relativeDynamicMenuItemsPosition = null;
-		private DynamicMenuItemsPosition position = DynamicMenuItemsPosition.Bottom;
+		private DynamicMenuItemsPosition position = DynamicMenuItemsPosition.Last;
 		private DynamicMenuItems children = DynamicMenuItems.None;
 		/// <summary>
 		/// Unlike the other fields this one has no initializer, so it starts at the enum's zero
-		/// value, which may differ from the Top declared in DefaultValue.
+		/// value, which may differ from the Before declared in DefaultValue.
 		/// </summary>
 		private DynamicMenuItemsSeparator separator;
 		private DynamicMenuItemData dynamicMenuItemData = null;
@@ -67,7 +67,7 @@ namespace Melromex.SDIFramework.ThirdPartyDevExpress
 			set { relativeDynamicMenuItemsPosition = value; }
 		}
 		
-		[DefaultValue(DynamicMenuItemsPosition.Bottom)]
+		[DefaultValue(DynamicMenuItemsPosition.Last)]
 		[Category("Dynamic Menus")]
 		[Description("Determines how dynamic menu items will be positioned")]
 		public DynamicMenuItemsPosition DynamicMenuItemsPosition
@@ -91,7 +91,7 @@ namespace Melromex.SDIFramework.ThirdPartyDevExpress
 			}
 		}
 		
-		[DefaultValue(DynamicMenuItemsSeparator.Top)]
+		[DefaultValue(DynamicMenuItemsSeparator.Before)]
 		[Category("Dynamic Menus")]
 		[Description("Determines where separators will be placed when dynamic menu items are added")]
 		public DynamicMenuItemsSeparator DynamicMenuItemsSeparator

@@ -418,7 +418,7 @@ namespace Melromex.Utility
 			{
 				ConfigManager.Singleton["proxy_password_enciphered"] = "true";
 				ConfigManager.Singleton["proxy_password"] = EncryptDecrypt.Encrypt(value, "static");
-				ConfigManager.Singleton.FlushUserSettings();
+				ConfigManager.Singleton.FlushAppSettings();
 			}
 		
 		}
@@ -506,7 +506,7 @@ namespace Melromex.Utility
 			foreach (string param in htTokens.Keys)
 			{
 				
-				var val = s;
+				var val = (string)htTokens[param];
 
                 if (param == "%dns" && s.Contains("%dns"))
 			    {

@@ -89,12 +89,12 @@ namespace Melromex.Utility
 		protected void FireFileExtractionCompletedEvent(FileCompressionEventArgs args, DecompressionStatus pStatus)
 		{
 			// in this case the decompression event should only occur when the status 
-			// is: DecompressionStatus.Ok indicating the decomp of the current file is
+			// is: DecompressionStatus.Success indicating the decomp of the current file is
 			// complete
 
 
 			if (this.FileExtractionCompletedEvent != null &&
-				pStatus == DecompressionStatus.Ok)
+				pStatus == DecompressionStatus.Success)
 				FileExtractionCompletedEvent(args);
 
 

@@ -42,12 +42,9 @@ namespace Melromex.Utility
 
 		#region ICustomFormatter Members
 
-		/// <summary>
-		/// Always returns an empty string, whatever the format or argument.
-		/// </summary>
 		public string Format(string format, object arg, IFormatProvider formatProvider)
 		{
-			return "";
+			return DateToString(arg);
 		}
 
 		#endregion

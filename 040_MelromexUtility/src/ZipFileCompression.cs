@@ -104,7 +104,7 @@ using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 				
 				//Set password?
 				if ( pPassword != null && !pPassword.Equals( string.Empty ) ) 
-					((DeflaterOutputStream)zipStr).Password = pPassword;
+					zipStr.Password = pPassword;
 				
 				//Set to default compression level
 				zipStr.SetLevel( CompressionLevel );

@@ -2,7 +2,6 @@ using System;
 
 using System.Xml.Serialization;
 using ZalsaRen.WebService;
-using ZalsaRen.WebService.SoapUtility;
 
 namespace ZalsaRen.WebService.WsAccurint
 {

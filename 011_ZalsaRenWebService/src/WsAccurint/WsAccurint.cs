@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.ServiceModel;
-using ZalsaRen.WebService.Utility.Common;
 
 namespace ZalsaRen.WebService.WsAccurint {
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -5,50 +5,6 @@ namespace ZalsaRen.WebService.WsAccurint {
     /// <remarks/>
     public partial class WsAccurintServiceSoapClient : System.ServiceModel.ClientBase<WsAccurintServiceSoap>, WsAccurintServiceSoap {
         
-        /// <summary>
-        /// The begin, end and completion delegates for each operation are created on the first
-        /// event-based call and then reused. They are kept in fields so that later calls do not
-        /// allocate them again.
-        /// </summary>
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.BeginOperationDelegate onBeginCriminalImageReportDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.EndOperationDelegate onEndCriminalImageReportDelegate;
-        
-        /// <summary>
-        /// This callback is posted back to the caller's synchronization context by ClientBase. On a
-        /// UI thread, handlers of CriminalImageReportCompleted therefore run on that thread.
-        /// </summary>
-        private System.Threading.SendOrPostCallback onCriminalImageReportCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.BeginOperationDelegate onBeginCriminalReportDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.EndOperationDelegate onEndCriminalReportDelegate;
-        
-        private System.Threading.SendOrPostCallback onCriminalReportCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.BeginOperationDelegate onBeginCriminalSearchDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.EndOperationDelegate onEndCriminalSearchDelegate;
-        
-        private System.Threading.SendOrPostCallback onCriminalSearchCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.BeginOperationDelegate onBeginDEAControlledSubstanceSearchDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.EndOperationDelegate onEndDEAControlledSubstanceSearchDelegate;
-        
-        private System.Threading.SendOrPostCallback onDEAControlledSubstanceSearchCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.BeginOperationDelegate onBeginDEAControlledSubstanceSearch2Delegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.EndOperationDelegate onEndDEAControlledSubstanceSearch2Delegate;
-        
-        private System.Threading.SendOrPostCallback onDEAControlledSubstanceSearch2CompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.BeginOperationDelegate onBeginDMAPReportDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.EndOperationDelegate onEndDMAPReportDelegate;
-        
-        private System.Threading.SendOrPostCallback onDMAPReportCompletedDelegate;
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

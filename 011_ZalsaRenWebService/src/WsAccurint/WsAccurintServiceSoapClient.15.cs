@@ -8,8 +8,6 @@ using System.Xml.Serialization;
 
 namespace ZalsaRen.WebService.WsAccurint
 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WsAccurintServiceSoapClient : System.ServiceModel.ClientBase<WsAccurintServiceSoap>, WsAccurintServiceSoap {
         #region FindAddressSearch Async Implementation
         

@@ -2,8 +2,6 @@ namespace ZalsaRen.WebService.WsAccurint {
     using System.Xml.Serialization;
     using System.ServiceModel;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WsAccurintServiceSoapClient : System.ServiceModel.ClientBase<WsAccurintServiceSoap>, WsAccurintServiceSoap {
         private System.IAsyncResult OnBeginGSAVerification(object[] inValues, System.AsyncCallback callback, object asyncState) {
             User User = ((User)(inValues[0]));

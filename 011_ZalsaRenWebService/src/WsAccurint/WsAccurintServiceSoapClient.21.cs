@@ -1,34 +1,5 @@
 namespace ZalsaRen.WebService.WsAccurint {
     public partial class WsAccurintServiceSoapClient : System.ServiceModel.ClientBase<ZalsaRen.WebService.WsAccurint.WsAccurintServiceSoap>, ZalsaRen.WebService.WsAccurint.WsAccurintServiceSoap {
-        private BeginOperationDelegate onBeginMIDEXLicenseSearchDelegate;
-
-        private EndOperationDelegate onEndMIDEXLicenseSearchDelegate;
-
-        private System.Threading.SendOrPostCallback onMIDEXLicenseSearchCompletedDelegate;
-
-        private BeginOperationDelegate onBeginMIDEXRecordSearchDelegate;
-
-        private EndOperationDelegate onEndMIDEXRecordSearchDelegate;
-
-        private System.Threading.SendOrPostCallback onMIDEXRecordSearchCompletedDelegate;
-
-        private BeginOperationDelegate onBeginMarriageDivorceSearchDelegate;
-
-        private EndOperationDelegate onEndMarriageDivorceSearchDelegate;
-
-        private System.Threading.SendOrPostCallback onMarriageDivorceSearchCompletedDelegate;
-
-        private BeginOperationDelegate onBeginMarriageDivorceSearch2Delegate;
-
-        private EndOperationDelegate onEndMarriageDivorceSearch2Delegate;
-
-        private System.Threading.SendOrPostCallback onMarriageDivorceSearch2CompletedDelegate;
-
-        private BeginOperationDelegate onBeginMemberPointReportDelegate;
-
-        private EndOperationDelegate onEndMemberPointReportDelegate;
-
-        private System.Threading.SendOrPostCallback onMemberPointReportCompletedDelegate;
 
         /// <summary>
         /// The explicit interface member carries the wrapped message contract types, ending in

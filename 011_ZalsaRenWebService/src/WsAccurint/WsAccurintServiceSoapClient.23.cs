@@ -6,8 +6,6 @@ namespace ZalsaRen.WebService.WsAccurint
     using System.Xml.Serialization;
     using System.ServiceModel;
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class WsAccurintServiceSoapClient : System.ServiceModel.ClientBase<WsAccurintServiceSoap>, WsAccurintServiceSoap {
         
         private void OnMotorVehicleSearchCompleted(object state) {

@@ -7,8 +7,6 @@ namespace ZalsaRen.WebService.WsAccurint {
     using System.Xml.Serialization;
 
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WsAccurintServiceSoapClient : System.ServiceModel.ClientBase<WsAccurintServiceSoap>, WsAccurintServiceSoap {
         private void OnNationalSanctionSearchCompleted(object state) {
             if ((this.NationalSanctionSearchCompleted != null)) {
@@ -527,7 +525,7 @@ namespace ZalsaRen.WebService.WsAccurint {
         }
         
         private object[] OnEndOfficialRecordReport(System.IAsyncResult result) {
-            OfficialRecordReportResponse retVal = this.EndOfficialRecordReport(result);
+            OfficialRecReportResponse retVal = this.EndOfficialRecordReport(result);
             return new object[] {
                     retVal};
         }

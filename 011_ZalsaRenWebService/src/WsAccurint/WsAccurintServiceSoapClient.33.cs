@@ -9,8 +9,6 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     #pragma warning disable 1591
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WsAccurintServiceSoapClient : System.ServiceModel.ClientBase<WsAccurintServiceSoap>, WsAccurintServiceSoap {
         
         private void OnSSNExpansionCompleted(object state) {

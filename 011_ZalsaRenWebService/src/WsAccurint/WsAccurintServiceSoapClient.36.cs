@@ -2,39 +2,8 @@ namespace ZalsaRen.WebService.WsAccurint {
 
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class WsAccurintServiceSoapClient : System.ServiceModel.ClientBase<WsAccurintServiceSoap>, WsAccurintServiceSoap {
         
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.BeginOperationDelegate onBeginTaxProfessionalSearchDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.EndOperationDelegate onEndTaxProfessionalSearchDelegate;
-        
-        private System.Threading.SendOrPostCallback onTaxProfessionalSearchCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.BeginOperationDelegate onBeginTaxpayerInfoSearchDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.EndOperationDelegate onEndTaxpayerInfoSearchDelegate;
-        
-        private System.Threading.SendOrPostCallback onTaxpayerInfoSearchCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.BeginOperationDelegate onBeginThinReverseAddressTeaserDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.EndOperationDelegate onEndThinReverseAddressTeaserDelegate;
-        
-        private System.Threading.SendOrPostCallback onThinReverseAddressTeaserCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.BeginOperationDelegate onBeginThinReversePhoneTeaserDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.EndOperationDelegate onEndThinReversePhoneTeaserDelegate;
-        
-        private System.Threading.SendOrPostCallback onThinReversePhoneTeaserCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.BeginOperationDelegate onBeginThinRollupPersonExtendedSearchDelegate;
-        
-        private System.ServiceModel.ClientBase<WsAccurintServiceSoap>.EndOperationDelegate onEndThinRollupPersonExtendedSearchDelegate;
-        
-        private System.Threading.SendOrPostCallback onThinRollupPersonExtendedSearchCompletedDelegate;
 
         #region TaxProfessionalSearch
         private System.IAsyncResult OnBeginTaxProfessionalSearch(object[] inValues, System.AsyncCallback callback, object asyncState) {

@@ -1,6 +1,4 @@
 namespace ZalsaRen.WebService.WsAccurint {
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WsAccurintServiceSoapClient : System.ServiceModel.ClientBase<WsAccurintServiceSoap>, WsAccurintServiceSoap {
         
         public BankruptcyReportResponse BankruptcyReport(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, BankruptcyReportOption Options, BankruptcyReportBy ReportBy) {

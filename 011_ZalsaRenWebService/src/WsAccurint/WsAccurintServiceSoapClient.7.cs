@@ -1,8 +1,6 @@
 namespace ZalsaRen.WebService.WsAccurint {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WsAccurintServiceSoapClient : System.ServiceModel.ClientBase<WsAccurintServiceSoap>, WsAccurintServiceSoap {
         
         /// <returns cref="CalTaxPermitHolderSearchResponse"/>

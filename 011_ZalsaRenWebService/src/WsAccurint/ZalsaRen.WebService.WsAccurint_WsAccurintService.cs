@@ -1,6 +1,4 @@
 namespace ZalsaRen.WebService.WsAccurint {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WsAccurintServiceSoapClient : System.ServiceModel.ClientBase<WsAccurintServiceSoap>, WsAccurintServiceSoap {
         public ZalsaRen.WebService.WsAccurint.EAuthResponse EAuthenticate(ZalsaRen.WebService.WsAccurint.User User, string[] RemoteLocations, ZalsaRen.WebService.WsAccurint.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsAccurint.EAuthOption Options, ZalsaRen.WebService.WsAccurint.EAuthBy SearchBy) {
             EAuthenticateRequest inValue = new EAuthenticateRequest();

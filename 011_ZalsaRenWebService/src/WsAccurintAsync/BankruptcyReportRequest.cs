@@ -12,7 +12,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/WsAccurint", Order=0)]
-		public ZalsaRen.WebService.WsAccurint.User User;
+		public User User;
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/WsAccurint", Order=1)]
 		[System.Xml.Serialization.XmlArrayItemAttribute("Item", IsNullable=false)]
@@ -20,19 +20,19 @@ namespace ZalsaRen.WebService.WsAccurintAsync
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/WsAccurint", Order=2)]
 		[System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
-		public ZalsaRen.WebService.WsAccurint.ServiceLocation[] ServiceLocations;
+		public ServiceLocation[] ServiceLocations;
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/WsAccurint", Order=3)]
-		public ZalsaRen.WebService.WsAccurint.BankruptcyReportOption Options;
+		public BankruptcyReportOption Options;
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/WsAccurint", Order=4)]
-		public ZalsaRen.WebService.WsAccurint.BankruptcyReportBy ReportBy;
+		public BankruptcyReportBy ReportBy;
 		
 		public BankruptcyReportRequest()
 		{
 		}
 		
-		public BankruptcyReportRequest(ZalsaRen.WebService.WsAccurint.User User, string[] RemoteLocations, ZalsaRen.WebService.WsAccurint.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsAccurint.BankruptcyReportOption Options, ZalsaRen.WebService.WsAccurint.BankruptcyReportBy ReportBy)
+		public BankruptcyReportRequest(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, BankruptcyReportOption Options, BankruptcyReportBy ReportBy)
 		{
 			this.User = User;
 			this.RemoteLocations = RemoteLocations;

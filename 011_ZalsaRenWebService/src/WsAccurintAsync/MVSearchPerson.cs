@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Melromex.Ecl.WS.WSUtil;
 using System.Xml;
 using System.ComponentModel;
 

@@ -21,7 +21,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// The task completes with the whole response message, not an unwrapped body as the
         /// blocking methods return. Callers read the response member themselves after awaiting it.
         /// </summary>
-        public System.Threading.Tasks.Task<PropertyAssessmentReportResponse> PropertyAssessmentReportAsync(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.AssessReportBy ReportBy, Melromex.Util_API10.AssessReportOption Options) {
+        public System.Threading.Tasks.Task<PropertyAssessmentReportResponse> PropertyAssessmentReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, AssessReportBy ReportBy, AssessReportOption Options) {
             // A new message is built on every call, so concurrent calls on one client share no
             // request state.
             PropertyAssessmentReportRequest inValue = new PropertyAssessmentReportRequest();
@@ -46,7 +46,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// declares them. Order matters because the interface takes one message object, and the
         /// public signature can't be changed without breaking callers.
         /// </summary>
-        public Melromex.Util_API10.AssessSearchResponse PropertyAssessmentSearch(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.AssessSearchBy SearchBy, Melromex.Util_API10.AssessOption Options) {
+        public AssessSearchResponse PropertyAssessmentSearch(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, AssessSearchBy SearchBy, AssessOption Options) {
             PropertyAssessmentSearchRequest inValue = new PropertyAssessmentSearchRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -71,7 +71,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// Task form of the assessment search. Exceptions from the channel surface when the task is
         /// awaited.
         /// </summary>
-        public System.Threading.Tasks.Task<PropertyAssessmentSearchResponse> PropertyAssessmentSearchAsync(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.AssessSearchBy SearchBy, Melromex.Util_API10.AssessOption Options) {
+        public System.Threading.Tasks.Task<PropertyAssessmentSearchResponse> PropertyAssessmentSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, AssessSearchBy SearchBy, AssessOption Options) {
             PropertyAssessmentSearchRequest inValue = new PropertyAssessmentSearchRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -91,14 +91,14 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// ReportBy or SearchBy before Options. Both are custom types, so callers that swap them
         /// get a compile error rather than a silently wrong request.
         /// </summary>
-        public Melromex.Util_API10.PropertyChronologyReportResponse PropertyChronologyReport(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.PropertyChronologyReportOption Options, Melromex.Util_API10.PropertyChronologyReportBy ReportBy) {
+        public PropertyChronologyReportResponse PropertyChronologyReport(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, PropertyChronologyReportOption Options, PropertyChronologyReportBy ReportBy) {
             PropertyChronologyReportRequest inValue = new PropertyChronologyReportRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
             inValue.ServiceLocations = ServiceLocations;
             inValue.Options = Options;
             inValue.ReportBy = ReportBy;
-            // The wrapper type carries a trailing 1 because Melromex.Util_API10 already has a type
+            // The wrapper type carries a trailing 1 because this namespace already has a type
             // named PropertyChronologyReportResponse, which is what this method returns.
             PropertyChronologyReportResponse1 retVal = ((WsAccurintServiceSoap)(this)).PropertyChronologyReport(inValue);
             return retVal.response;
@@ -113,7 +113,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// The task yields the wrapper message, so its type differs from the blocking overload's
         /// return type.
         /// </summary>
-        public System.Threading.Tasks.Task<PropertyChronologyReportResponse1> PropertyChronologyReportAsync(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.PropertyChronologyReportOption Options, Melromex.Util_API10.PropertyChronologyReportBy ReportBy) {
+        public System.Threading.Tasks.Task<PropertyChronologyReportResponse1> PropertyChronologyReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, PropertyChronologyReportOption Options, PropertyChronologyReportBy ReportBy) {
             PropertyChronologyReportRequest inValue = new PropertyChronologyReportRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -131,7 +131,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Blocking deed report. ReportBy comes before Options, as in the assessment methods.
         /// </summary>
-        public Melromex.Util_API10.DeedReportResponse PropertyDeedReport(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.DeedReportBy ReportBy, Melromex.Util_API10.DeedReportOption Options) {
+        public DeedReportResponse PropertyDeedReport(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, DeedReportBy ReportBy, DeedReportOption Options) {
             PropertyDeedReportRequest inValue = new PropertyDeedReportRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -152,7 +152,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Task form of the deed report. It completes with the wrapper message.
         /// </summary>
-        public System.Threading.Tasks.Task<PropertyDeedReportResponse> PropertyDeedReportAsync(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.DeedReportBy ReportBy, Melromex.Util_API10.DeedReportOption Options) {
+        public System.Threading.Tasks.Task<PropertyDeedReportResponse> PropertyDeedReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, DeedReportBy ReportBy, DeedReportOption Options) {
             PropertyDeedReportRequest inValue = new PropertyDeedReportRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -170,7 +170,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Blocking deed search. It returns the unwrapped DeedSearchResponse body.
         /// </summary>
-        public Melromex.Util_API10.DeedSearchResponse PropertyDeedSearch(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.DeedSearchBy SearchBy, Melromex.Util_API10.DeedOption Options) {
+        public DeedSearchResponse PropertyDeedSearch(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, DeedSearchBy SearchBy, DeedOption Options) {
             PropertyDeedSearchRequest inValue = new PropertyDeedSearchRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -189,7 +189,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Task form of the deed search. It completes with the wrapper message.
         /// </summary>
-        public System.Threading.Tasks.Task<PropertyDeedSearchResponse> PropertyDeedSearchAsync(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.DeedSearchBy SearchBy, Melromex.Util_API10.DeedOption Options) {
+        public System.Threading.Tasks.Task<PropertyDeedSearchResponse> PropertyDeedSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, DeedSearchBy SearchBy, DeedOption Options) {
             PropertyDeedSearchRequest inValue = new PropertyDeedSearchRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -208,7 +208,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// Options comes before ReportBy here too. Keep the same order if arguments are added, so
         /// existing positional callers still compile.
         /// </summary>
-        public Melromex.Util_API10.PropertyHistoryPlusReportResponse PropertyHistoryPlusReport(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.PropertyHistoryPlusReportOption Options, Melromex.Util_API10.PropertyHistoryPlusReportBy ReportBy) {
+        public PropertyHistoryPlusReportResponse PropertyHistoryPlusReport(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, PropertyHistoryPlusReportOption Options, PropertyHistoryPlusReportBy ReportBy) {
             PropertyHistoryPlusReportRequest inValue = new PropertyHistoryPlusReportRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -227,7 +227,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Task form of the history-plus report. Options comes before ReportBy.
         /// </summary>
-        public System.Threading.Tasks.Task<PropertyHistoryPlusReportResponse1> PropertyHistoryPlusReportAsync(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.PropertyHistoryPlusReportOption Options, Melromex.Util_API10.PropertyHistoryPlusReportBy ReportBy) {
+        public System.Threading.Tasks.Task<PropertyHistoryPlusReportResponse1> PropertyHistoryPlusReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, PropertyHistoryPlusReportOption Options, PropertyHistoryPlusReportBy ReportBy) {
             PropertyHistoryPlusReportRequest inValue = new PropertyHistoryPlusReportRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -245,7 +245,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Blocking call for the second property report. Options comes first, then ReportBy.
         /// </summary>
-        public Melromex.Util_API10.PropertyReport2Response PropertyReport2(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.PropertyReport2Option Options, Melromex.Util_API10.PropertyReport2By ReportBy) {
+        public PropertyReport2Response PropertyReport2(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, PropertyReport2Option Options, PropertyReport2By ReportBy) {
             PropertyReport2Request inValue = new PropertyReport2Request();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -265,7 +265,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// Task form of the second property report. The caller unwraps the response member after
         /// awaiting it.
         /// </summary>
-        public System.Threading.Tasks.Task<PropertyReport2Response1> PropertyReport2Async(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.PropertyReport2Option Options, Melromex.Util_API10.PropertyReport2By ReportBy) {
+        public System.Threading.Tasks.Task<PropertyReport2Response1> PropertyReport2Async(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, PropertyReport2Option Options, PropertyReport2By ReportBy) {
             PropertyReport2Request inValue = new PropertyReport2Request();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -283,7 +283,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Blocking call for the second property search. SearchBy comes first, then Options.
         /// </summary>
-        public Melromex.Util_API10.PropertySearch2Response PropertySearch2(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.PropertySearch2By SearchBy, Melromex.Util_API10.PropertySearch2Option Options) {
+        public PropertySearch2Response PropertySearch2(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, PropertySearch2By SearchBy, PropertySearch2Option Options) {
             PropertySearch2Request inValue = new PropertySearch2Request();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -302,7 +302,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Task form of the second property search. It completes with the wrapper message.
         /// </summary>
-        public System.Threading.Tasks.Task<PropertySearch2Response1> PropertySearch2Async(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.PropertySearch2By SearchBy, Melromex.Util_API10.PropertySearch2Option Options) {
+        public System.Threading.Tasks.Task<PropertySearch2Response1> PropertySearch2Async(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, PropertySearch2By SearchBy, PropertySearch2Option Options) {
             PropertySearch2Request inValue = new PropertySearch2Request();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -321,7 +321,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// The valuation report names its selector SearchBy even though it is a report, and places
         /// it after Options.
         /// </summary>
-        public Melromex.Util_API10.PropertyValuationReportResponse PropertyValuationReport(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.PropertyValuationReportRequestOptions Options, Melromex.Util_API10.PropertyValuationReportSearchBy SearchBy) {
+        public PropertyValuationReportResponse PropertyValuationReport(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, PropertyValuationReportRequestOptions Options, PropertyValuationReportSearchBy SearchBy) {
             PropertyValuationReportRequest inValue = new PropertyValuationReportRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -341,7 +341,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// Task form of the valuation report. It has the same argument order as the blocking
         /// overload: Options, then SearchBy.
         /// </summary>
-        public System.Threading.Tasks.Task<PropertyValuationReportResponse1> PropertyValuationReportAsync(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.PropertyValuationReportRequestOptions Options, Melromex.Util_API10.PropertyValuationReportSearchBy SearchBy) {
+        public System.Threading.Tasks.Task<PropertyValuationReportResponse1> PropertyValuationReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, PropertyValuationReportRequestOptions Options, PropertyValuationReportSearchBy SearchBy) {
             PropertyValuationReportRequest inValue = new PropertyValuationReportRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -359,7 +359,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Provider integrity score. Options comes before SearchBy.
         /// </summary>
-        public Melromex.Util_API10.ProviderIntegrityScoreResponse ProviderIntegrityScore(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.ProviderIntegrityScoreOption Options, Melromex.Util_API10.ProviderIntegrityScoreSearchBy SearchBy) {
+        public ProviderIntegrityScoreResponse ProviderIntegrityScore(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, ProviderIntegrityScoreOption Options, ProviderIntegrityScoreSearchBy SearchBy) {
             ProviderIntegrityScoreRequest inValue = new ProviderIntegrityScoreRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -378,7 +378,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Task form of the provider integrity score. It completes with the wrapper message.
         /// </summary>
-        public System.Threading.Tasks.Task<ProviderIntegrityScoreResponse1> ProviderIntegrityScoreAsync(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.ProviderIntegrityScoreOption Options, Melromex.Util_API10.ProviderIntegrityScoreSearchBy SearchBy) {
+        public System.Threading.Tasks.Task<ProviderIntegrityScoreResponse1> ProviderIntegrityScoreAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, ProviderIntegrityScoreOption Options, ProviderIntegrityScoreSearchBy SearchBy) {
             ProviderIntegrityScoreRequest inValue = new ProviderIntegrityScoreRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -396,7 +396,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Public profile report. ReportBy comes before Options.
         /// </summary>
-        public Melromex.Util_API10.PublicProfileReportResponse PublicProfileReport(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.PublicProfileReportBy ReportBy, Melromex.Util_API10.PublicProfileReportOption Options) {
+        public PublicProfileReportResponse PublicProfileReport(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, PublicProfileReportBy ReportBy, PublicProfileReportOption Options) {
             PublicProfileReportRequest inValue = new PublicProfileReportRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -415,7 +415,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Task form of the public profile report. ReportBy comes before Options.
         /// </summary>
-        public System.Threading.Tasks.Task<PublicProfileReportResponse1> PublicProfileReportAsync(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.PublicProfileReportBy ReportBy, Melromex.Util_API10.PublicProfileReportOption Options) {
+        public System.Threading.Tasks.Task<PublicProfileReportResponse1> PublicProfileReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, PublicProfileReportBy ReportBy, PublicProfileReportOption Options) {
             PublicProfileReportRequest inValue = new PublicProfileReportRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -431,10 +431,10 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         }
         
         /// <summary>
-        /// The public return type is RandDLSearch2Response from Melromex.Util_API10, while the
+        /// The public return type is RandDLSearch2Response, while the
         /// message wrapper keeps the full RandomDriverLicenseSearch2Response name.
         /// </summary>
-        public Melromex.Util_API10.RandDLSearch2Response RandomDriverLicenseSearch2(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.RandDLSearch2By SearchBy, Melromex.Util_API10.RandDLSearch2Option Options) {
+        public RandDLSearch2Response RandomDriverLicenseSearch2(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, RandDLSearch2By SearchBy, RandDLSearch2Option Options) {
             RandomDriverLicenseSearch2Request inValue = new RandomDriverLicenseSearch2Request();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -453,7 +453,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Task form of the driver licence search. It completes with the wrapper message.
         /// </summary>
-        public System.Threading.Tasks.Task<RandomDriverLicenseSearch2Response> RandomDriverLicenseSearch2Async(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.RandDLSearch2By SearchBy, Melromex.Util_API10.RandDLSearch2Option Options) {
+        public System.Threading.Tasks.Task<RandomDriverLicenseSearch2Response> RandomDriverLicenseSearch2Async(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, RandDLSearch2By SearchBy, RandDLSearch2Option Options) {
             RandomDriverLicenseSearch2Request inValue = new RandomDriverLicenseSearch2Request();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -473,7 +473,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// ServiceLocations and Options. All three are strings, so swapping two of them at a call
         /// site compiles and sends the values under the wrong element names.
         /// </summary>
-        public Melromex.Util_API10.RateEvasionSearchResponse RateEvasionSearch(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, string CarFaxUniqueId, string TargetCompanyId, string ScoringInfo, Melromex.Util_API10.RateEvasionSearchOption Options, Melromex.Util_API10.RateEvasionSearchBy SearchBy, Melromex.Util_API10.RateEvasionInsuranceInfo InsuranceInfo) {
+        public RateEvasionSearchResponse RateEvasionSearch(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, string CarFaxUniqueId, string TargetCompanyId, string ScoringInfo, RateEvasionSearchOption Options, RateEvasionSearchBy SearchBy, RateEvasionInsuranceInfo InsuranceInfo) {
             RateEvasionSearchRequest inValue = new RateEvasionSearchRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -499,7 +499,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// Task form of the rate evasion search. Its argument list and order are the same as the
         /// blocking overload.
         /// </summary>
-        public System.Threading.Tasks.Task<RateEvasionSearchResponse1> RateEvasionSearchAsync(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, string CarFaxUniqueId, string TargetCompanyId, string ScoringInfo, Melromex.Util_API10.RateEvasionSearchOption Options, Melromex.Util_API10.RateEvasionSearchBy SearchBy, Melromex.Util_API10.RateEvasionInsuranceInfo InsuranceInfo) {
+        public System.Threading.Tasks.Task<RateEvasionSearchResponse1> RateEvasionSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, string CarFaxUniqueId, string TargetCompanyId, string ScoringInfo, RateEvasionSearchOption Options, RateEvasionSearchBy SearchBy, RateEvasionInsuranceInfo InsuranceInfo) {
             RateEvasionSearchRequest inValue = new RateEvasionSearchRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -521,7 +521,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Real-time phone search. Options comes before SearchBy.
         /// </summary>
-        public Melromex.Util_API10.RealTimePhoneSearchResponse RealTimePhoneSearch(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.RealTimePhoneSearchOption Options, Melromex.Util_API10.RealTimePhoneSearchBy SearchBy) {
+        public RealTimePhoneSearchResponse RealTimePhoneSearch(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, RealTimePhoneSearchOption Options, RealTimePhoneSearchBy SearchBy) {
             RealTimePhoneSearchRequest inValue = new RealTimePhoneSearchRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -540,7 +540,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Task form of the phone search. It completes with the wrapper message.
         /// </summary>
-        public System.Threading.Tasks.Task<RealTimePhoneSearchResponse1> RealTimePhoneSearchAsync(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.RealTimePhoneSearchOption Options, Melromex.Util_API10.RealTimePhoneSearchBy SearchBy) {
+        public System.Threading.Tasks.Task<RealTimePhoneSearchResponse1> RealTimePhoneSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, RealTimePhoneSearchOption Options, RealTimePhoneSearchBy SearchBy) {
             RealTimePhoneSearchRequest inValue = new RealTimePhoneSearchRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -559,7 +559,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// ReportBy is an array here, unlike the single selector in the other reports. The array
         /// reference is stored as given.
         /// </summary>
-        public Melromex.Util_API10.RelationshipIdentifierReportResponse RelationshipIdentifierReport(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.RelationshipIdentifierReportOption Options, Melromex.Util_API10.RelationshipIdentifierReportBy[] ReportBy) {
+        public RelationshipIdentifierReportResponse RelationshipIdentifierReport(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, RelationshipIdentifierReportOption Options, RelationshipIdentifierReportBy[] ReportBy) {
             RelationshipIdentifierReportRequest inValue = new RelationshipIdentifierReportRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -578,7 +578,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Task form of the relationship report. ReportBy is an array.
         /// </summary>
-        public System.Threading.Tasks.Task<RelationshipIdentifierReportResponse1> RelationshipIdentifierReportAsync(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.RelationshipIdentifierReportOption Options, Melromex.Util_API10.RelationshipIdentifierReportBy[] ReportBy) {
+        public System.Threading.Tasks.Task<RelationshipIdentifierReportResponse1> RelationshipIdentifierReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, RelationshipIdentifierReportOption Options, RelationshipIdentifierReportBy[] ReportBy) {
             RelationshipIdentifierReportRequest inValue = new RelationshipIdentifierReportRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -597,7 +597,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// SearchBy is an array of selectors. The array reference is stored on the message as
         /// given.
         /// </summary>
-        public Melromex.Util_API10.RelationshipIdentifierSearchResponse RelationshipIdentifierSearch(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.RelationshipIdentifierSearchOption Options, Melromex.Util_API10.RelationshipIdentifierSearchBy[] SearchBy) {
+        public RelationshipIdentifierSearchResponse RelationshipIdentifierSearch(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, RelationshipIdentifierSearchOption Options, RelationshipIdentifierSearchBy[] SearchBy) {
             RelationshipIdentifierSearchRequest inValue = new RelationshipIdentifierSearchRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -616,7 +616,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Task form of the relationship identifier search. It completes with the wrapper message.
         /// </summary>
-        public System.Threading.Tasks.Task<RelationshipIdentifierSearchResponse1> RelationshipIdentifierSearchAsync(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.RelationshipIdentifierSearchOption Options, Melromex.Util_API10.RelationshipIdentifierSearchBy[] SearchBy) {
+        public System.Threading.Tasks.Task<RelationshipIdentifierSearchResponse1> RelationshipIdentifierSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, RelationshipIdentifierSearchOption Options, RelationshipIdentifierSearchBy[] SearchBy) {
             RelationshipIdentifierSearchRequest inValue = new RelationshipIdentifierSearchRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -634,7 +634,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Relative and associate report. Options comes before ReportBy.
         /// </summary>
-        public Melromex.Util_API10.RelativeAssociateReportResponse RelativeAssociateReport(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.RelativeAssociateReportOption Options, Melromex.Util_API10.RelativeAssociateReportBy ReportBy) {
+        public RelativeAssociateReportResponse RelativeAssociateReport(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, RelativeAssociateReportOption Options, RelativeAssociateReportBy ReportBy) {
             RelativeAssociateReportRequest inValue = new RelativeAssociateReportRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
@@ -653,7 +653,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <summary>
         /// Task form of the relative and associate report. It completes with the wrapper message.
         /// </summary>
-        public System.Threading.Tasks.Task<RelativeAssociateReportResponse1> RelativeAssociateReportAsync(Melromex.Util_API10.User User, string[] RemoteLocations, Melromex.Util_API10.ServiceLocation[] ServiceLocations, Melromex.Util_API10.RelativeAssociateReportOption Options, Melromex.Util_API10.RelativeAssociateReportBy ReportBy) {
+        public System.Threading.Tasks.Task<RelativeAssociateReportResponse1> RelativeAssociateReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, RelativeAssociateReportOption Options, RelativeAssociateReportBy ReportBy) {
             RelativeAssociateReportRequest inValue = new RelativeAssociateReportRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;

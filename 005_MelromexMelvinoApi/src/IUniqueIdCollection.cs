@@ -1,0 +1,11 @@
+using System.Collections;
+
+namespace Melromex.Melvino.Api
+{
+	/// <summary>
+	/// A list of unique ids.
+	/// </summary>
+	public interface IUniqueIdCollection : IList
+	{
+	}
+}
