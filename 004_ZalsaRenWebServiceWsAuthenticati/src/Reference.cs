@@ -4,8 +4,6 @@ namespace ZalsaRen.WebService.WsAuthentication2 {
     using System;
     using System.ServiceModel;
     using System.ComponentModel;
-    using ZalsaRen.AccurintServicesPlatform.BaseTypes.ServiceMonitorDataTypes;
-    using ZalsaRen.AccurintServicesPlatform.BaseTypes.CustomHeaderDataTypes;
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1067.0")]
@@ -117,12 +115,12 @@ namespace ZalsaRen.WebService.WsAuthentication2 {
         public ZalsaRen.WebService.WsAuthentication2.AAC_QueryUserInfoResponse AAC_QueryUserInfoResponse;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/ws_accurintAccess", Order=1)]
-        public ZalsaRen.AccurintServicesPlatform.BaseTypes.ServiceMonitorDataTypes.ServiceMonitor ServiceMonitor;
+        public ServiceMonitor ServiceMonitor;
         
         public QueryUserInfoResponse() {
         }
         
-        public QueryUserInfoResponse(ZalsaRen.WebService.WsAuthentication2.AAC_QueryUserInfoResponse AAC_QueryUserInfoResponse, ZalsaRen.AccurintServicesPlatform.BaseTypes.ServiceMonitorDataTypes.ServiceMonitor ServiceMonitor) {
+        public QueryUserInfoResponse(ZalsaRen.WebService.WsAuthentication2.AAC_QueryUserInfoResponse AAC_QueryUserInfoResponse, ServiceMonitor ServiceMonitor) {
             this.AAC_QueryUserInfoResponse = AAC_QueryUserInfoResponse;
             this.ServiceMonitor = ServiceMonitor;
         }
@@ -460,12 +458,12 @@ namespace ZalsaRen.WebService.WsAuthentication2 {
         public ZalsaRen.WebService.WsAuthentication2.AAC_QueryUserRoamInfoResponse AAC_QueryUserRoamInfoResponse;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/ws_accurintAccess", Order=1)]
-        public ZalsaRen.AccurintServicesPlatform.BaseTypes.ServiceMonitorDataTypes.ServiceMonitor ServiceMonitor;
+        public ServiceMonitor ServiceMonitor;
         
         public QueryUserRoamInfoResponse() {
         }
         
-        public QueryUserRoamInfoResponse(ZalsaRen.WebService.WsAuthentication2.AAC_QueryUserRoamInfoResponse AAC_QueryUserRoamInfoResponse, ZalsaRen.AccurintServicesPlatform.BaseTypes.ServiceMonitorDataTypes.ServiceMonitor ServiceMonitor) {
+        public QueryUserRoamInfoResponse(ZalsaRen.WebService.WsAuthentication2.AAC_QueryUserRoamInfoResponse AAC_QueryUserRoamInfoResponse, ServiceMonitor ServiceMonitor) {
             this.AAC_QueryUserRoamInfoResponse = AAC_QueryUserRoamInfoResponse;
             this.ServiceMonitor = ServiceMonitor;
         }
@@ -623,12 +621,12 @@ namespace ZalsaRen.WebService.WsAuthentication2 {
         public ZalsaRen.WebService.WsAuthentication2.AAC_QueryUserSecurityQuestionsResponse AAC_QueryUserSecurityQuestionsResponse;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/ws_accurintAccess", Order=1)]
-        public ZalsaRen.AccurintServicesPlatform.BaseTypes.ServiceMonitorDataTypes.ServiceMonitor ServiceMonitor;
+        public ServiceMonitor ServiceMonitor;
         
         public QueryUserSecurityQuestionsResponse() {
         }
         
-        public QueryUserSecurityQuestionsResponse(ZalsaRen.WebService.WsAuthentication2.AAC_QueryUserSecurityQuestionsResponse AAC_QueryUserSecurityQuestionsResponse, ZalsaRen.AccurintServicesPlatform.BaseTypes.ServiceMonitorDataTypes.ServiceMonitor ServiceMonitor) {
+        public QueryUserSecurityQuestionsResponse(ZalsaRen.WebService.WsAuthentication2.AAC_QueryUserSecurityQuestionsResponse AAC_QueryUserSecurityQuestionsResponse, ServiceMonitor ServiceMonitor) {
             this.AAC_QueryUserSecurityQuestionsResponse = AAC_QueryUserSecurityQuestionsResponse;
             this.ServiceMonitor = ServiceMonitor;
         }
@@ -700,12 +698,12 @@ namespace ZalsaRen.WebService.WsAuthentication2 {
         public ZalsaRen.WebService.WsAuthentication2.AAC_ResetUserSecurityQuestionCounterResponse AAC_ResetUserSecurityQuestionCounterResponse;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/ws_accurintAccess", Order=1)]
-        public ZalsaRen.AccurintServicesPlatform.BaseTypes.ServiceMonitorDataTypes.ServiceMonitor ServiceMonitor;
+        public ServiceMonitor ServiceMonitor;
         
         public ResetUserSecurityQuestionCounterResponse() {
         }
         
-        public ResetUserSecurityQuestionCounterResponse(ZalsaRen.WebService.WsAuthentication2.AAC_ResetUserSecurityQuestionCounterResponse AAC_ResetUserSecurityQuestionCounterResponse, ZalsaRen.AccurintServicesPlatform.BaseTypes.ServiceMonitorDataTypes.ServiceMonitor ServiceMonitor) {
+        public ResetUserSecurityQuestionCounterResponse(ZalsaRen.WebService.WsAuthentication2.AAC_ResetUserSecurityQuestionCounterResponse AAC_ResetUserSecurityQuestionCounterResponse, ServiceMonitor ServiceMonitor) {
             this.AAC_ResetUserSecurityQuestionCounterResponse = AAC_ResetUserSecurityQuestionCounterResponse;
             this.ServiceMonitor = ServiceMonitor;
         }
@@ -819,12 +817,12 @@ namespace ZalsaRen.WebService.WsAuthentication2 {
         public ZalsaRen.WebService.WsAuthentication2.AAC_SetPasswordEmailTokenResponse AAC_SetPasswordEmailTokenResponse;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/ws_accurintAccess", Order=1)]
-        public ZalsaRen.AccurintServicesPlatform.BaseTypes.ServiceMonitorDataTypes.ServiceMonitor ServiceMonitor;
+        public ServiceMonitor ServiceMonitor;
         
         public SetPasswordEmailTokenResponse() {
         }
         
-        public SetPasswordEmailTokenResponse(ZalsaRen.WebService.WsAuthentication2.AAC_SetPasswordEmailTokenResponse AAC_SetPasswordEmailTokenResponse, ZalsaRen.AccurintServicesPlatform.BaseTypes.ServiceMonitorDataTypes.ServiceMonitor ServiceMonitor) {
+        public SetPasswordEmailTokenResponse(ZalsaRen.WebService.WsAuthentication2.AAC_SetPasswordEmailTokenResponse AAC_SetPasswordEmailTokenResponse, ServiceMonitor ServiceMonitor) {
             this.AAC_SetPasswordEmailTokenResponse = AAC_SetPasswordEmailTokenResponse;
             this.ServiceMonitor = ServiceMonitor;
         }
@@ -908,12 +906,12 @@ namespace ZalsaRen.WebService.WsAuthentication2 {
         public ZalsaRen.WebService.WsAuthentication2.AAC_SetUserSecurityQuestionsResponse AAC_SetUserSecurityQuestionsResponse;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/ws_accurintAccess", Order=1)]
-        public ZalsaRen.AccurintServicesPlatform.BaseTypes.ServiceMonitorDataTypes.ServiceMonitor ServiceMonitor;
+        public ServiceMonitor ServiceMonitor;
         
         public SetUserSecurityQuestionsResponse() {
         }
         
-        public SetUserSecurityQuestionsResponse(ZalsaRen.WebService.WsAuthentication2.AAC_SetUserSecurityQuestionsResponse AAC_SetUserSecurityQuestionsResponse, ZalsaRen.AccurintServicesPlatform.BaseTypes.ServiceMonitorDataTypes.ServiceMonitor ServiceMonitor) {
+        public SetUserSecurityQuestionsResponse(ZalsaRen.WebService.WsAuthentication2.AAC_SetUserSecurityQuestionsResponse AAC_SetUserSecurityQuestionsResponse, ServiceMonitor ServiceMonitor) {
             this.AAC_SetUserSecurityQuestionsResponse = AAC_SetUserSecurityQuestionsResponse;
             this.ServiceMonitor = ServiceMonitor;
         }

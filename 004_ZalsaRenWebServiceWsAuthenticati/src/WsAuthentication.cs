@@ -9,17 +9,23 @@ namespace ZalsaRen.WebService.WsAuthentication2
     [XmlTypeAttribute(Namespace = "http://webservices.melromex.com/ws_accurintAccess")]
     public enum MfaDeliveryMethod
     {
-        T,
+        [XmlEnumAttribute("T")]
+        Text,
 
-        W,
+        [XmlEnumAttribute("W")]
+        Voice,
 
-        E,
+        [XmlEnumAttribute("E")]
+        Email,
 
-        M,
+        [XmlEnumAttribute("M")]
+        Sms,
 
-        B,
+        [XmlEnumAttribute("B")]
+        TextAlt,
 
-        X,
+        [XmlEnumAttribute("X")]
+        VoiceAlt,
     }
 }
 

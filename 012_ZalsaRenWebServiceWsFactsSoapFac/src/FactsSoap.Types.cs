@@ -211,9 +211,9 @@ namespace ZalsaRen.WebService.WsFactsSoap.FactsSoap {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsFacts")]
     public class PeopleBatchResponse {
         
-        public string Records { get; set; }
+        public ResponseHeader Header { get; set; }
         
-        public string Header { get; set; }
+        public PeopleBatchRecord[] Records { get; set; }
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsFacts")]
@@ -231,9 +231,9 @@ namespace ZalsaRen.WebService.WsFactsSoap.FactsSoap {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsFacts")]
     public class PhonesPlusBatchSearchResponse {
         
-        public string Records { get; set; }
+        public ResponseHeader Header { get; set; }
         
-        public string Header { get; set; }
+        public PhonesPlusBatchSearchRecord[] Records { get; set; }
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsFacts")]
@@ -261,10 +261,6 @@ namespace ZalsaRen.WebService.WsFactsSoap.FactsSoap {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/WsFacts", Order=0)]
         public AddressLocatorSearchResponse response;
-    }
-    
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsFacts")]
-    public class Date {
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="MotorVehicleWildcardSearchResponseEx", WrapperNamespace="http://webservices.melromex.com/WsFacts", IsWrapped=true)]
@@ -425,15 +421,7 @@ namespace ZalsaRen.WebService.WsFactsSoap.FactsSoap {
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsFacts")]
-    public class WsException {
-    }
-    
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsFacts")]
     public class DirAssistWirelessSearchRecord {
-    }
-    
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsFacts")]
-    public class MVSearchPerson {
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsFacts")]
@@ -442,5 +430,83 @@ namespace ZalsaRen.WebService.WsFactsSoap.FactsSoap {
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsFacts")]
     public class PhonesPlusBatchSearchRecord {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsFacts")]
+    public class MVSearchPerson {
+        
+        public Address Address { get; set; }
+        
+        public string CompanyName { get; set; }
+        
+        public Date DOB { get; set; }
+        
+        public string DriverLicenseNumber { get; set; }
+        
+        public bool HasCriminalConviction { get; set; }
+        
+        public bool HasCriminalConvictionSpecified { get; set; }
+        
+        public bool IsSexualOffender { get; set; }
+        
+        public bool IsSexualOffenderSpecified { get; set; }
+        
+        public Name Name { get; set; }
+        
+        public string SSN { get; set; }
+        
+        public string Sex { get; set; }
+        
+        public string UniqueId { get; set; }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsFacts")]
+    public class MVSearchVehicle {
+        
+        public string BodyStyle { get; set; }
+        
+        public string MajorColor { get; set; }
+        
+        public string MinorColor { get; set; }
+        
+        public string Series { get; set; }
+        
+        public string VIN { get; set; }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsFacts")]
+    public class MVSearchVessel {
+        
+        public string HullMaterialType { get; set; }
+        
+        public int LengthFeet { get; set; }
+        
+        public bool LengthFeetSpecified { get; set; }
+        
+        public string VesselType { get; set; }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsFacts")]
+    public class Date {
+        
+        public short Year { get; set; }
+        
+        public bool YearSpecified { get; set; }
+        
+        public short Month { get; set; }
+        
+        public bool MonthSpecified { get; set; }
+        
+        public short Day { get; set; }
+        
+        public bool DaySpecified { get; set; }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsFacts")]
+    public class WsException {
+        
+        public string Code { get; set; }
+        
+        public string Message { get; set; }
     }
 }

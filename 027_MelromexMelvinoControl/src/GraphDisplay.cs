@@ -91,6 +91,18 @@ namespace Melromex.Melvino.Control
 			return r;
 		}
 
+		private Size lastSize;
+
+		/// <summary>
+		/// Keeps the picture centred when the view is resized.
+		/// </summary>
+		protected override void OnResize(EventArgs e)
+		{
+			base.OnResize(e);
+			pan = new PointF(pan.X + (Width - lastSize.Width) / 2f, pan.Y + (Height - lastSize.Height) / 2f);
+			lastSize = Size;
+		}
+
 		internal PointF FreePosition(int n)
 		{
 			double angle = n * 2.39996, radius = 60 * Math.Sqrt(n);

@@ -89,11 +89,6 @@ namespace Melromex.Melvino.Control
 			}
 		}
 
-		public bool Selected
-		{
-			get { return selected; }
-		}
-
 		public int X
 		{
 			get { return (int)Math.Round(x); }
@@ -267,11 +262,6 @@ namespace Melromex.Melvino.Control
 		internal MelvinoUserControl.CategoryData CategoryData
 		{
 			get { return owner.FindEdgeCategory(category); }
-		}
-
-		public Category Category
-		{
-			get { return category; }
 		}
 
 		public Vertex From

@@ -72,11 +72,9 @@ namespace Melromex.Melvino.Control
 	public class EdgeEventArgs : EventArgs
 	{
 		public Edge edge;
-		public Point pos;
 
-		public EdgeEventArgs(Point pos, Edge edge)
+		public EdgeEventArgs(Edge edge)
 		{
-			this.pos = pos;
 			this.edge = edge;
 		}
 	}
@@ -84,11 +82,9 @@ namespace Melromex.Melvino.Control
 	public class SubgraphEventArgs : EventArgs
 	{
 		public Subgraph subgraph;
-		public Point pos;
 
-		public SubgraphEventArgs(Point pos, Subgraph subgraph)
+		public SubgraphEventArgs(Subgraph subgraph)
 		{
-			this.pos = pos;
 			this.subgraph = subgraph;
 		}
 	}

@@ -269,9 +269,9 @@ namespace Melromex.Melvino.Control
 		}
 
 		/// <summary>
-		/// Removes one link.
+		/// Removes one link (the edge context menu's Delete link).
 		/// </summary>
-		internal void RemoveEdge(Edge edge)
+		public void RemoveEdge(Edge edge)
 		{
 			edges.Remove(edge);
 			Redraw();
@@ -815,9 +815,9 @@ namespace Melromex.Melvino.Control
 		internal void RaiseVertexContextMenu(Vertex v, Point p) { if (VertexContextMenu != null) VertexContextMenu(this, new VertexEventArgs(p.X, p.Y, v)); }
 		internal void RaiseVertexDoubleClick(Vertex v, Point p) { if (VertexDoubleClick != null) VertexDoubleClick(this, new VertexEventArgs(p.X, p.Y, v)); }
 		internal void RaiseVertexMouseOver(Vertex v, Point p) { if (VertexMouseOver != null) VertexMouseOver(this, new VertexEventArgs(p.X, p.Y, v)); }
-		internal void RaiseSubgraphContextMenu(Subgraph s, Point p) { if (SubgraphContextMenu != null) SubgraphContextMenu(this, new SubgraphEventArgs(p, s)); }
-		internal void RaiseEdgeContextMenu(Edge e, Point p) { if (EdgeContextMenu != null) EdgeContextMenu(this, new EdgeEventArgs(p, e)); }
-		internal void RaiseEdgeDoubleClick(Edge e, Point p) { if (EdgeDoubleClick != null) EdgeDoubleClick(this, new EdgeEventArgs(p, e)); }
+		internal void RaiseSubgraphContextMenu(Subgraph s, Point p) { if (SubgraphContextMenu != null) SubgraphContextMenu(this, new SubgraphEventArgs(s)); }
+		internal void RaiseEdgeContextMenu(Edge e, Point p) { if (EdgeContextMenu != null) EdgeContextMenu(this, new EdgeEventArgs(e)); }
+		internal void RaiseEdgeDoubleClick(Edge e, Point p) { if (EdgeDoubleClick != null) EdgeDoubleClick(this, new EdgeEventArgs(e)); }
 		internal void RaiseGraphContextMenu(Point p) { if (GraphContextMenu != null) GraphContextMenu(this, new PositionEventArgs(p)); }
 		internal void RaiseGraphDoubleClick(Point p) { if (GraphDoubleClick != null) GraphDoubleClick(this, new PositionEventArgs(p)); }
 		internal void RaiseGraphMouseOver(Point p) { if (GraphMouseOver != null) GraphMouseOver(this, new PositionEventArgs(p)); }

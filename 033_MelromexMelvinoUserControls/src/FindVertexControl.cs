@@ -68,7 +68,7 @@ namespace Melromex.Melvino.UserControls
 		{
             this.components = new System.ComponentModel.Container();
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(FindVertexControl));
-            this.btnClose = new Melromex.Melvino.Control.ImageButton(this.components);
+            this.btnClose = new ImageButton(this.components);
             this.tbxSearchText = new System.Windows.Forms.TextBox();
             this.btnSearch = new System.Windows.Forms.Button();
             this.lblFind = new System.Windows.Forms.Label();
@@ -86,7 +86,7 @@ namespace Melromex.Melvino.UserControls
             this.btnClose.Location = new System.Drawing.Point(4, 8);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(16, 16);
-            this.btnClose.SizeMode = Melromex.Melvino.Control.ImageButton.ImageButtonSizeMode.Normal;
+            this.btnClose.SizeMode = ImageButton.ImageButtonSizeMode.Normal;
             this.btnClose.TabIndex = 0;
             this.btnClose.TabStop = false;
             this.btnClose.Text = "Close";

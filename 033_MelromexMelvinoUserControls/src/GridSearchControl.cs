@@ -96,7 +96,7 @@ namespace Melromex.Melvino.UserControls
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GridSearchControl));
             this.panelBottom = new System.Windows.Forms.Panel();
-            this.btnSearch = new Melromex.Melvino.Control.ImageButton(this.components);
+            this.btnSearch = new ImageButton(this.components);
             this.panelTop = new System.Windows.Forms.Panel();
             this.propertyGridSearch = new LNPropertyGrid(this.components);
             this.dataGridTableStyle1 = new System.Windows.Forms.DataGridTableStyle();
@@ -127,7 +127,7 @@ namespace Melromex.Melvino.UserControls
             this.btnSearch.Location = new System.Drawing.Point(96, 6);
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Size = new System.Drawing.Size(20, 20);
-            this.btnSearch.SizeMode = Melromex.Melvino.Control.ImageButton.ImageButtonSizeMode.Normal;
+            this.btnSearch.SizeMode = ImageButton.ImageButtonSizeMode.Normal;
             this.btnSearch.TabIndex = 3;
             this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
             // 

@@ -319,7 +319,7 @@ namespace Melromex.Melvino.UserControls
 			base.OnCurrentCellChanged (e);
 			//check if you need to skip a read only row
 			int dir = 1;
-			if((Control.ModifierKeys & Keys.Shift) == Keys.Shift)
+			if((System.Windows.Forms.Control.ModifierKeys & Keys.Shift) == Keys.Shift)
 				dir = -1;
 			//check for an add new line, going into the last row
 			if(CurrentCell.RowNumber == dataTable.Rows.Count)

@@ -272,6 +272,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public void BeginInit() { }
         public void EndInit() { }
 
+        public void SaveLayoutToStream(Stream stream) { SaveLayoutToStream(stream, OptionsLayoutBase.FullLayout); }
+        public abstract void SaveLayoutToStream(Stream stream, OptionsLayoutBase options);
+        public abstract void RestoreLayoutFromStream(Stream stream);
+
         internal virtual void Attach() { }
         internal virtual void Detach() { }
         internal virtual void Paint(Graphics g) { }
@@ -393,10 +397,8 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public void SaveLayoutToStream(Stream stream) { SaveLayoutToStream(stream, OptionsLayoutBase.FullLayout); }
-
         /// <summary>Writes each column's width, visibility and position as XML.</summary>
-        public void SaveLayoutToStream(Stream stream, OptionsLayoutBase options)
+        public override void SaveLayoutToStream(Stream stream, OptionsLayoutBase options)
         {
             XmlWriter w = XmlWriter.Create(stream, new XmlWriterSettings { CloseOutput = false });
             w.WriteStartElement("Layout");
@@ -414,7 +416,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>Applies a saved layout to the columns it names; the view's other columns stay as they are.</summary>
-        public void RestoreLayoutFromStream(Stream stream)
+        public override void RestoreLayoutFromStream(Stream stream)
         {
             XmlDocument doc = new XmlDocument();
             doc.Load(stream);

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
 using LN_WS = ZalsaRen.WebService;
-using AU = common.AccurintUtility;
 namespace ZalsaRen.WebService.WsAccurint
 {
     /// <remarks/>

@@ -1,39 +1,62 @@
+using System;
 using System.Drawing;
 using System.Linq;
 using I2Host;
 using lorveVik;
-using Melromex.i2Interop;
+using Melromex.Melvino.Control;
+using Melromex.Melvino.i2Interop;
 using Xunit;
+using AnApplication = Melromex.i2Interop.Application;
 
 namespace BackEnd.Tests
 {
     public class I2ExportTests
     {
         [Fact]
-        public void NewChart_GetsIconsCardsAndLinkInTheRunningProgram()
+        public void ExportToNewChart_DrawsSelectedVerticesWithCardsAndTheirLinks()
         {
-            LNChart chart = Melromex.i2Interop.Application.Singleton.CreateChart();
-            Assert.NotNull(chart);
+            MelvinoUserControl graph = new MelvinoUserControl();
+            Guid plugin = Guid.NewGuid();
+            Category person = new Category(plugin, 1), address = new Category(plugin, 2), resides = new Category(plugin, 3);
+            graph.SetVertexXmlData(person, "P", Melromex.i2Interop.Icon.Male);
+            graph.SetVertexXmlData(address, "A", Melromex.i2Interop.Icon.Address);
+            graph.SetVertexPropertyAttribute(person, 1, PropertyAttributeType.DisplayName, "DOB");
+            graph.SetEdgeXmlCategoryCode(resides, "resides");
+            graph.SetEdgeCategoryLabel(resides, "Lives at");
+            graph.SetEdgeColors(resides, (uint)Color.Red.ToArgb(), 0);
+            Vertex john = graph.AddVertex(new UniqueId(plugin, 1, "1"), "John", null, 10, 20, true);
+            john.SetProperty(1, "1970");
+            Vertex house = graph.AddVertex(new UniqueId(plugin, 2, "7"), "1 Main St", null, 30, 40, true);
+            Vertex jane = graph.AddVertex(new UniqueId(plugin, 1, "2"), "Jane", null, 50, 60, true);
+            graph.AddEdge(resides, john, house, "");
+            graph.AddEdge(resides, jane, house, "");
+            john.Select(true);
+            house.Select(true);
 
-            Entity person = new Entity(chart, "P:1", Melromex.i2Interop.Icon.Male);
-            person.CreateIcon(10, 20, "John");
-            person.AddCard("DOB", "1970");
-            person.AddCard("DOB", "1971");
-            person.AddCard("SSN", "");
-            Entity house = new Entity(chart, "A:7", Melromex.i2Interop.Icon.Address);
-            house.CreateIcon(30, 40, "1 Main St");
-            new EntityLink(chart, person.FindEntity(), house.FindEntity(), "Lives at").CreateLink("resides", Color.Red, 2);
-            Melromex.i2Interop.Application.Singleton.ApplyLayout();
+            LNChart chart = AnApplication.Singleton.CreateChart();
+            Melvinoi2Helper.Singleton.ConvertToChart(graph, ref chart);
 
             Chart drawn = LinkNotebookApplication.OpenCharts.Current;
-            Assert.Equal(new[] { "P:1", "A:7" }, drawn.Icons.Select(i => i.Identity));
-            Assert.Equal("House", drawn.Icons[1].Type.Name);
+            Assert.Equal(new[] { "John", "1 Main St" }, drawn.Icons.Select(i => i.Label));
+            Assert.Equal(new[] { graph.Encipher("P:1"), graph.Encipher("A:7") }, drawn.Icons.Select(i => i.Identity));
+            Assert.Equal(new[] { "Male", "House" }, drawn.Icons.Select(i => i.Type.Name));
             Assert.Equal(new[] { "DOB:1970" }, drawn.Icons[0].Cards.Select(c => c.Summary + ":" + c.Text));
             Link link = Assert.Single(drawn.Links);
             Assert.Equal("Lives at", link.Label);
+            Assert.Equal("resides", link.Type.Name);
             Assert.Equal(0x000000FF, link.Type.Colour);
             Assert.Same(drawn.Icons[0], link.EndFrom);
-            Assert.Contains(drawn.Filename, Melromex.i2Interop.Application.Singleton.GetChartNames().Cast<string>());
+            Assert.Same(drawn.Icons[1], link.EndTo);
+            Assert.False(drawn.RedrawSuspended);
+            Assert.NotEqual(new[] { 10, 20 }, new[] { drawn.Icons[0].X, drawn.Icons[0].Y });
+            Assert.Same(chart, AnApplication.Singleton.GetChartName(drawn.Filename));
+        }
+
+        [Fact]
+        public void ExportWithNoChart_DoesNotThrow()
+        {
+            LNChart chart = null;
+            Assert.Null(Record.Exception(() => Melvinoi2Helper.Singleton.ConvertToChart(new MelvinoUserControl(), ref chart)));
         }
     }
 }
