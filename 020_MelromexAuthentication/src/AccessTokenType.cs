@@ -190,5 +190,46 @@ namespace Melromex.Authentication
         , DeceasedPersonBatch
         , DisableCompanyPhoneFinderUltimate
         , DisablePhoneFinderUltimate
+        , at_glba
+
+        // Names the report options use, joined to the tokens of the same data.
+        , Accident_Report = Accident
+        , Aircraft_Report = FAAAircraft
+        , at_enhanced_aircraft_plus_faa = FAAAircraft
+        , Bankruptcies_Report = Bankruptcies
+        , Bankruptcy_SearchResult = Bankruptcies
+        , at_bk_display = Bankruptcies
+        , at_bkschedule = Bankruptcies
+        , BPRT_COMBINED = BankruptciesLiensJudgements
+        , ELIENS_REPORT = Lien
+        , at_lien_judg = Lien
+        , Criminal_Report = Criminal
+        , CRIM_Report_Case = Criminal
+        , DistrixCriminalHistory_Report = DistrixCriminal
+        , DistrixImages_Report = DLImages
+        , Driver_License = DriversLicense
+        , Drug_Report = ControlledSubstance
+        , FAA_Pilot_Report = FAAPilot
+        , Firearms_Report = FirearmsExplosives
+        , Hunting_Fishing_Report = HuntingFishingLicense
+        , Paw_Report = PeopleAtWork
+        , PhonesPlus_Attribute = PhonesPlus
+        , PhonesPlus_SearchResult = PhonesPlus
+        , Professional_License_Report = ProfessionalLicense
+        , ProviderCompReport = HealthProviderCompReport
+        , ProviderCompReportFlatRateAccess = HealthProviderFRCompReport
+        , Real_Time_VEHICLE_Report = RTMotorVehicle
+        , Special_Weapons_Permit_Report = ConcealedWeapons
+        , UCC_Search_Result = UCC
+        , at_uccfilings = UCC
+        , Voter_Registration_Report = VoterRegistration
+        , Watercraft_Report = Watercraft
+        , at_vessel_transactions = Watercraft
+        , at_dunbradcompindic = DunBradstreetReport
+        , at_dunbradsheet = DunBradstreetReport
+        , at_enhanced_business_nonfcra_plus_domain = Domian
+        , at_propertyreport = Property
+        , at_sosfilings = Corporate
+        , at_ofac = PatriotAct
     }
 }

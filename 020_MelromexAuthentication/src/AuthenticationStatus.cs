@@ -25,6 +25,17 @@ namespace Melromex.Authentication
         OTPRequired = 30,
         Fail = 1000,
         ProxyAuthenticationRequired = 1001,
-        SMSRequired = 1030
+        SMSRequired = 1030,
+
+        // The names the login wizard switches on, joined to the statuses the managers return.
+        Authenticated = Success,
+        MfaRequired = SMSRequired,
+        Expired = ChangePassword,
+        Suspended = UserSuspended,
+        Locked = CompanySuspended,
+        IPViolation = InvalidIpAddress,
+        Err_InvalidUserOrPassword = InvalidPassword,
+        Err_InvalidApp = Fail,
+        Err_ExceededSessions = 1002
     }
 }

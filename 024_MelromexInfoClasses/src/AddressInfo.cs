@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Text;
 using System.Xml;
@@ -18,7 +19,7 @@ namespace Melromex.InfoClasses
 		private string state = string.Empty;
 		private string zip5 = string.Empty;
 		private string zip4 = string.Empty;
-		private Hashtable riskIndicators = new Hashtable();
+		private Dictionary<string, string> riskIndicators = new Dictionary<string, string>();
 
 		public AddressInfo()
 			: base(InfoType.AddressInfo, "addr")
@@ -126,7 +127,7 @@ namespace Melromex.InfoClasses
 			}
 		}
 
-		public Hashtable RiskIndicators
+		public Dictionary<string, string> RiskIndicators
 		{
 			get { return riskIndicators; }
 			set { riskIndicators = value; }
@@ -156,7 +157,7 @@ namespace Melromex.InfoClasses
 		{
 			AddressInfo copy = (AddressInfo)MemberwiseClone();
 			copy.UID = UID.Copy();
-			copy.riskIndicators = (Hashtable)riskIndicators.Clone();
+			copy.riskIndicators = new Dictionary<string, string>(riskIndicators);
 			return copy;
 		}
 

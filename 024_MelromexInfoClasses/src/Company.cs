@@ -40,6 +40,13 @@ namespace Melromex.InfoClasses
 		public string Name
 		{
 			get { return names.Count > 0 ? names[0] : string.Empty; }
+			set
+			{
+				if (names.Count > 0)
+					names[0] = value;
+				else
+					names.Add(value);
+			}
 		}
 
 		[DragInfo(DragTag.FEIN)]

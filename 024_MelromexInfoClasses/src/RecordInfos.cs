@@ -12,6 +12,15 @@ namespace Melromex.InfoClasses
 		{
 		}
 
+		public DriversLicense(string dlNumber, string state, DateInfo earliestIssueDate, DateInfo latestExpirationDate)
+			: this()
+		{
+			DLNumber = dlNumber;
+			State = state;
+			EarliestIssueDate = earliestIssueDate;
+			LatestExpirationDate = latestExpirationDate;
+		}
+
 		public DriversLicense(SerializationInfo info, StreamingContext context)
 			: base(info, context)
 		{
@@ -19,12 +28,16 @@ namespace Melromex.InfoClasses
 
 		public string DLNumber { get; set; }
 		public string State { get; set; }
+		public DateInfo EarliestIssueDate { get; set; } = new DateInfo();
+		public DateInfo LatestExpirationDate { get; set; } = new DateInfo();
 
 		public void WriteXml(XmlWriter writer)
 		{
 			writer.WriteStartElement("DriversLicense");
 			writer.WriteElementString("Number", DLNumber);
 			writer.WriteElementString("State", State);
+			writer.WriteElementString("EarliestIssueDate", EarliestIssueDate.ToString());
+			writer.WriteElementString("LatestExpirationDate", LatestExpirationDate.ToString());
 			writer.WriteEndElement();
 		}
 	}

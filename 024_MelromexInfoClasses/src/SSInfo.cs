@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml;
 using Melromex.Interfaces;
@@ -13,7 +14,7 @@ namespace Melromex.InfoClasses
 	public class SSInfo : InfoItem, ICloneable
 	{
 		private string ssn = string.Empty;
-		private Hashtable riskIndicators = new Hashtable();
+		private Dictionary<string, string> riskIndicators = new Dictionary<string, string>();
 
 		public SSInfo()
 			: base(InfoType.SSInfo, "ssn")
@@ -44,7 +45,7 @@ namespace Melromex.InfoClasses
 		public string Valid { get; set; }
 		public bool IsSsnSearch { get; set; }
 
-		public Hashtable RiskIndicators
+		public Dictionary<string, string> RiskIndicators
 		{
 			get { return riskIndicators; }
 			set { riskIndicators = value; }
@@ -81,7 +82,7 @@ namespace Melromex.InfoClasses
 		{
 			SSInfo copy = (SSInfo)MemberwiseClone();
 			copy.UID = UID.Copy();
-			copy.riskIndicators = (Hashtable)riskIndicators.Clone();
+			copy.riskIndicators = new Dictionary<string, string>(riskIndicators);
 			return copy;
 		}
 

@@ -14,7 +14,7 @@ namespace Melromex.InfoClasses
 	public class TelephoneInfo : InfoItem, ICloneable
 	{
 		private string phone10 = string.Empty;
-		private Hashtable riskIndicators = new Hashtable();
+		private Dictionary<string, string> riskIndicators = new Dictionary<string, string>();
 
 		public TelephoneInfo()
 			: base(InfoType.TelephoneInfo, "tel")
@@ -54,7 +54,7 @@ namespace Melromex.InfoClasses
 		public bool IsDisconnected { get; set; }
 		public bool Verified { get; set; }
 
-		public Hashtable RiskIndicators
+		public Dictionary<string, string> RiskIndicators
 		{
 			get { return riskIndicators; }
 			set { riskIndicators = value; }
@@ -69,7 +69,7 @@ namespace Melromex.InfoClasses
 		{
 			TelephoneInfo copy = (TelephoneInfo)MemberwiseClone();
 			copy.UID = UID.Copy();
-			copy.riskIndicators = (Hashtable)riskIndicators.Clone();
+			copy.riskIndicators = new Dictionary<string, string>(riskIndicators);
 			return copy;
 		}
 

@@ -9,9 +9,13 @@ namespace Melromex.Interfaces
 	public class NestedType : Attribute
 	{
 		/// <summary>
-		/// Defaults to true, but the only constructor always overwrites it with the argument.
+		/// Defaults to true: [NestedType] alone marks a nested property.
 		/// </summary>
 		private bool nested = true;
+		
+		public NestedType()
+		{
+		}
 		
 		public NestedType(bool Nested)
 		{

@@ -373,6 +373,7 @@ namespace Melromex.Melvino.Control
 				{
 					if ((ModifierKeys & Keys.Control) == 0)
 						owner.ClearSelection(null);
+					owner.SetFocusItem(null);
 					owner.RaiseGraphSelected();
 				}
 				return;

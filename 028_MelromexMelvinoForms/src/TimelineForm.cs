@@ -18,10 +18,10 @@ namespace Melromex.Melvino.Forms
     public partial class TimelineForm : XtraForm, ITimelineCommandHost
     {
         /// <summary>
-        /// One static control is shared by every TimelineForm in the process. Each form attaches
-        /// itself on construction and detaches on close, so only one form can own it at a time.
+        /// The WPF parts (the shared Main control and this form's ElementHost) live in a
+        /// TimelineHost created with the form, so the form's type holds no WPF-typed field.
         /// </summary>
-        private static readonly Main TimelineControl = new Main();
+        private TimelineHost host = new TimelineHost();
 
         private IPluginContainer pluginContainer;
 
@@ -39,7 +39,6 @@ namespace Melromex.Melvino.Forms
         private ToolStripSeparator toolStripSeparator2;
         private ToolStripButton optionsButton;
         private ToolStripButton linkButton;
-        private ElementHost elementHost;
 
         /// <summary>
         /// Each event starts with an empty delegate, so raising it never needs a null check even
@@ -60,8 +59,8 @@ namespace Melromex.Melvino.Forms
         {
             InitializeComponent();
             pluginContainer = pc;
-            elementHost.Child = TimelineControl;
-            TimelineControl.AttachCommandHost(this);
+            host.elementHost.Child = TimelineHost.TimelineControl;
+            TimelineHost.TimelineControl.AttachCommandHost(this);
             Closing += OnClosing;
         }
 
@@ -74,8 +73,8 @@ namespace Melromex.Melvino.Forms
             {
                 // Detaching and clearing the host child frees the shared control, so the next form
                 // can parent it; a WPF element can have only one parent.
-                TimelineControl.DetachCommandHost(this);
-                elementHost.Child = null;
+                TimelineHost.TimelineControl.DetachCommandHost(this);
+                host.elementHost.Child = null;
             }
         }
 
@@ -238,7 +237,7 @@ namespace Melromex.Melvino.Forms
             toolStripSeparator2 = new ToolStripSeparator();
             optionsButton = new ToolStripButton();
             linkButton = new ToolStripButton();
-            elementHost = new ElementHost();
+            host.elementHost = new ElementHost();
             toolStrip.SuspendLayout();
             SuspendLayout();
             // 
@@ -383,13 +382,13 @@ namespace Melromex.Melvino.Forms
             // 
             // elementHost
             // 
-            elementHost.Dock = DockStyle.Fill;
-            elementHost.Location = new Point(0, 25);
-            elementHost.Name = "elementHost";
-            elementHost.Size = new Size(796, 593);
-            elementHost.TabIndex = 1;
-            elementHost.Text = "elementHost1";
-            elementHost.Child = null;
+            host.elementHost.Dock = DockStyle.Fill;
+            host.elementHost.Location = new Point(0, 25);
+            host.elementHost.Name = "elementHost";
+            host.elementHost.Size = new Size(796, 593);
+            host.elementHost.TabIndex = 1;
+            host.elementHost.Text = "elementHost1";
+            host.elementHost.Child = null;
             // 
             // TimelineForm
             // 
@@ -397,7 +396,7 @@ namespace Melromex.Melvino.Forms
             AutoScaleMode = AutoScaleMode.Font;
             AutoSize = true;
             ClientSize = new Size(796, 618);
-            Controls.Add(elementHost);
+            Controls.Add(host.elementHost);
             Controls.Add(toolStrip);
             FormBorderStyle = FormBorderStyle.FixedSingle;
             Icon = (Icon)resources.GetObject("$this.Icon");
@@ -411,6 +410,18 @@ namespace Melromex.Melvino.Forms
             ResumeLayout(false);
             PerformLayout();
         }
+    }
+
+    /// <summary>
+    /// The WPF parts of a timeline window. One static Main control is shared by every
+    /// TimelineForm in the process; each form attaches itself on construction and detaches on
+    /// close, so only one form can own it at a time. Kept out of TimelineForm so that MelvinoFrame
+    /// can hold and query a TimelineForm where WPF is not available.
+    /// </summary>
+    internal class TimelineHost
+    {
+        internal static readonly Main TimelineControl = new Main();
+        internal ElementHost elementHost;
     }
 
     public class Visibility

@@ -31,7 +31,7 @@ namespace Melromex.Utility
 		{
             try
             {
-                isNetworkDeployed = ApplicationDeployment.IsNetworkDeployed;
+                isNetworkDeployed = GetIsNetworkDeployed();
                 // load any  overrides that have been seen
                 if (File.Exists(GetOverrideConfigFileName()))
                 {
@@ -54,6 +54,28 @@ namespace Melromex.Utility
             {
 
             }
+        }
+
+        /// <summary>
+        /// Mono's System.Deployment has no ApplicationDeployment; there the program counts as not
+        /// network deployed. Kept in its own method so the constructor loads without that type.
+        /// </summary>
+        private static bool GetIsNetworkDeployed()
+        {
+            try
+            {
+                return ReadIsNetworkDeployed();
+            }
+            catch (TypeLoadException)
+            {
+                return false;
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static bool ReadIsNetworkDeployed()
+        {
+            return ApplicationDeployment.IsNetworkDeployed;
         }
 
         public static bool IsNetworkDeployed

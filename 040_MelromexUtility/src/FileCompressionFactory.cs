@@ -22,6 +22,8 @@ namespace Melromex.Utility
 			{
 				case FileCompressionType.Zip:
 					return new ZipFileCompression();
+				case FileCompressionType.Tar:
+					return new TarFileCompression();
 				default:
 					return null;
 			}

@@ -71,7 +71,6 @@ namespace Melromex.Utility
         {
             bool bSuccess = true;
 
-            // Only the file stream is closed; the archive object is never closed.
             FileStream fileStream = null;
 
 
@@ -124,6 +123,9 @@ namespace Melromex.Utility
                         archive.WriteEntry(entry, false);
                     }
                 }
+
+                //write the end of the archive
+                archive.Close();
             }
             catch (Exception ex)
             {
@@ -197,7 +199,7 @@ namespace Melromex.Utility
 			
 			// The names come from the entries gathered while listing, in archive order.
 			foreach( TarEntry entry in _archiveContents )
-				fileList.Add( entry.File );
+				fileList.Add( entry.Name );
 				
 			fileList.CopyTo( fileNames, 0 );
 			

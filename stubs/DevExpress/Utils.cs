@@ -143,7 +143,17 @@ namespace DevExpress.UserSkins
     /// <summary>Registers the extra skins; plain WinForms paints with the system look, so there is nothing to load.</summary>
     public static class BonusSkins
     {
-        public static bool Registered { get; private set; }
-        public static void Register() { Registered = true; }
+        public static void Register() { }
     }
+}
+
+// MelvinoFrame.4.cs imports these two namespaces without using a type from them; each needs one public type to exist.
+namespace DevExpress.XtraTab
+{
+    public enum TabHeaderLocation { Top, Bottom, Left, Right }
+}
+
+namespace DevExpress.Utils.Layout
+{
+    public enum TablePanelEntityStyle { Absolute, Relative, AutoSize }
 }

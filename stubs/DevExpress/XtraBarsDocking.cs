@@ -102,7 +102,6 @@ namespace DevExpress.XtraBars.Docking
         {
             List<DockPanel> list = new List<DockPanel>();
             foreach (Control c in Controls) if (c is DockPanel) list.Add((DockPanel)c);
-            list.Reverse();
             return list;
         }
 

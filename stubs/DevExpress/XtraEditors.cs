@@ -38,7 +38,6 @@ namespace DevExpress.XtraEditors
     {
         public CheckEdit()
         {
-            AutoSize = true;
             Properties = new RepositoryItemCheckEdit(this);
         }
 

@@ -173,7 +173,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.CurrentCellChanged += (s, e) => { if (!syncing && grid.CurrentCell != null) FocusedRowHandle = grid.CurrentCell.RowIndex; };
                 grid.CellPainting += OnCellPainting;
                 grid.ColumnHeaderMouseClick += OnColumnHeaderMouseClick;
-                grid.ColumnWidthChanged += (s, e) => ((GridColumn)e.Column.Tag).Width = e.Column.Width;
+                grid.ColumnWidthChanged += (s, e) => { if (!syncing && grid.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.None) ((GridColumn)e.Column.Tag).Width = e.Column.Width; };
                 grid.MouseDown += (s, e) => GridControl.RaiseMouseDown(e);
                 grid.MouseMove += (s, e) => GridControl.RaiseMouseMove(e);
                 grid.MouseUp += (s, e) => GridControl.RaiseMouseUp(e);

@@ -466,20 +466,20 @@ namespace ZalsaRen.WebService.WsGateway {
         }
         
         /// <summary>
-        /// Explicit wrapper-level coverage call. The wrapper type is JallenexCoverageResponse, and
+        /// Explicit wrapper-level coverage call. The wrapper type is PictometryCoverageResponse, and
         /// its response field is a CoverageResponse.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ZalsaRen.WebService.WsGateway.JallenexCoverageResponse ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap.JallenexCoverage(ZalsaRen.WebService.WsGateway.JallenexCoverageRequest request) {
-            return Channel.JallenexCoverage(request);
+        ZalsaRen.WebService.WsGateway.PictometryCoverageResponse ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap.PictometryCoverage(ZalsaRen.WebService.WsGateway.PictometryCoverageRequest request) {
+            return Channel.PictometryCoverage(request);
         }
         
         /// <summary>
         /// Flattened blocking coverage query. It takes UltraViewServicesOptions and
         /// CoverageSearchBy, not the news option types.
         /// </summary>
-        public ZalsaRen.WebService.WsGateway.CoverageResponse JallenexCoverage(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewServicesOptions Options, ZalsaRen.WebService.WsGateway.CoverageSearchBy SearchBy) {
-            ZalsaRen.WebService.WsGateway.JallenexCoverageRequest inValue = new ZalsaRen.WebService.WsGateway.JallenexCoverageRequest();
+        public ZalsaRen.WebService.WsGateway.CoverageResponse PictometryCoverage(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewServicesOptions Options, ZalsaRen.WebService.WsGateway.CoverageSearchBy SearchBy) {
+            ZalsaRen.WebService.WsGateway.PictometryCoverageRequest inValue = new ZalsaRen.WebService.WsGateway.PictometryCoverageRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
             inValue.ServiceLocations = ServiceLocations;
@@ -487,123 +487,123 @@ namespace ZalsaRen.WebService.WsGateway {
             inValue.SearchBy = SearchBy;
             // The interface cast selects the explicit wrapper overload. .response is the
             // CoverageResponse body.
-            return ((ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap)(this)).JallenexCoverage(inValue).response;
+            return ((ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap)(this)).PictometryCoverage(inValue).response;
         }
         
         /// <summary>
         /// Explicit begin for coverage on the wrapper.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap.BeginJallenexCoverage(ZalsaRen.WebService.WsGateway.JallenexCoverageRequest request, System.AsyncCallback callback, object asyncState) {
-            return Channel.BeginJallenexCoverage(request, callback, asyncState);
+        System.IAsyncResult ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap.BeginPictometryCoverage(ZalsaRen.WebService.WsGateway.PictometryCoverageRequest request, System.AsyncCallback callback, object asyncState) {
+            return Channel.BeginPictometryCoverage(request, callback, asyncState);
         }
         
         /// <summary>
         /// Flattened begin coverage. It fills the same five fields as the blocking form.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginJallenexCoverage(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewServicesOptions Options, ZalsaRen.WebService.WsGateway.CoverageSearchBy SearchBy, System.AsyncCallback callback, object asyncState) {
-            ZalsaRen.WebService.WsGateway.JallenexCoverageRequest inValue = new ZalsaRen.WebService.WsGateway.JallenexCoverageRequest();
+        public System.IAsyncResult BeginPictometryCoverage(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewServicesOptions Options, ZalsaRen.WebService.WsGateway.CoverageSearchBy SearchBy, System.AsyncCallback callback, object asyncState) {
+            ZalsaRen.WebService.WsGateway.PictometryCoverageRequest inValue = new ZalsaRen.WebService.WsGateway.PictometryCoverageRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
             inValue.ServiceLocations = ServiceLocations;
             inValue.Options = Options;
             inValue.SearchBy = SearchBy;
-            return ((ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap)(this)).BeginJallenexCoverage(inValue, callback, asyncState);
+            return ((ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap)(this)).BeginPictometryCoverage(inValue, callback, asyncState);
         }
         
         /// <summary>
         /// Explicit end for coverage. It returns the wrapper.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ZalsaRen.WebService.WsGateway.JallenexCoverageResponse ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap.EndJallenexCoverage(System.IAsyncResult result) {
-            return Channel.EndJallenexCoverage(result);
+        ZalsaRen.WebService.WsGateway.PictometryCoverageResponse ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap.EndPictometryCoverage(System.IAsyncResult result) {
+            return Channel.EndPictometryCoverage(result);
         }
         
         /// <summary>
-        /// Unwraps CoverageResponse. The IAsyncResult must come from BeginJallenexCoverage.
+        /// Unwraps CoverageResponse. The IAsyncResult must come from BeginPictometryCoverage.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZalsaRen.WebService.WsGateway.CoverageResponse EndJallenexCoverage(System.IAsyncResult result) {
-            return ((ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap)(this)).EndJallenexCoverage(result).response;
+        public ZalsaRen.WebService.WsGateway.CoverageResponse EndPictometryCoverage(System.IAsyncResult result) {
+            return ((ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap)(this)).EndPictometryCoverage(result).response;
         }
 
         /// <summary>
-        /// Unpacks five values in the order packed by JallenexCoverageAsync. Index 3 must be
+        /// Unpacks five values in the order packed by PictometryCoverageAsync. Index 3 must be
         /// UltraViewServicesOptions.
         /// </summary>
-        private System.IAsyncResult OnBeginJallenexCoverage(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        private System.IAsyncResult OnBeginPictometryCoverage(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZalsaRen.WebService.WsGateway.User user = ((ZalsaRen.WebService.WsGateway.User)(inValues[0]));
             string[] remoteLocations = ((string[])(inValues[1]));
             ZalsaRen.WebService.WsGateway.ServiceLocation[] serviceLocations = ((ZalsaRen.WebService.WsGateway.ServiceLocation[])(inValues[2]));
             ZalsaRen.WebService.WsGateway.UltraViewServicesOptions options = ((ZalsaRen.WebService.WsGateway.UltraViewServicesOptions)(inValues[3]));
             ZalsaRen.WebService.WsGateway.CoverageSearchBy searchBy = ((ZalsaRen.WebService.WsGateway.CoverageSearchBy)(inValues[4]));
-            return this.BeginJallenexCoverage(user, remoteLocations, serviceLocations, options, searchBy, callback, asyncState);
+            return this.BeginPictometryCoverage(user, remoteLocations, serviceLocations, options, searchBy, callback, asyncState);
         }
         
         /// <summary>
         /// One-element result array for the completion callback.
         /// </summary>
-        private object[] OnEndJallenexCoverage(System.IAsyncResult result) {
-            ZalsaRen.WebService.WsGateway.CoverageResponse retVal = this.EndJallenexCoverage(result);
+        private object[] OnEndPictometryCoverage(System.IAsyncResult result) {
+            ZalsaRen.WebService.WsGateway.CoverageResponse retVal = this.EndPictometryCoverage(result);
             return new object[] {
                     retVal};
         }
         
         /// <summary>
-        /// Raises JallenexCoverageCompleted only when it has subscribers.
+        /// Raises PictometryCoverageCompleted only when it has subscribers.
         /// </summary>
-        private void OnJallenexCoverageCompleted(object state) {
-            if ((this.JallenexCoverageCompleted != null)) {
+        private void OnPictometryCoverageCompleted(object state) {
+            if ((this.PictometryCoverageCompleted != null)) {
                 System.ServiceModel.ClientBase<ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.JallenexCoverageCompleted(this, new ZalsaRen.WebService.WsGateway.JallenexCoverageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.PictometryCoverageCompleted(this, new ZalsaRen.WebService.WsGateway.PictometryCoverageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
         /// <summary>
         /// Starts coverage with a null userState.
         /// </summary>
-        public void JallenexCoverageAsync(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewServicesOptions Options, ZalsaRen.WebService.WsGateway.CoverageSearchBy SearchBy) {
-            this.JallenexCoverageAsync(User, RemoteLocations, ServiceLocations, Options, SearchBy, null);
+        public void PictometryCoverageAsync(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewServicesOptions Options, ZalsaRen.WebService.WsGateway.CoverageSearchBy SearchBy) {
+            this.PictometryCoverageAsync(User, RemoteLocations, ServiceLocations, Options, SearchBy, null);
         }
         
         /// <summary>
         /// Event-based coverage query.
         /// </summary>
-        public void JallenexCoverageAsync(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewServicesOptions Options, ZalsaRen.WebService.WsGateway.CoverageSearchBy SearchBy, object userState) {
-            if ((this.onBeginJallenexCoverageDelegate == null)) {
-                this.onBeginJallenexCoverageDelegate = new System.ServiceModel.ClientBase<ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap>.BeginOperationDelegate(this.OnBeginJallenexCoverage);
+        public void PictometryCoverageAsync(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewServicesOptions Options, ZalsaRen.WebService.WsGateway.CoverageSearchBy SearchBy, object userState) {
+            if ((this.onBeginPictometryCoverageDelegate == null)) {
+                this.onBeginPictometryCoverageDelegate = new System.ServiceModel.ClientBase<ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap>.BeginOperationDelegate(this.OnBeginPictometryCoverage);
             }
-            if ((this.onEndJallenexCoverageDelegate == null)) {
-                this.onEndJallenexCoverageDelegate = new System.ServiceModel.ClientBase<ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap>.EndOperationDelegate(this.OnEndJallenexCoverage);
+            if ((this.onEndPictometryCoverageDelegate == null)) {
+                this.onEndPictometryCoverageDelegate = new System.ServiceModel.ClientBase<ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap>.EndOperationDelegate(this.OnEndPictometryCoverage);
             }
-            if ((this.onJallenexCoverageCompletedDelegate == null)) {
-                this.onJallenexCoverageCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnJallenexCoverageCompleted);
+            if ((this.onPictometryCoverageCompletedDelegate == null)) {
+                this.onPictometryCoverageCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnPictometryCoverageCompleted);
             }
-            // Order must match the casts in OnBeginJallenexCoverage.
-            base.InvokeAsync(this.onBeginJallenexCoverageDelegate, new object[] {
+            // Order must match the casts in OnBeginPictometryCoverage.
+            base.InvokeAsync(this.onBeginPictometryCoverageDelegate, new object[] {
                         User,
                         RemoteLocations,
                         ServiceLocations,
                         Options,
-                        SearchBy}, this.onEndJallenexCoverageDelegate, this.onJallenexCoverageCompletedDelegate, userState);
+                        SearchBy}, this.onEndPictometryCoverageDelegate, this.onPictometryCoverageCompletedDelegate, userState);
         }
         
         /// <summary>
-        /// Explicit wrapper-level inventory call. JallenexInventoryResponse wraps an
+        /// Explicit wrapper-level inventory call. PictometryInventoryResponse wraps an
         /// InventoryResponse.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ZalsaRen.WebService.WsGateway.JallenexInventoryResponse ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap.JallenexInventory(ZalsaRen.WebService.WsGateway.JallenexInventoryRequest request) {
-            return Channel.JallenexInventory(request);
+        ZalsaRen.WebService.WsGateway.PictometryInventoryResponse ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap.PictometryInventory(ZalsaRen.WebService.WsGateway.PictometryInventoryRequest request) {
+            return Channel.PictometryInventory(request);
         }
         
         /// <summary>
         /// Flattened blocking inventory query. It uses the location option and search-by types,
-        /// which it shares with JallenexUltraView.
+        /// which it shares with PictometryUltraView.
         /// </summary>
-        public ZalsaRen.WebService.WsGateway.InventoryResponse JallenexInventory(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewLocationOptions Options, ZalsaRen.WebService.WsGateway.UltraViewLocationSearchBy SearchBy) {
-            ZalsaRen.WebService.WsGateway.JallenexInventoryRequest inValue = new ZalsaRen.WebService.WsGateway.JallenexInventoryRequest();
+        public ZalsaRen.WebService.WsGateway.InventoryResponse PictometryInventory(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewLocationOptions Options, ZalsaRen.WebService.WsGateway.UltraViewLocationSearchBy SearchBy) {
+            ZalsaRen.WebService.WsGateway.PictometryInventoryRequest inValue = new ZalsaRen.WebService.WsGateway.PictometryInventoryRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
             inValue.ServiceLocations = ServiceLocations;
@@ -611,122 +611,122 @@ namespace ZalsaRen.WebService.WsGateway {
             inValue.SearchBy = SearchBy;
             // The interface cast selects the explicit overload. .response is the InventoryResponse
             // body.
-            return ((ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap)(this)).JallenexInventory(inValue).response;
+            return ((ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap)(this)).PictometryInventory(inValue).response;
         }
         
         /// <summary>
         /// Explicit begin for inventory on the wrapper.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap.BeginJallenexInventory(ZalsaRen.WebService.WsGateway.JallenexInventoryRequest request, System.AsyncCallback callback, object asyncState) {
-            return Channel.BeginJallenexInventory(request, callback, asyncState);
+        System.IAsyncResult ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap.BeginPictometryInventory(ZalsaRen.WebService.WsGateway.PictometryInventoryRequest request, System.AsyncCallback callback, object asyncState) {
+            return Channel.BeginPictometryInventory(request, callback, asyncState);
         }
         
         /// <summary>
         /// Flattened begin inventory. It fills the same five fields as the blocking form.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginJallenexInventory(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewLocationOptions Options, ZalsaRen.WebService.WsGateway.UltraViewLocationSearchBy SearchBy, System.AsyncCallback callback, object asyncState) {
-            ZalsaRen.WebService.WsGateway.JallenexInventoryRequest inValue = new ZalsaRen.WebService.WsGateway.JallenexInventoryRequest();
+        public System.IAsyncResult BeginPictometryInventory(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewLocationOptions Options, ZalsaRen.WebService.WsGateway.UltraViewLocationSearchBy SearchBy, System.AsyncCallback callback, object asyncState) {
+            ZalsaRen.WebService.WsGateway.PictometryInventoryRequest inValue = new ZalsaRen.WebService.WsGateway.PictometryInventoryRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
             inValue.ServiceLocations = ServiceLocations;
             inValue.Options = Options;
             inValue.SearchBy = SearchBy;
-            return ((ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap)(this)).BeginJallenexInventory(inValue, callback, asyncState);
+            return ((ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap)(this)).BeginPictometryInventory(inValue, callback, asyncState);
         }
         
         /// <summary>
         /// Explicit end for inventory. It returns the wrapper.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ZalsaRen.WebService.WsGateway.JallenexInventoryResponse ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap.EndJallenexInventory(System.IAsyncResult result) {
-            return Channel.EndJallenexInventory(result);
+        ZalsaRen.WebService.WsGateway.PictometryInventoryResponse ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap.EndPictometryInventory(System.IAsyncResult result) {
+            return Channel.EndPictometryInventory(result);
         }
         
         /// <summary>
-        /// Unwraps InventoryResponse. The IAsyncResult must come from BeginJallenexInventory.
+        /// Unwraps InventoryResponse. The IAsyncResult must come from BeginPictometryInventory.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZalsaRen.WebService.WsGateway.InventoryResponse EndJallenexInventory(System.IAsyncResult result) {
-            return ((ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap)(this)).EndJallenexInventory(result).response;
+        public ZalsaRen.WebService.WsGateway.InventoryResponse EndPictometryInventory(System.IAsyncResult result) {
+            return ((ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap)(this)).EndPictometryInventory(result).response;
         }
         
         /// <summary>
-        /// Unpacks five values in the order packed by JallenexInventoryAsync. Index 3 is
+        /// Unpacks five values in the order packed by PictometryInventoryAsync. Index 3 is
         /// UltraViewLocationOptions.
         /// </summary>
-        private System.IAsyncResult OnBeginJallenexInventory(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        private System.IAsyncResult OnBeginPictometryInventory(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZalsaRen.WebService.WsGateway.User user = ((ZalsaRen.WebService.WsGateway.User)(inValues[0]));
             string[] remoteLocations = ((string[])(inValues[1]));
             ZalsaRen.WebService.WsGateway.ServiceLocation[] serviceLocations = ((ZalsaRen.WebService.WsGateway.ServiceLocation[])(inValues[2]));
             ZalsaRen.WebService.WsGateway.UltraViewLocationOptions options = ((ZalsaRen.WebService.WsGateway.UltraViewLocationOptions)(inValues[3]));
             ZalsaRen.WebService.WsGateway.UltraViewLocationSearchBy searchBy = ((ZalsaRen.WebService.WsGateway.UltraViewLocationSearchBy)(inValues[4]));
-            return this.BeginJallenexInventory(user, remoteLocations, serviceLocations, options, searchBy, callback, asyncState);
+            return this.BeginPictometryInventory(user, remoteLocations, serviceLocations, options, searchBy, callback, asyncState);
         }
         
         /// <summary>
         /// One-element result array for the completion callback.
         /// </summary>
-        private object[] OnEndJallenexInventory(System.IAsyncResult result) {
-            ZalsaRen.WebService.WsGateway.InventoryResponse retVal = this.EndJallenexInventory(result);
+        private object[] OnEndPictometryInventory(System.IAsyncResult result) {
+            ZalsaRen.WebService.WsGateway.InventoryResponse retVal = this.EndPictometryInventory(result);
             return new object[] {
                     retVal};
         }
         
         /// <summary>
-        /// Raises JallenexInventoryCompleted only when it has subscribers.
+        /// Raises PictometryInventoryCompleted only when it has subscribers.
         /// </summary>
-        private void OnJallenexInventoryCompleted(object state) {
-            if ((this.JallenexInventoryCompleted != null)) {
+        private void OnPictometryInventoryCompleted(object state) {
+            if ((this.PictometryInventoryCompleted != null)) {
                 System.ServiceModel.ClientBase<ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.JallenexInventoryCompleted(this, new ZalsaRen.WebService.WsGateway.JallenexInventoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.PictometryInventoryCompleted(this, new ZalsaRen.WebService.WsGateway.PictometryInventoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
         /// <summary>
         /// Starts inventory with a null userState.
         /// </summary>
-        public void JallenexInventoryAsync(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewLocationOptions Options, ZalsaRen.WebService.WsGateway.UltraViewLocationSearchBy SearchBy) {
-            this.JallenexInventoryAsync(User, RemoteLocations, ServiceLocations, Options, SearchBy, null);
+        public void PictometryInventoryAsync(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewLocationOptions Options, ZalsaRen.WebService.WsGateway.UltraViewLocationSearchBy SearchBy) {
+            this.PictometryInventoryAsync(User, RemoteLocations, ServiceLocations, Options, SearchBy, null);
         }
         
         /// <summary>
         /// Event-based inventory query.
         /// </summary>
-        public void JallenexInventoryAsync(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewLocationOptions Options, ZalsaRen.WebService.WsGateway.UltraViewLocationSearchBy SearchBy, object userState) {
-            if ((this.onBeginJallenexInventoryDelegate == null)) {
-                this.onBeginJallenexInventoryDelegate = new System.ServiceModel.ClientBase<ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap>.BeginOperationDelegate(this.OnBeginJallenexInventory);
+        public void PictometryInventoryAsync(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewLocationOptions Options, ZalsaRen.WebService.WsGateway.UltraViewLocationSearchBy SearchBy, object userState) {
+            if ((this.onBeginPictometryInventoryDelegate == null)) {
+                this.onBeginPictometryInventoryDelegate = new System.ServiceModel.ClientBase<ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap>.BeginOperationDelegate(this.OnBeginPictometryInventory);
             }
-            if ((this.onEndJallenexInventoryDelegate == null)) {
-                this.onEndJallenexInventoryDelegate = new System.ServiceModel.ClientBase<ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap>.EndOperationDelegate(this.OnEndJallenexInventory);
+            if ((this.onEndPictometryInventoryDelegate == null)) {
+                this.onEndPictometryInventoryDelegate = new System.ServiceModel.ClientBase<ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap>.EndOperationDelegate(this.OnEndPictometryInventory);
             }
-            if ((this.onJallenexInventoryCompletedDelegate == null)) {
-                this.onJallenexInventoryCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnJallenexInventoryCompleted);
+            if ((this.onPictometryInventoryCompletedDelegate == null)) {
+                this.onPictometryInventoryCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnPictometryInventoryCompleted);
             }
-            // Order must match the casts in OnBeginJallenexInventory.
-            base.InvokeAsync(this.onBeginJallenexInventoryDelegate, new object[] {
+            // Order must match the casts in OnBeginPictometryInventory.
+            base.InvokeAsync(this.onBeginPictometryInventoryDelegate, new object[] {
                         User,
                         RemoteLocations,
                         ServiceLocations,
                         Options,
-                        SearchBy}, this.onEndJallenexInventoryDelegate, this.onJallenexInventoryCompletedDelegate, userState);
+                        SearchBy}, this.onEndPictometryInventoryDelegate, this.onPictometryInventoryCompletedDelegate, userState);
         }
         
         /// <summary>
-        /// Explicit wrapper-level view call. JallenexUltraViewResponse wraps an UltraViewResponse.
+        /// Explicit wrapper-level view call. PictometryUltraViewResponse wraps an UltraViewResponse.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ZalsaRen.WebService.WsGateway.JallenexUltraViewResponse ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap.JallenexUltraView(ZalsaRen.WebService.WsGateway.JallenexUltraViewRequest request) {
-            return Channel.JallenexUltraView(request);
+        ZalsaRen.WebService.WsGateway.PictometryUltraViewResponse ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap.PictometryUltraView(ZalsaRen.WebService.WsGateway.PictometryUltraViewRequest request) {
+            return Channel.PictometryUltraView(request);
         }
         
         /// <summary>
-        /// Flattened blocking view query. It takes the same argument types as JallenexInventory,
+        /// Flattened blocking view query. It takes the same argument types as PictometryInventory,
         /// but the request and response types differ.
         /// </summary>
-        public ZalsaRen.WebService.WsGateway.UltraViewResponse JallenexUltraView(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewLocationOptions Options, ZalsaRen.WebService.WsGateway.UltraViewLocationSearchBy SearchBy) {
-            ZalsaRen.WebService.WsGateway.JallenexUltraViewRequest inValue = new ZalsaRen.WebService.WsGateway.JallenexUltraViewRequest();
+        public ZalsaRen.WebService.WsGateway.UltraViewResponse PictometryUltraView(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewLocationOptions Options, ZalsaRen.WebService.WsGateway.UltraViewLocationSearchBy SearchBy) {
+            ZalsaRen.WebService.WsGateway.PictometryUltraViewRequest inValue = new ZalsaRen.WebService.WsGateway.PictometryUltraViewRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
             inValue.ServiceLocations = ServiceLocations;
@@ -734,29 +734,29 @@ namespace ZalsaRen.WebService.WsGateway {
             inValue.SearchBy = SearchBy;
             // The interface cast selects the explicit overload. .response is the UltraViewResponse
             // body.
-            return ((ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap)(this)).JallenexUltraView(inValue).response;
+            return ((ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap)(this)).PictometryUltraView(inValue).response;
         }
         
         /// <summary>
         /// Explicit begin for the view call on the wrapper.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap.BeginJallenexUltraView(ZalsaRen.WebService.WsGateway.JallenexUltraViewRequest request, System.AsyncCallback callback, object asyncState) {
-            return Channel.BeginJallenexUltraView(request, callback, asyncState);
+        System.IAsyncResult ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap.BeginPictometryUltraView(ZalsaRen.WebService.WsGateway.PictometryUltraViewRequest request, System.AsyncCallback callback, object asyncState) {
+            return Channel.BeginPictometryUltraView(request, callback, asyncState);
         }
         
         /// <summary>
-        /// Flattened begin view. It fills the same five fields as the blocking JallenexUltraView.
+        /// Flattened begin view. It fills the same five fields as the blocking PictometryUltraView.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginJallenexUltraView(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewLocationOptions Options, ZalsaRen.WebService.WsGateway.UltraViewLocationSearchBy SearchBy, System.AsyncCallback callback, object asyncState) {
-            ZalsaRen.WebService.WsGateway.JallenexUltraViewRequest inValue = new ZalsaRen.WebService.WsGateway.JallenexUltraViewRequest();
+        public System.IAsyncResult BeginPictometryUltraView(ZalsaRen.WebService.WsGateway.User User, string[] RemoteLocations, ZalsaRen.WebService.WsGateway.ServiceLocation[] ServiceLocations, ZalsaRen.WebService.WsGateway.UltraViewLocationOptions Options, ZalsaRen.WebService.WsGateway.UltraViewLocationSearchBy SearchBy, System.AsyncCallback callback, object asyncState) {
+            ZalsaRen.WebService.WsGateway.PictometryUltraViewRequest inValue = new ZalsaRen.WebService.WsGateway.PictometryUltraViewRequest();
             inValue.User = User;
             inValue.RemoteLocations = RemoteLocations;
             inValue.ServiceLocations = ServiceLocations;
             inValue.Options = Options;
             inValue.SearchBy = SearchBy;
-            return ((ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap)(this)).BeginJallenexUltraView(inValue, callback, asyncState);
+            return ((ZalsaRen.WebService.WsGateway.WsGatewayServiceSoap)(this)).BeginPictometryUltraView(inValue, callback, asyncState);
         }
     }
 }

@@ -1,7 +1,5 @@
 namespace ZalsaRen.WebService.WsGateway {
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WsGatewayServiceSoapClient : System.ServiceModel.ClientBase<WsGatewayServiceSoap>, WsGatewayServiceSoap {
 
         private System.ServiceModel.ClientBase<WsGatewayServiceSoap>.BeginOperationDelegate onBeginAVMDelegate;
