@@ -27,6 +27,12 @@ namespace Melromex.InfoClasses
 			SSN = ssn;
 		}
 
+		public SSInfo(string ssn, bool isSsnSearch)
+			: this(ssn)
+		{
+			IsSsnSearch = isSsnSearch;
+		}
+
 		public SSInfo(SerializationInfo info, StreamingContext context)
 			: base(info, context)
 		{

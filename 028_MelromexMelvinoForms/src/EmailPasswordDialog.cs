@@ -41,7 +41,7 @@ namespace Melromex.Melvino.Forms
             Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(233, 95) };
             AcceptButton = ok;
             CancelButton = cancel;
-            Controls.AddRange(new Control[] { info, l1, l2, password, confirm, ok, cancel });
+            Controls.AddRange(new System.Windows.Forms.Control[] { info, l1, l2, password, confirm, ok, cancel });
         }
 
         private void text_Changed(object sender, EventArgs e)

@@ -19,6 +19,7 @@ using DevExpress.XtraVerticalGrid;
 using Melromex.Melvino.Control;
 using DevExpress.XtraEditors.Repository;
 using Melromex.Utility;
+using PropertyDescriptor = Melromex.Melvino.Api.PropertyDescriptor;
 
 namespace Melromex.Melvino.Forms
 {

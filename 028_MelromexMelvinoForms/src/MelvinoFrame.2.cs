@@ -30,6 +30,7 @@ using Melromex.Melvino.Control;
 using Melromex.Melvino.DynamicTypeDescriptor;
 using Melromex.Melvino.Printing;
 using Melromex.SDIFramework.UI;
+using Melromex.Forms;
 
 namespace Melromex.Melvino.Forms
 {

@@ -30,6 +30,8 @@ using Melromex.Utility;
 
 using XmlFactory = Melromex.Melvino.Control.Shared.XmlFactory;
 using AnApplication = Melromex.i2Interop.Application;
+using UniqueId = Melromex.Melvino.Control.UniqueId;
+using Icon = System.Drawing.Icon;
 
 namespace Melromex.Melvino.Forms
 {

@@ -653,7 +653,7 @@ namespace Melromex.Melvino.Forms
             // windowMenu
             // 
             this.windowMenu.Caption = "&Window";
-            this.windowMenu.DynamicMenuItems = Melromex.SDIFramework.DynamicMenuItems.WindowList;
+            this.windowMenu.DynamicMenuItems = Melromex.SDIFramework.DynamicMenuItems.FormsCollection;
             this.windowMenu.Id = 71;
             this.windowMenu.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.windowNewWindow)});
@@ -663,7 +663,7 @@ namespace Melromex.Melvino.Forms
             // 
             this.windowNewWindow.Caption = "&New Window";
             this.windowNewWindow.DynamicMenuItemData = null;
-            this.windowNewWindow.DynamicMenuItemsSeparator = Melromex.SDIFramework.DynamicMenuItemsSeparator.Exclude;
+            this.windowNewWindow.DynamicMenuItemsSeparator = Melromex.SDIFramework.DynamicMenuItemsSeparator.None;
             this.windowNewWindow.Id = 72;
             this.windowNewWindow.ImageIndex = 30;
             this.windowNewWindow.Name = "windowNewWindow";

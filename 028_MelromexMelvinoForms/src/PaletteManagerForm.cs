@@ -69,7 +69,7 @@ namespace Melromex.Melvino.Forms
             ok.Click += ok_Click;
             AcceptButton = ok;
             CancelButton = cancel;
-            Controls.AddRange(new Control[] { l1, l2, available, palette, add, remove, up, down, ok, cancel });
+            Controls.AddRange(new System.Windows.Forms.Control[] { l1, l2, available, palette, add, remove, up, down, ok, cancel });
         }
 
         private List<IVertexDescriptor> Selected(ListBox list)

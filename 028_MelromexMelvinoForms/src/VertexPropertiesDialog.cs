@@ -60,19 +60,16 @@ namespace Melromex.Melvino.Forms
             tabs.TabPages.Add(propertiesPage);
             tabs.TabPages.Add(imagesPage);
 
-            Button ok = new Button { Text = "OK", Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
-            Button cancel = new Button { Text = "Cancel", Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
-            Button apply = new Button { Text = "Apply", Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
-            ok.Location = new Point(172, 8);
-            cancel.Location = new Point(253, 8);
-            apply.Location = new Point(334, 8);
+            Button ok = new Button { Text = "OK" };
+            Button cancel = new Button { Text = "Cancel" };
+            Button apply = new Button { Text = "Apply" };
             ok.Click += ok_Click;
             cancel.Click += cancel_Click;
             apply.Click += apply_Click;
             AcceptButton = ok;
             CancelButton = cancel;
-            Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 40 };
-            buttons.Controls.AddRange(new System.Windows.Forms.Control[] { ok, cancel, apply });
+            FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34, FlowDirection = FlowDirection.RightToLeft };
+            buttons.Controls.AddRange(new System.Windows.Forms.Control[] { apply, cancel, ok });
 
             Controls.Add(tabs);
             Controls.Add(buttons);

@@ -231,7 +231,7 @@ namespace Melromex.Melvino.Plugin.Accurint
                 string vin = ((GraphItem)currentVertex).GetProperty((int)VehicleProperty.vin);
                 string plate = ((GraphItem)currentVertex).GetProperty((int)VehicleProperty.plate);
                 bool displayImages = !Melromex.Utility.ConfigManager.Singleton.GetBoolean("suppress_images");
-                handler.VehicleReport2(vin, state, plate, displayImages, new[] { "boca" }, out res);
+                handler.VehicleReport2("", "", "", vin, "", plate, state, displayImages, new[] { "boca" }, out res);
                 // report_RunWorkerCompleted expects exactly this shape: the report info first,
                 // then the viewer.
                 e.Result = new object[] { res, vehicleViewer };
@@ -366,7 +366,7 @@ namespace Melromex.Melvino.Plugin.Accurint
 
                 // The watercraft is identified by UniqueId together with its registration state
                 // and documentation number. All other fields are empty.
-                handler.WatercraftReport2("", "", "", "", "", "", "", item.UniqueId, "", state, docNum, out res);
+                handler.WatercraftReport2("", "", "", "", "", "", "", item.UniqueId, state, docNum, "", out res);
                 e.Result = new object[] { res, watercraftViewer };
             });
             worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(report_RunWorkerCompleted);

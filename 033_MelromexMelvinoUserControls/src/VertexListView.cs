@@ -49,6 +49,12 @@ namespace Melromex.Melvino.UserControls
             listView.EndUpdate();
         }
 
+        public void Clear()
+        {
+            listView.Items.Clear();
+            items.Clear();
+        }
+
         public bool Contains(GraphItem item)
         {
             return items.ContainsKey(item);

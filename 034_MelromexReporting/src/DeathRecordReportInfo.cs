@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Melromex.Authentication;
-using Melromex.WebSvc.Auth;
 
 using Melromex.Interfaces;
 using Melromex.TypedCollections;

@@ -13,6 +13,13 @@ using ZalsaRen.WebService.WsAccurint;
 using Melromex.InfoClasses;
 using Melromex.TypedCollections;
 using Melromex.Reporting.WPF.Model;
+// The report service's own record types (WsAccurint has types of the same names).
+using DirAssistWirelessSearchRecord = ZalsaRen.WebService.WsGalvizaReport.DirAssistWirelessSearchRecord;
+using MotorVehicleSearchBrand = ZalsaRen.WebService.WsGalvizaReport.MotorVehicleSearchBrand;
+using MotorVehicleSearchRegistrant = ZalsaRen.WebService.WsGalvizaReport.MotorVehicleSearchRegistrant;
+using MotorVehicleSearchLienHolder = ZalsaRen.WebService.WsGalvizaReport.MotorVehicleSearchLienHolder;
+using MotorVehicleSearchLessee = ZalsaRen.WebService.WsGalvizaReport.MotorVehicleSearchLessee;
+using MotorVehicleSearchLessor = ZalsaRen.WebService.WsGalvizaReport.MotorVehicleSearchLessor;
 
 namespace Melromex.Reporting
 {
@@ -77,11 +84,12 @@ namespace Melromex.Reporting
 	}
 
     /// <summary>
-    /// Soap is the only handler type, with an explicit value of zero.
+    /// Soap is the only handler type, with an explicit value of zero; Accurint names the same one.
     /// </summary>
     public enum ReportHandlerType
     {
-        Soap = 0
+        Soap = 0,
+        Accurint = Soap
     }
 
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using Melromex.Authentication;
-using Melromex.WebSvc.Auth;
 
 using Melromex.Interfaces;
 using Melromex.TypedCollections;

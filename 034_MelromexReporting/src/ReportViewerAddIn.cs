@@ -286,9 +286,7 @@ namespace Melromex.Reporting
             // 
             // imageList1
             // 
-            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList1.Images.SetKeyName(0, "");
             // 
             // webBrowserFrame
             // 
@@ -347,6 +345,12 @@ namespace Melromex.Reporting
         }
 
         protected IAddInManager addInManager;
+
+        public void SetAddInManager(IAddInManager pManager)
+        {
+            addInManager = pManager;
+        }
+
         /// <summary>
         /// addInManager must be set before Run is called. The form becomes an MDI child of its
         /// Frame and is maximized unless "legacy_mdi" is enabled.

@@ -4,7 +4,6 @@ using Melromex.CollectionBaseClasses;
 using Melromex.InfoClasses;
 using Melromex.Interfaces;
 using System.ComponentModel;
-using Melromex.ExtensionMethods;
 
 namespace Melromex.TypedCollections
 {

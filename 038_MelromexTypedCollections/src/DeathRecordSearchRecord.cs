@@ -3,10 +3,8 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using ZalsaRen.WebService.Utility;
 using Melromex.CollectionBaseClasses;
-using Melromex.ExtensionMethods;
 using Melromex.InfoClasses;
 using Melromex.Interfaces;
-using ZalsaRen.WebService.Utility.Extensions;
 
 namespace Melromex.TypedCollections
 {

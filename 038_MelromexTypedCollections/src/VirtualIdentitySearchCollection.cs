@@ -7,7 +7,6 @@ using Melromex.CollectionBaseClasses;
 
 using Melromex.InfoClasses;
 using Melromex.Interfaces;
-using Melromex.Utility.Collections;
 
 using System.ComponentModel;
 

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using Melromex.CollectionBaseClasses;
 using Melromex.InfoClasses;
 using Melromex.Interfaces;
-using Melromex.Utility.Collections;
 using System.ComponentModel;
 
 #endregion

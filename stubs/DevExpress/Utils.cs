@@ -16,7 +16,7 @@ namespace DevExpress.Utils
     public class FormatInfo
     {
         public FormatType FormatType { get; set; }
-        public string FormatString { get; set; } = "";
+        internal string FormatString { get; set; } = "";
 
         public string Format(object value)
         {
@@ -31,15 +31,6 @@ namespace DevExpress.Utils
         public Trimming Trimming { get; set; }
         public HorzAlignment HAlignment { get; set; }
         public VertAlignment VAlignment { get; set; }
-
-        public StringFormat GetStringFormat()
-        {
-            StringFormat sf = new StringFormat();
-            sf.Alignment = HAlignment == HorzAlignment.Far ? StringAlignment.Far : HAlignment == HorzAlignment.Center ? StringAlignment.Center : StringAlignment.Near;
-            sf.LineAlignment = VAlignment == VertAlignment.Top ? StringAlignment.Near : VAlignment == VertAlignment.Bottom ? StringAlignment.Far : StringAlignment.Center;
-            sf.Trimming = Trimming == Trimming.None ? StringTrimming.None : Trimming == Trimming.Word ? StringTrimming.Word : StringTrimming.EllipsisCharacter;
-            return sf;
-        }
     }
 
     public class AppearanceOptions

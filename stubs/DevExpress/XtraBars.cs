@@ -163,8 +163,6 @@ namespace DevExpress.XtraBars
         /// <summary>Shows the item's current caption, state and image again wherever it is shown.</summary>
         public void Reset() { UpdateViews(); }
 
-        public void PerformClick() { OnClick(null); }
-
         protected virtual void OnClick(BarItemLink link)
         {
             ItemClick?.Invoke(this, new ItemClickEventArgs(this, link));
@@ -388,14 +386,14 @@ namespace DevExpress.XtraBars
 
         public bool ShowChecks { get; set; }
         public bool ShowNumbers { get; set; }
-        public int ItemIndex { get; set; } = -1;
+        internal int ItemIndex { get; set; } = -1;
         public List<string> Strings { get; } = new List<string>();
 
         /// <summary>True while the manager is being initialized by the designer code.</summary>
         protected bool IsLoading { get { return Manager != null && Manager.IsLoading; } }
 
         public virtual void BeginUpdate() { updating++; }
-        public virtual void EndUpdate() { if (updating > 0) updating--; }
+        internal void EndUpdate() { if (updating > 0) updating--; }
 
         internal override IEnumerable<ToolStripItem> CreateViews(BarItemLink link, bool inMenu)
         {
@@ -615,12 +613,13 @@ namespace DevExpress.XtraBars
             {
                 if (d.Dock != DockStyle.Top && d.Dock != DockStyle.Bottom) continue;
                 int h = 0;
-                foreach (Control row in d.Controls) if (row.Visible) h += row.Height;
+                foreach (Control row in d.Controls)
+                    if (Bars.Exists(b => b.Visible && b.Strip != null && b.Strip.Parent == row)) h += row.Height;
                 d.Height = h;
             }
         }
 
-        /// <summary>A key matching an item's shortcut raises ShortcutItemClick and, unless cancelled there, clicks the item.</summary>
+        /// <summary>A key matching an item's shortcut raises ShortcutItemClick and, unless cancelled there, clicks the item and takes the key.</summary>
         private void OnFormKeyDown(object sender, KeyEventArgs e)
         {
             foreach (BarItem item in Items)
@@ -628,7 +627,8 @@ namespace DevExpress.XtraBars
                 if (item.ItemShortcut == null || item.ItemShortcut.Key != e.KeyData || !item.Enabled || !item.IsShown) continue;
                 ShortcutItemClickEventArgs args = new ShortcutItemClickEventArgs(item, item.ItemShortcut);
                 ShortcutItemClick?.Invoke(this, args);
-                if (!args.Cancel) item.Click(null);
+                if (args.Cancel) return;
+                item.Click(null);
                 e.Handled = true;
                 e.SuppressKeyPress = true;
                 return;

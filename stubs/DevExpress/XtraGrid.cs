@@ -178,7 +178,7 @@ namespace DevExpress.XtraGrid.Columns
             set { filterInfo = value ?? new ColumnFilterInfo(); if (View != null) View.DataChanged(); }
         }
 
-        public string GetCaption() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
+        internal string GetCaption() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
     }
 
     public class GridColumnCollection : List<GridColumn>
@@ -334,7 +334,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object GetRowCellValue(int rowHandle, GridColumn column) { return GetRowCellValue(rowHandle, column.FieldName); }
 
-        public object GetRowCellValue(int rowHandle, string fieldName)
+        private object GetRowCellValue(int rowHandle, string fieldName)
         {
             object row = GetRow(rowHandle);
             if (row == null) return null;
@@ -360,7 +360,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return cols;
         }
 
-        /// <summary>Reads the rows again: filters of the columns and the sort order apply to a DataView source.</summary>
+        /// <summary>Reads the rows again (filters of the columns and the sort order apply to a DataView source); focus stays on a row while there are rows.</summary>
         internal override void DataChanged()
         {
             object source = DataSource;
@@ -379,9 +379,15 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             rows = source == null ? new object[0] : (ListBindingHelper.GetList(source) as IList ?? new object[0]);
             if (Columns.Count == 0 && source != null) PopulateColumns(source);
-            if (focusedRowHandle >= rows.Count) focusedRowHandle = rows.Count - 1;
-            if (focusedRowHandle < 0 && rows.Count > 0) focusedRowHandle = 0;
             LayoutChanged();
+            int prev = focusedRowHandle;
+            int focus = Math.Min(Math.Max(focusedRowHandle, 0), rows.Count - 1);
+            if (focus != prev)
+            {
+                focusedRowHandle = focus;
+                OnFocusedRowMoved();
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focus));
+            }
         }
 
         /// <summary>A view without columns shows every property of the data source's items.</summary>

@@ -11,6 +11,7 @@ using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 
@@ -178,6 +179,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.MouseMove += (s, e) => GridControl.RaiseMouseMove(e);
                 grid.MouseUp += (s, e) => GridControl.RaiseMouseUp(e);
                 grid.DoubleClick += (s, e) => GridControl.RaiseDoubleClick(e);
+                grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) ShowDetail(e.RowIndex); };
             }
             GridControl.Controls.Add(grid);
         }
@@ -185,6 +187,41 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override void Detach()
         {
             if (grid != null && GridControl != null) GridControl.Controls.Remove(grid);
+        }
+
+        /// <summary>
+        /// Master-detail: a double-clicked row shows its detail list (from the MasterRow events) in the
+        /// level's view, in a window of its own.
+        /// </summary>
+        private void ShowDetail(int rowHandle)
+        {
+            if (!OptionsDetail.EnableMasterViewMode) return;
+            MasterRowGetRelationCountEventArgs count = new MasterRowGetRelationCountEventArgs(rowHandle) { RelationCount = GridControl.LevelTree.Nodes.Count };
+            MasterRowGetRelationCount?.Invoke(this, count);
+            if (count.RelationCount <= 0) return;
+            MasterRowEmptyEventArgs empty = new MasterRowEmptyEventArgs(rowHandle, 0);
+            MasterRowEmpty?.Invoke(this, empty);
+            if (empty.IsEmpty) return;
+            MasterRowGetChildListEventArgs child = new MasterRowGetChildListEventArgs(rowHandle, 0);
+            MasterRowGetChildList?.Invoke(this, child);
+            if (child.ChildList == null) return;
+            MasterRowGetRelationNameEventArgs name = new MasterRowGetRelationNameEventArgs(rowHandle, 0);
+            MasterRowGetRelationName?.Invoke(this, name);
+            GridLevelNode level = GridControl.LevelTree.Nodes.Find(n => n.RelationName == name.RelationName);
+            MasterRowGetLevelDefaultViewEventArgs viewArgs = new MasterRowGetLevelDefaultViewEventArgs(rowHandle, 0) { DefaultView = level == null ? null : level.LevelTemplate };
+            MasterRowGetLevelDefaultView?.Invoke(this, viewArgs);
+            BaseView view = viewArgs.DefaultView ?? new GridView();
+            GridControl owner = view.GridControl;
+            using (Form detail = new Form { Text = name.RelationName ?? "", Width = 640, Height = 320, StartPosition = FormStartPosition.CenterParent })
+            {
+                GridControl gc = new GridControl { Dock = DockStyle.Fill, Font = GridControl.Font };
+                detail.Controls.Add(gc);
+                gc.MainView = view;
+                gc.DataSource = child.ChildList;
+                detail.ShowDialog(GridControl.FindForm());
+                gc.MainView = null;
+            }
+            view.GridControl = owner;
         }
 
         private object CellValue(int rowHandle, GridColumn column)

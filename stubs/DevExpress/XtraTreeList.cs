@@ -82,7 +82,7 @@ namespace DevExpress.XtraTreeList
             AutoScroll = true;
         }
 
-        public TreeListNodes Nodes { get; private set; }
+        internal TreeListNodes Nodes { get; private set; }
         public TreeListColumnCollection Columns { get; private set; }
         public TreeListAppearanceCollection Appearance { get; } = new TreeListAppearanceCollection();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
@@ -313,7 +313,7 @@ namespace DevExpress.XtraTreeList.Columns
         private bool visible;
         public string FieldName { get; set; } = "";
         public string Name { get; set; }
-        public string Caption { get; set; }
+        internal string Caption { get; set; }
         public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
         public SortOrder SortOrder { get; set; }
         public int Width { get; set; } = 75;
@@ -360,9 +360,9 @@ namespace DevExpress.XtraTreeList.Nodes
             Nodes = new TreeListNodes(tree, this);
         }
 
-        public TreeList TreeList { get; private set; }
+        internal TreeList TreeList { get; private set; }
         public TreeListNode ParentNode { get; private set; }
-        public TreeListNodes Nodes { get; private set; }
+        internal TreeListNodes Nodes { get; private set; }
 
         public bool HasChildren
         {

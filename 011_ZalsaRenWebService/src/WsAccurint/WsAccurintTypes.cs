@@ -59,13 +59,28 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class AccidentSearchRecord {
+        public Date AccidentDate { get; set; }
+        public string AccidentNumber { get; set; }
+        public string AccidentState { get; set; }
+        public Address Address { get; set; }
+        public string DriverLicenseNumber { get; set; }
+        public string DriverLicenseState { get; set; }
+        public Name Name { get; set; }
+        public string CompanyName { get; set; }
+        public string RecordType { get; set; }
+        public string TagNumber { get; set; }
+        public string TagState { get; set; }
+        public string VIN { get; set; }
+        [XmlIgnore]
+        public bool GenerateReportSpecified { get; set; }
+        public string GenerateReport { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class AccidentSearchResponse {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public AccidentSearchRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -121,9 +136,23 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum Address {
-        County,
-        State,
+    public class Address {
+        public string City { get; set; }
+        public string County { get; set; }
+        public string PostalCode { get; set; }
+        public string State { get; set; }
+        public string StateCityZip { get; set; }
+        public string StreetAddress1 { get; set; }
+        public string StreetAddress2 { get; set; }
+        public string StreetName { get; set; }
+        public string StreetNumber { get; set; }
+        public string StreetPostDirection { get; set; }
+        public string StreetPreDirection { get; set; }
+        public string StreetSuffix { get; set; }
+        public string UnitDesignation { get; set; }
+        public string UnitNumber { get; set; }
+        public string Zip4 { get; set; }
+        public string Zip5 { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -177,6 +206,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class AddressSearchRecord {
+        public Address Address { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -249,6 +279,18 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class AircraftRecord {
+        public Address Address { get; set; }
+        public ChildIdentityAircraft Aircraft { get; set; }
+        public string CompanyName { get; set; }
+        public string CurrentFlag { get; set; }
+        public Date DateFirstSeen { get; set; }
+        public Date DateLastSeen { get; set; }
+        public Name Name { get; set; }
+        public string RegistrantType { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class AircraftReportResponse {
     }
     
@@ -264,7 +306,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     public class AircraftSearchResponse {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public AircraftRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -556,11 +598,16 @@ namespace ZalsaRen.WebService.WsAccurint {
     public class BusinessSearchResponse {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public BusinessRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class CCWPermit {
+        public string PermitNumber { get; set; }
+        public string PermitType { get; set; }
+        public string WeaponType { get; set; }
+        public Date RegistrationDate { get; set; }
+        public Date ExpirationDate { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -581,13 +628,16 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class CanadianPhoneSearchRecord {
+        public Address Address { get; set; }
+        public Name Name { get; set; }
+        public string PhoneNumber { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class CanadianPhoneSearchResponse {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public CanadianPhoneSearchRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -607,8 +657,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum ChannelIdentifier {
-
+    public class ChannelIdentifier {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -719,18 +768,29 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class CivilCourtSearchRecord {
+        public string CaseId { get; set; }
+        public string CaseTitle { get; set; }
+        public string CaseType { get; set; }
+        public string City { get; set; }
+        public string EntityAddresses { get; set; }
+        public string EntityTypeDescription { get; set; }
+        public string Jurisdiction { get; set; }
+        public string PartyName { get; set; }
+        public string PartyType { get; set; }
+        public RelationshipIdentifierReportPrimaryEntity PrimaryEntity { get; set; }
+        public string State { get; set; }
+        public string StateOfOrigin { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class CivilCourtSearchResponse {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public CivilCourtSearchRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum CompSearchTypeEnum {
-
+    public class CompSearchTypeEnum {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -769,6 +829,24 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class CorpSearchHistory {
+        public string RecordType { get; set; }
+        public Address Address { get; set; }
+        public AddressWithType Address2 { get; set; }
+        public Date RecordDate { get; set; }
+        public string Status { get; set; }
+        public string BusinessId { get; set; }
+        public BusinessIdentity BusinessIds { get; set; }
+        public string FederalTaxId { get; set; }
+        public string IncorporateState { get; set; }
+        public Date IncorporateDate { get; set; }
+        public string CompanyName { get; set; }
+        public string NameType { get; set; }
+        public string StateTaxId { get; set; }
+        public CorpRegisteredAgent RegisteredAgent { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class CorporateRecord {
     }
     
@@ -793,10 +871,20 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class CorporateSearch2Record {
+        [XmlArrayItem("Item", IsNullable=false)]
+        public CorpSearchHistory[] CorporateHistories { get; set; }
+        public string CharterNumber { get; set; }
+        public string CorporateKey { get; set; }
+        public string StateOriginName { get; set; }
+        public string StateOrigin { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class CorporateSearch2Response {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public CorporateSearch2Record[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -833,13 +921,26 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class CrimSearchRecord {
+        public bool IsAccurintData { get; set; }
+        public Address Address { get; set; }
+        public Date DOB { get; set; }
+        public Name Name { get; set; }
+        public string SSN { get; set; }
+        public string UniqueId { get; set; }
+        public string StateOfBirth { get; set; }
+        public string DOCNumber { get; set; }
+        public string CountyOfOrigin { get; set; }
+        public string StateOfOrigin { get; set; }
+        public string OffenderId { get; set; }
+        public string DataSource { get; set; }
+        public Date DateLastSeen { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class CrimSearchResponse {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public CrimSearchRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -877,6 +978,19 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class DEARecord {
+        public Address Address { get; set; }
+        public string BusinessType { get; set; }
+        public string CompanyName { get; set; }
+        public string UniqueId { get; set; }
+        public Name Name { get; set; }
+        public string SSN { get; set; }
+        public string DrugSchedules { get; set; }
+        public Date ExpirationDate { get; set; }
+        public string RegistrationNumber { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class DEASearchBy {
         public Address Address { get; set; }
         public string CompanyName { get; set; }
@@ -890,7 +1004,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     public class DEASearchResponse {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public DEARecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -905,8 +1019,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum DMAPReportFormat {
-
+    public class DMAPReportFormat {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1011,12 +1124,11 @@ namespace ZalsaRen.WebService.WsAccurint {
     public class DirAssistWirelessSearchResponse {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public DirAssistWirelessSearchRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum DirectMarketingDataPackageType {
-
+    public class DirectMarketingDataPackageType {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1096,6 +1208,20 @@ namespace ZalsaRen.WebService.WsAccurint {
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public enum EmailSearchV2SearchType {
         EIA,
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class Employer {
+        public string Positions { get; set; }
+        public string BusinessId { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public Address[] Addresses { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public string[] FEINs { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public TopBusinessBestCompanyNameInfo[] CompanyNames { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public DateSeen[] DatesSeen { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1239,7 +1365,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     public class FirearmSearchResponse {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public FirearmRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1288,8 +1414,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum FraudDefenseManagerDataSource {
-
+    public class FraudDefenseManagerDataSource {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1301,8 +1426,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum Gender {
-
+    public class Gender {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1354,7 +1478,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     public class GlobalWatchListSearchResponse {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public GlobalWatchListSearchRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1445,7 +1569,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     public class HuntFishSearchResponse {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public HuntFishRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1611,12 +1735,32 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class InternationalDocket {
+        public string CourtName { get; set; }
+        public string Type { get; set; }
+        public string Description { get; set; }
+        public Date FilingDate { get; set; }
+        public string StateProvince { get; set; }
+        public string Title { get; set; }
+        public string Number { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class InternationalDocketOption {
         public int ReturnCount { get; set; }
         public bool StrictMatch { get; set; }
         [XmlIgnore]
         public bool StrictMatchSpecified { get; set; }
         public bool UsePhonetics { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class InternationalDocketRecord {
+        [XmlArrayItem("Item", IsNullable=false)]
+        public InternationalDocket[] Dockets { get; set; }
+        public string UniqueId { get; set; }
+        public string FullName { get; set; }
+        public string Gender { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1636,11 +1780,12 @@ namespace ZalsaRen.WebService.WsAccurint {
     public class InternationalDocketSearchResponse {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public InternationalDocketRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class InternationalName {
+        public string Full { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1688,8 +1833,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum LandAreaTypeEnum {
-
+    public class LandAreaTypeEnum {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1821,8 +1965,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum MarketAnalysisSelectionTypeEnum {
-
+    public class MarketAnalysisSelectionTypeEnum {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1882,8 +2025,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum MotorCycleCode {
-
+    public class MotorCycleCode {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1973,8 +2115,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum NMLSType {
-
+    public class NMLSType {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1984,6 +2125,19 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class NPIProviderAddress {
+        public string StreetAddress1 { get; set; }
+        public string City { get; set; }
+        public string State { get; set; }
+        public string Zip5 { get; set; }
+        public string Zip4 { get; set; }
+        public string County { get; set; }
+        public string StreetName { get; set; }
+        public string StreetNumber { get; set; }
+        public string StreetPostDirection { get; set; }
+        public string StreetPreDirection { get; set; }
+        public string StreetSuffix { get; set; }
+        public string UnitDesignation { get; set; }
+        public string UnitNumber { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2027,13 +2181,13 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum Name {
-        First,
-        Full,
-        Last,
-        Middle,
-        Prefix,
-        Suffix,
+    public class Name {
+        public string First { get; set; }
+        public string Full { get; set; }
+        public string Last { get; set; }
+        public string Middle { get; set; }
+        public string Prefix { get; set; }
+        public string Suffix { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2044,6 +2198,16 @@ namespace ZalsaRen.WebService.WsAccurint {
         public string Middle { get; set; }
         public string Prefix { get; set; }
         public string Suffix { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class NameAndCredential {
+        public string Full { get; set; }
+        public string First { get; set; }
+        public string Last { get; set; }
+        public string Middle { get; set; }
+        public string Suffix { get; set; }
+        public string Prefix { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2119,10 +2283,19 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class OfficialRecParty {
+        public string PartyType { get; set; }
+        public Name Name { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class OfficialRecRecord {
+        public string County { get; set; }
+        public string DocumentType { get; set; }
+        public Date FilingDate { get; set; }
+        public string State { get; set; }
+        public string OfficialRecordId { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public MotorVehicleParty[] Parties { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2142,7 +2315,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     public class OfficialRecSearchResponse {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public OfficialRecRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2150,8 +2323,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum OwnRent {
-
+    public class OwnRent {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2181,7 +2353,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     public class PatriotSearchResponse {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public PatriotRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2190,6 +2362,19 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class PeopleAtWorkAddressWithPhones {
+        public string StreetAddress1 { get; set; }
+        public string City { get; set; }
+        public string State { get; set; }
+        public string Zip5 { get; set; }
+        public string Zip4 { get; set; }
+        public string County { get; set; }
+        public string StreetName { get; set; }
+        public string StreetNumber { get; set; }
+        public string StreetPostDirection { get; set; }
+        public string StreetPreDirection { get; set; }
+        public string StreetSuffix { get; set; }
+        public string UnitDesignation { get; set; }
+        public string UnitNumber { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2233,16 +2418,33 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class PeopleAtWorkSearch2Record {
+        [XmlArrayItem("Item", IsNullable=false)]
+        public Employer[] Employers { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public Name[] Names { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public string[] SSNs { get; set; }
+        public string UniqueId { get; set; }
+        public bool HasCriminalConviction { get; set; }
+        [XmlIgnore]
+        public bool HasCriminalConvictionSpecified { get; set; }
+        public bool IsSexualOffender { get; set; }
+        [XmlIgnore]
+        public bool IsSexualOffenderSpecified { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class PeopleAtWorkSearch2Response {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public PeopleAtWorkSearch2Record[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class PeopleAtWorkSearchResponse {
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public PeopleAtWorkRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2270,8 +2472,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum PhoneFinderRiskIndicatorLevel {
-
+    public class PhoneFinderRiskIndicatorLevel {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2374,7 +2575,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     public class PilotSearchResponse {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public PilotRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2406,13 +2607,27 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class PowerSearchRecord {
+        public Address Address { get; set; }
+        public Name Name { get; set; }
+        public string SSN { get; set; }
+        public string UniqueId { get; set; }
+        public BusinessIdentity BusinessIds { get; set; }
+        public string BusinessId { get; set; }
+        public string Phone10 { get; set; }
+        public Date DOB { get; set; }
+        public Date DOD { get; set; }
+        public Date LastSeen { get; set; }
+        public string CompanyName { get; set; }
+        public string FEIN { get; set; }
+        public string RecordId { get; set; }
+        public string SourceDocType { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class PowerSearchResponse {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public PowerSearchRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2447,10 +2662,31 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class ProfessionalLicenseSearch2Record {
+        public Address Address { get; set; }
+        public string CompanyName { get; set; }
+        public Date ExpirationDate { get; set; }
+        public Date IssuedDate { get; set; }
+        public Date LastRenewalDate { get; set; }
+        public string LicenseNumber { get; set; }
+        public string LicenseObtainedBy { get; set; }
+        public string SourceState { get; set; }
+        public string Status { get; set; }
+        public string LicenseType { get; set; }
+        public Name Name { get; set; }
+        public string Phone { get; set; }
+        public string ProfessionOrBoard { get; set; }
+        public string Gender { get; set; }
+        public string SSN { get; set; }
+        public string UniqueId { get; set; }
+        public Date DateLastSeen { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class ProfessionalLicenseSearch2Response {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public ProfessionalLicenseSearch2Record[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2485,8 +2721,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum PropertyPriceTypeEnum {
-
+    public class PropertyPriceTypeEnum {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2515,13 +2750,11 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum PropertySearchTypeEnum {
-
+    public class PropertySearchTypeEnum {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum PropertySourceTypeEnum {
-
+    public class PropertySourceTypeEnum {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2566,8 +2799,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum RangeValueTypeEnum {
-
+    public class RangeValueTypeEnum {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2627,8 +2859,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum RelationSearchTypeEnum {
-
+    public class RelationSearchTypeEnum {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2672,8 +2903,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum ResultOutputType {
-
+    public class ResultOutputType {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2693,8 +2923,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum RiskColor {
-
+    public class RiskColor {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2725,13 +2954,11 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum SLRCountryPhraseType {
-
+    public class SLRCountryPhraseType {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum SLRGenderType {
-
+    public class SLRGenderType {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2755,13 +2982,11 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum SLRResultMatchGender {
-
+    public class SLRResultMatchGender {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum SLRResultMatchID {
-
+    public class SLRResultMatchID {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2828,8 +3053,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum ServiceType {
-
+    public class ServiceType {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2961,13 +3185,11 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum SubjectSSNRelation {
-
+    public class SubjectSSNRelation {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum TLJPartyType {
-
+    public class TLJPartyType {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -3048,6 +3270,15 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class ThpParty {
+        public Address Address { get; set; }
+        public string CompanyName { get; set; }
+        public string BusinessId { get; set; }
+        public string PartyType { get; set; }
+        public Name Name { get; set; }
+        public string UniqueId { get; set; }
+        public string SSN { get; set; }
+        public Date DOB { get; set; }
+        public string Sex { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -3075,6 +3306,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class TopBusinessAddressInfo {
+        public Address Address { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -3096,6 +3328,11 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class TopBusinessContactInfo {
+        public string ContactInfoMatch { get; set; }
+        public Name Name { get; set; }
+        public string SSN { get; set; }
+        public string UniqueId { get; set; }
+        public string Title { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -3123,8 +3360,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum TopBusinessLevelType {
-
+    public class TopBusinessLevelType {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -3181,8 +3417,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum TrendTypeEnum {
-
+    public class TrendTypeEnum {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -3327,10 +3562,28 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class VoterSearch2Record {
+        public Name Name { get; set; }
+        public string UniqueId { get; set; }
+        public string SSN { get; set; }
+        public string Race { get; set; }
+        public string Gender { get; set; }
+        public Date DOB { get; set; }
+        public Address ResidentAddress { get; set; }
+        public string RegistrateState { get; set; }
+        public string RegistrateStateName { get; set; }
+        public Date LastVoteDate { get; set; }
+        public string PoliticalParty { get; set; }
+        public string Occupation { get; set; }
+        public Date RegistrationDate { get; set; }
+        public string ActiveOrInactive { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class VoterSearch2Response {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public DLSearch2Record[] Records { get; set; }
+        public VoterSearch2Record[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -3423,6 +3676,8 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class WsException {
+        public string Code { get; set; }
+        public string Message { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]

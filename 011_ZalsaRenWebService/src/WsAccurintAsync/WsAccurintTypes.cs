@@ -5,6 +5,10 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class ABMSAddressInfo {
+        public string AddressType { get; set; }
+        public Address Address { get; set; }
+        public Date DateFirstSeen { get; set; }
+        public Date DateLastSeen { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -34,6 +38,8 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class ABMSSpecialtyLookupResults {
+        public string SpecialtyCode { get; set; }
+        public string SubSpecialty { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -48,8 +54,11 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum Address {
-
+    public class Address {
+        public string City { get; set; }
+        public string State { get; set; }
+        public string StreetAddress1 { get; set; }
+        public string Zip5 { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -157,33 +166,27 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum ConstructionClassTypeEnum {
-
+    public class ConstructionClassTypeEnum {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum ConstructionConditionTypeEnum {
-
+    public class ConstructionConditionTypeEnum {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum ConstructionExtWallSystemTypeEnum {
-
+    public class ConstructionExtWallSystemTypeEnum {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum ConstructionParkingTypeEnum {
-
+    public class ConstructionParkingTypeEnum {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum ConstructionPropertyTypeEnum {
-
+    public class ConstructionPropertyTypeEnum {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum ConstructionRoofTypeEnum {
-
+    public class ConstructionRoofTypeEnum {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -282,13 +285,11 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum MVRegGender {
-
+    public class MVRegGender {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum MVRegistrationStatus {
-
+    public class MVRegistrationStatus {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -304,8 +305,10 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public enum Name {
-
+    public class Name {
+        public string First { get; set; }
+        public string Last { get; set; }
+        public string Middle { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -462,6 +465,8 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class PharmacySearch {
+        public PharmacyInformation EntityInformation { get; set; }
+        public PharmacyAddress PharmacyLocationAddress { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -481,6 +486,36 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class PhoneFinderAlert {
+        [XmlArrayItem("Item", IsNullable=false)]
+        public string[] Messages { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class PhoneFinderDetailedInfo {
+        public string Number { get; set; }
+        public string Carrier { get; set; }
+        public string CarrierCity { get; set; }
+        public string CarrierState { get; set; }
+        public string Source { get; set; }
+        public Date DisconnectDate { get; set; }
+        public Date FirstPortedDate { get; set; }
+        public Date LastPortedDate { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public PhoneFinderAlert[] Alerts { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class PhoneFinderInfo {
+        public string Number { get; set; }
+        public string Carrier { get; set; }
+        public string CarrierState { get; set; }
+        public Date DateFirstSeen { get; set; }
+        public Date DateLastSeen { get; set; }
+        public string ListingName { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class PhoneFinderSearchBy {
         public Address Address { get; set; }
         public Name Name { get; set; }
@@ -491,6 +526,11 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class PhoneFinderSearchRecord {
+        [XmlArrayItem("Item", IsNullable=false)]
+        public PhoneIdentityInfo[] Identities { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public PhoneFinderInfo[] OtherPhones { get; set; }
+        public PhoneFinderDetailedInfo PrimaryPhoneDetails { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -522,6 +562,22 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class PhoneIdentityInfo {
+        public Date FirstSeenWithPrimaryPhone { get; set; }
+        public Date LastSeenWithPrimaryPhone { get; set; }
+        public Address RecentAddress { get; set; }
+        public string PrimaryAddressType { get; set; }
+        public TriStateBoolean Deceased { get; set; }
+        public Name Name { get; set; }
+        public string Number { get; set; }
+        public string Carrier { get; set; }
+        public string CarrierState { get; set; }
+        public Date DateFirstSeen { get; set; }
+        public Date DateLastSeen { get; set; }
+        public string ListingName { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class PhonePickListBy {
         public string PhoneNumber { get; set; }
     }
@@ -534,7 +590,18 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class PhonePickListRecord {
+        public string Carrier { get; set; }
+        public string CarrierState { get; set; }
+        public string CarrierCity { get; set; }
+        public string PhoneNumber { get; set; }
+        public string Type { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class PhonePickListResponse {
+        [XmlArrayItem("Item", IsNullable=false)]
+        public PhonePickListRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]

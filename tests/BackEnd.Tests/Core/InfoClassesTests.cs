@@ -25,36 +25,43 @@ namespace BackEnd.Tests
             return person;
         }
 
+        private static T BinaryCopy<T>(T graph)
+        {
+            BinaryFormatter formatter = new BinaryFormatter();
+            MemoryStream stream = new MemoryStream();
+            formatter.Serialize(stream, graph);
+            stream.Position = 0;
+            return (T)formatter.Deserialize(stream);
+        }
+
         [Fact]
-        public void DataMapOfAResultHoldsItsNestedAddressFields()
+        public void DraggedResultsKeepTheirDataMap()
         {
             BaseSearchRecord record = new BaseSearchRecord();
             record.UniqueId = "000123456789";
             record.Address = new AddressInfo("1 MAIN ST", "SPRINGFIELD", "IL", "62701-1234");
+            BaseSearchCollection results = new BaseSearchCollection();
+            results.Add(record);
 
-            IDictionary map = record.GetDataMap();
+            BaseSearchCollection dropped = BinaryCopy(results);
+            IDictionary map = ((BaseSearchRecord)dropped[0]).GetDataMap();
 
             Assert.Equal("000123456789", map["UniqueID"]);
             Assert.Equal("1 MAIN ST", map["Address"]);
             Assert.Equal("SPRINGFIELD", map["City"]);
             Assert.Equal("62701", map["Zip5"]);
             Assert.Equal("1234", map["Zip4"]);
-            AddressInfo copy = Assert.IsType<AddressInfo>(map["BaseAddress1"]);
-            Assert.NotSame(record.Address, copy);
-            Assert.Equal("1 MAIN ST, SPRINGFIELD, IL 62701-1234", copy.ToString());
+            AddressInfo address = Assert.IsType<AddressInfo>(map["BaseAddress1"]);
+            Assert.Equal("1 MAIN ST, SPRINGFIELD, IL 62701-1234", address.ToString());
         }
 
         [Fact]
-        public void DraggedPersonSurvivesTheBinaryCopy()
+        public void DraggedPersonIsFoundByItsUid()
         {
             InfoItemList items = new InfoItemList();
             items.Add(NewPerson());
 
-            BinaryFormatter formatter = new BinaryFormatter();
-            MemoryStream stream = new MemoryStream();
-            formatter.Serialize(stream, items);
-            stream.Position = 0;
-            InfoItemList copy = (InfoItemList)formatter.Deserialize(stream);
+            InfoItemList copy = BinaryCopy(items);
 
             PersonInfo person = Assert.IsType<PersonInfo>(copy[new UID("DID", "000123456789")]);
             Assert.Equal(InfoType.PersonInfo, person.Type);

@@ -161,6 +161,17 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void ServiceErrorCodesBecomeUserTexts()
+        {
+            Assert.Equal("A person's last name must be specified for realtime data.",
+                GUIHelpers.CleanErrorString("[2008:A person or company name must be specified for realtime data.]"));
+            Assert.Equal("This search is not enabled or configured.",
+                GUIHelpers.CleanErrorString("[500:web service internal error: service implementation error]"));
+            Assert.Contains("ERROR CODE: 77", GUIHelpers.CleanErrorString("[77:something]"));
+            Assert.Equal("plain message", GUIHelpers.CleanErrorString("plain message"));
+        }
+
+        [Fact]
         public void DisclaimerTextsSayTheSame()
         {
             Assert.Contains("independently verified", Disclaimer.Text);

@@ -1,22 +1,25 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 using Melromex.SDIFramework;
-using Microsoft.Win32;
 using Xunit;
 
 namespace BackEnd.Tests
 {
-    // 035 UserApplicationContext (M21, and the window list of M2): both tests share its static
-    // state (Current, the single-instance mutex), so they live in one class and run one by one.
+    // 035 UserApplicationContext keeps static state (Current, the single-instance mutex), so its
+    // tests live in one class and run one by one.
     public class SDIFrameworkTests
     {
+        /// <summary>The application type handed to UserApplicationContext.Run.</summary>
         public class TestApp : UserApplicationContext
         {
-            public static readonly ManualResetEvent FirstStarted = new ManualResetEvent(false);
-            public static readonly ManualResetEvent ArgumentsForwarded = new ManualResetEvent(false);
-            public static string[] Forwarded;
+            public static readonly ManualResetEvent Started = new ManualResetEvent(false);
+            public static readonly ManualResetEvent Forwarded = new ManualResetEvent(false);
+            public static string[] ForwardedArguments;
             public static bool ForwardedAsNewInstance = true;
+            public static Control Invoker;
 
             public TestApp()
             {
@@ -24,13 +27,43 @@ namespace BackEnd.Tests
                 {
                     if (e.NewInstance)
                     {
-                        FirstStarted.Set();
+                        Invoker = new Control();
+                        IntPtr handle = Invoker.Handle;
+                        Started.Set();
                         return;
                     }
-                    Forwarded = e.Arguments.Cast<string>().ToArray();
+                    ForwardedArguments = e.Arguments.Cast<string>().ToArray();
                     ForwardedAsNewInstance = e.NewInstance;
-                    ArgumentsForwarded.Set();
+                    Forwarded.Set();
                 };
+            }
+        }
+
+        /// <summary>The first instance, run in its own AppDomain as if it were another process.</summary>
+        public class FirstInstance : MarshalByRefObject
+        {
+            private Thread thread;
+
+            public bool Start()
+            {
+                thread = new Thread(() => UserApplicationContext.Run(new[] { "first.rel" }, typeof(TestApp)));
+                thread.IsBackground = true;
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.Start();
+                return TestApp.Started.WaitOne(20000);
+            }
+
+            public string[] WaitForForwardedArguments(out bool asNewInstance)
+            {
+                TestApp.Forwarded.WaitOne(20000);
+                asNewInstance = TestApp.ForwardedAsNewInstance;
+                return TestApp.ForwardedArguments;
+            }
+
+            public bool Exit()
+            {
+                TestApp.Invoker.Invoke(new MethodInvoker(() => UserApplicationContext.Current.ExitThread()));
+                return thread.Join(20000);
             }
         }
 
@@ -38,28 +71,24 @@ namespace BackEnd.Tests
         [Fact]
         public void SecondInstancePassesItsArgumentsToTheFirst()
         {
-            var first = new Thread(() => UserApplicationContext.Run(new[] { "first.rel" }, typeof(TestApp)));
-            first.IsBackground = true;
-            first.SetApartmentState(ApartmentState.STA);
-            first.Start();
+            var setup = new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(typeof(FirstInstance).Assembly.Location) };
+            AppDomain domain = AppDomain.CreateDomain("first instance", null, setup);
+            var first = (FirstInstance)domain.CreateInstanceAndUnwrap(typeof(FirstInstance).Assembly.FullName, typeof(FirstInstance).FullName);
+            Assert.True(first.Start(), "first instance did not start");
             try
             {
-                Assert.True(TestApp.FirstStarted.WaitOne(20000), "first instance did not start");
-
                 int exitCode = UserApplicationContext.Run(new[] { "setdata", "934319fd", "id=12" }, typeof(TestApp));
 
+                bool asNewInstance;
                 Assert.Equal(0, exitCode);
-                Assert.True(TestApp.ArgumentsForwarded.WaitOne(20000), "arguments were not forwarded");
-                Assert.Equal(new[] { "setdata", "934319fd", "id=12" }, TestApp.Forwarded);
-                Assert.False(TestApp.ForwardedAsNewInstance);
+                Assert.Equal(new[] { "setdata", "934319fd", "id=12" }, first.WaitForForwardedArguments(out asNewInstance));
+                Assert.False(asNewInstance);
+                Assert.Null(UserApplicationContext.Current);
             }
             finally
             {
-                // The first instance keeps running on its background thread; drop the URL it registered.
-                using (RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\" + System.Windows.Forms.Application.CompanyName + "\\" + System.Windows.Forms.Application.ProductName, true))
-                    if (key != null)
-                        foreach (string name in key.GetValueNames().Where(n => n.StartsWith("Singleton-")))
-                            key.DeleteValue(name, false);
+                Assert.True(first.Exit(), "first instance did not exit");
+                AppDomain.Unload(domain);
             }
         }
     }

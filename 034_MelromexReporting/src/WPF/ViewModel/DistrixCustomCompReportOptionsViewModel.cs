@@ -100,6 +100,9 @@ namespace Melromex.Reporting.WPF.ViewModel
 
         ///////////////////overrides///////////////////
 
+        // Own key: the plain Custom Comp options are saved as CompReportOptions under "CustomComp".
+        protected override string userSettingKey { get { return String.Format("DistrixCustomComp{0}", ReportOptions.SerializationKey); } }
+
         public override bool IncludeDriversLicense
         {
             get { return base.IncludeDriversLicense; }

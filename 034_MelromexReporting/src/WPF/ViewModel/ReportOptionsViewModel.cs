@@ -25,6 +25,11 @@ namespace Melromex.Reporting.WPF.ViewModel
         protected Model.ReportOptions reportOptionsState;
         protected IOptionsWindow optionsWindow { get; set; }
 
+        /// <summary>
+        /// User setting under which okClicked saves the options; each report type overrides it.
+        /// </summary>
+        protected virtual string userSettingKey { get { return Model.ReportOptions.SerializationKey; } }
+
         //Handles various options across standard reports, address reports, and business reports
         //Product, Person, Business report options are specialized classes that expose the
         //specific options that pertain to those report types

@@ -1,0 +1,86 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Windows.Forms;
+
+namespace Melromex.Reporting
+{
+    /// <summary>
+    /// Navigation about to start, with the form data it posts (as text); setting cancel stops it.
+    /// </summary>
+    public class WebBrowserNavigatingExtendedEventArgs : EventArgs
+    {
+        public string url;
+        public object postData;
+        public bool cancel;
+    }
+
+    /// <summary>
+    /// WebBrowser that also reports the post data of each navigation (NavigatingExtended), taken
+    /// from the browser control's BeforeNavigate2 event. Where the platform has no browser control
+    /// (Mono), the control shows nothing and raises no navigation events.
+    /// </summary>
+    public class WebBrowserEx : WebBrowser
+    {
+        private AxHost.ConnectionPointCookie cookie;
+        private EventSink sink;
+
+        public event EventHandler<WebBrowserNavigatingExtendedEventArgs> NavigatingExtended;
+
+        protected override void CreateSink()
+        {
+            base.CreateSink();
+            sink = new EventSink(this);
+            cookie = new AxHost.ConnectionPointCookie(ActiveXInstance, sink, typeof(DWebBrowserEvents2));
+        }
+
+        protected override void DetachSink()
+        {
+            if (cookie != null)
+            {
+                cookie.Disconnect();
+                cookie = null;
+            }
+            base.DetachSink();
+        }
+
+        private void onBeforeNavigate2(object url, object postData, ref bool cancel)
+        {
+            if (NavigatingExtended == null)
+                return;
+            byte[] bytes = postData as byte[];
+            WebBrowserNavigatingExtendedEventArgs e = new WebBrowserNavigatingExtendedEventArgs
+            {
+                url = url as string,
+                postData = bytes == null ? null : Encoding.ASCII.GetString(bytes),
+                cancel = cancel
+            };
+            NavigatingExtended(this, e);
+            cancel = e.cancel;
+        }
+
+        [ComImport, Guid("34A715A0-6587-11D0-924A-0020AFC7AC4D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+        public interface DWebBrowserEvents2
+        {
+            [DispId(250)]
+            void BeforeNavigate2([In, MarshalAs(UnmanagedType.IDispatch)] object pDisp, [In] ref object URL, [In] ref object flags,
+                [In] ref object targetFrameName, [In] ref object postData, [In] ref object headers, [In, Out] ref bool cancel);
+        }
+
+        [ClassInterface(ClassInterfaceType.None)]
+        private class EventSink : StandardOleMarshalObject, DWebBrowserEvents2
+        {
+            private readonly WebBrowserEx browser;
+
+            public EventSink(WebBrowserEx browser)
+            {
+                this.browser = browser;
+            }
+
+            public void BeforeNavigate2(object pDisp, ref object URL, ref object flags, ref object targetFrameName, ref object postData, ref object headers, ref bool cancel)
+            {
+                browser.onBeforeNavigate2(URL, postData, ref cancel);
+            }
+        }
+    }
+}

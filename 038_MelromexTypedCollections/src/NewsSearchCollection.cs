@@ -1,0 +1,33 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using Melromex.CollectionBaseClasses;
+
+namespace Melromex.TypedCollections
+{
+	/// <summary>
+	/// Bindable list of NewsSearchRecord rows; the columns are the record's Bindable(true) properties.
+	/// </summary>
+	[Serializable()]
+	[DesignerCategory("code")]
+	[ToolboxItem(true)]
+	[DesignTimeVisible(true)]
+	[XmlInclude(typeof(NewsSearchRecord))]
+	public class NewsSearchCollection : BaseSearchCollection
+	{
+		public NewsSearchCollection() : base() {}
+		public NewsSearchCollection(SerializationInfo info, StreamingContext context) : base(info, context) {}
+
+		public override PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors)
+		{
+			Attribute[] Bindable = new Attribute[]{new BindableAttribute(true) };
+			return TypeDescriptor.GetProperties(typeof(NewsSearchRecord), Bindable);
+		}
+
+		public override string GetListName(PropertyDescriptor[] listAccessors)
+		{
+			return "NewsSearchRecord";
+		}
+	}
+}

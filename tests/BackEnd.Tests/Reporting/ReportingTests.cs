@@ -1,0 +1,234 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Xml.Linq;
+using Melromex.InfoClasses;
+using Melromex.Reporting;
+using Melromex.Reporting.WPF;
+using Melromex.Reporting.WPF.ViewModel;
+using Melromex.Utility;
+using Melromex.WebService;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    /// <summary>
+    /// Reports (A7, L3): the report handler the plugin gets from ReportWrapperFactory calls the
+    /// report service at the configured address and hands back the report page it answers; the
+    /// options dialogs' view models keep the last choice per user.
+    /// </summary>
+    public class ReportingTests
+    {
+        [Fact]
+        public void PersonReportGivesTheReportPageTheServiceAnswers()
+        {
+            using (var server = new ReportServiceStandIn())
+            {
+                string[] result = ReportingDomain.Run(server.BaseUrl, "person");
+
+                Assert.Equal(server.BaseUrl + "report/ComprehensiveReport?SESSION_ID=s1&id=7", result[0]);
+                Assert.Equal(result[0], result[1]);
+                Assert.Contains("LexID(R): 123456789012", result[2]);
+                XElement request = Assert.Single(server.Requests);
+                Assert.Equal("/galviza/?internal", request.Attribute("path").Value);
+                Assert.Equal("123456789012", Field(request, "DID"));
+                Assert.Equal("1", Field(request, "GlbPurpose"));
+                Assert.Equal("3", Field(request, "DlPurpose"));
+                Assert.Equal("pdf", Field(request, "ResultFormat"));
+            }
+        }
+
+        [Fact]
+        public void VehicleAndWatercraftReportsSendStateAndNumbersInTheirOwnFields()
+        {
+            using (var server = new ReportServiceStandIn())
+            {
+                ReportingDomain.Run(server.BaseUrl, "vehicle+watercraft");
+
+                XElement vehicle = server.Requests[0], watercraft = server.Requests[1];
+                File.WriteAllText("/tmp/veh.xml", vehicle.ToString() + watercraft.ToString());
+                Assert.Equal("VIN1", Field(vehicle, "Vin"));
+                Assert.Equal("", Field(vehicle, "VehicleId"));
+                Assert.Equal("PLATE1", Field(vehicle, "Plate"));
+                Assert.Equal("TX", Field(vehicle, "State"));
+                Assert.Equal("WC1", Field(watercraft, "WatercraftKey"));
+                Assert.Equal("FL", Field(watercraft, "StateOfOrigin"));
+                Assert.Equal("DOC9", Field(watercraft, "HullNumber"));
+                Assert.Equal("", Field(watercraft, "VesselName"));
+            }
+        }
+
+        [Fact]
+        public void ReportOptionsAreKeptPerUserAndDistrixKeepsItsOwn()
+        {
+            using (var server = new ReportServiceStandIn())
+            {
+                string[] result = ReportingDomain.Run(server.BaseUrl, "options");
+
+                // plain Custom Comp, Distrix Custom Comp (read back from the user's file), another user
+                Assert.Equal(new[] { "OK", "text", "pdf", "html" }, result);
+            }
+        }
+
+        private static string Field(XElement request, string name)
+        {
+            XElement field = request.Descendants().Single(e => e.Name.LocalName == name);
+            return field.Value;
+        }
+    }
+
+    /// <summary>
+    /// Runs report calls in an application domain whose config file holds the report and Distrix
+    /// location service settings and WCF client endpoints, pointed at the stand-in.
+    /// </summary>
+    public class ReportingDomain : MarshalByRefObject
+    {
+        public static string[] Run(string baseUrl, string job)
+        {
+            string config = Path.GetTempFileName();
+            File.WriteAllText(config,
+                "<configuration><appSettings>" +
+                "<add key=\"galvizareport_soap\" value=\"" + baseUrl + "galviza\"/>" +
+                "<add key=\"distrix_remotens\" value=\"" + baseUrl + "remotens\"/>" +
+                "</appSettings><system.serviceModel><client>" +
+                "<endpoint address=\"http://127.0.0.1:9/\" binding=\"basicHttpBinding\" contract=\"WsGalvizaReport.WsGalvizaReportServiceSoap\"/>" +
+                "<endpoint address=\"http://127.0.0.1:9/\" binding=\"basicHttpBinding\" contract=\"WsRemoteNS.WsRemoteNSServiceSoap\"/>" +
+                "</client></system.serviceModel></configuration>");
+            var setup = new AppDomainSetup
+            {
+                ApplicationBase = Path.GetDirectoryName(new Uri(typeof(ReportingDomain).Assembly.CodeBase).LocalPath),
+                ConfigurationFile = config,
+            };
+            AppDomain domain = AppDomain.CreateDomain("reporting", null, setup);
+            try
+            {
+                var runner = (ReportingDomain)domain.CreateInstanceAndUnwrap(typeof(ReportingDomain).Assembly.FullName, typeof(ReportingDomain).FullName);
+                return runner.Execute(job);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                File.Delete(config);
+            }
+        }
+
+        public string[] Execute(string job)
+        {
+            WsSettings.GLBPurpose = "1";
+            WsSettings.DLPurpose = "3";
+            IReportInfo info;
+            IReportHandler handler = ReportWrapperFactory.GetReportHandler(ReportHandlerType.Accurint);
+            switch (job)
+            {
+                case "person":
+                    var options = new CustomCompReportOptionsViewModel(new OptionsWindow(), true, true);
+                    options.SelectedReportType = "pdf";
+                    string url = handler.CustomCompReport("123456789012", "", "", "", "", new DateInfo(), options.OptionsState, out info);
+                    return new[] { url, info.Url, info.ReportDescription };
+                case "vehicle+watercraft":
+                    try { handler.VehicleReport2("", "", "", "VIN1", "", "PLATE1", "TX", true, new[] { "boca" }, out info); } catch (Exception ex) { File.WriteAllText("/tmp/standin.err", ex.ToString() + " INNER " + ex.InnerException + " URL " + ConfigManager.Singleton["galvizareport_soap"]); }
+                    // as the plugin's vertex menu calls them
+                    handler.VehicleReport2("", "", "", "VIN1", "", "PLATE1", "TX", true, new[] { "boca" }, out info);
+                    handler.WatercraftReport2("", "", "", "", "", "", "", "WC1", "FL", "DOC9", "", out info);
+                    return new string[0];
+                case "options":
+                    string user = "reporting-" + Guid.NewGuid().ToString("N");
+                    ConfigManager.Singleton.LoadUserSettings(user);
+                    var window = new OptionsWindow();
+                    var plain = new CustomCompReportOptionsViewModel(window, true, true);
+                    plain.SelectedReportType = "text";
+                    plain.OkClickedCommand.Execute(null);
+                    var distrix = new DistrixCustomCompReportOptionsViewModel(new OptionsWindow(), true, false);
+                    distrix.SelectedReportType = "pdf";
+                    distrix.OkClickedCommand.Execute(null);
+
+                    ConfigManager.Singleton.ClearUserSettings();
+                    ConfigManager.Singleton.LoadUserSettings(user);
+                    string plainBack = new CustomCompReportOptionsViewModel(new OptionsWindow(), true, true).SelectedReportType;
+                    string distrixBack = new DistrixCustomCompReportOptionsViewModel(new OptionsWindow(), true, false).SelectedReportType;
+
+                    ConfigManager.Singleton.ClearUserSettings();
+                    ConfigManager.Singleton.LoadUserSettings(user + "-other");
+                    string other = new CustomCompReportOptionsViewModel(new OptionsWindow(), true, true).SelectedReportType;
+                    return new[] { window.DialogResult.ToString(), plainBack, distrixBack, other };
+            }
+            return null;
+        }
+    }
+
+    /// <summary>
+    /// HttpListener on a free 127.0.0.1 port standing in for the report service (answers each
+    /// report with a relative report page address) and the Distrix location service (one state).
+    /// Each request is kept as its SOAP body element, with the request path as attribute "path".
+    /// </summary>
+    public class ReportServiceStandIn : IDisposable
+    {
+        private readonly HttpListener listener = new HttpListener();
+        public readonly List<XElement> Requests = new List<XElement>();
+        public readonly string BaseUrl;
+
+        public ReportServiceStandIn()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            BaseUrl = "http://127.0.0.1:" + port + "/";
+            listener.Prefixes.Add(BaseUrl);
+            listener.Start();
+            new Thread(Serve) { IsBackground = true }.Start();
+        }
+
+        private void Serve()
+        {
+            try
+            {
+                while (true)
+                {
+                    HttpListenerContext context = listener.GetContext();
+                    try {
+                    XElement body;
+                    using (var reader = new StreamReader(context.Request.InputStream))
+                        body = XDocument.Parse(reader.ReadToEnd()).Descendants().First(e => e.Name.LocalName == "Body").Elements().First();
+                    body.SetAttributeValue("path", context.Request.RawUrl);
+                    string action = context.Request.Headers["SOAPAction"].Trim('"');
+                    string answer;
+                    if (action.StartsWith("WsRemoteNS/"))
+                    {
+                        answer = "<FindAllowedLocationResponse xmlns=\"http://webservices.melromex.com/WsRemoteNS\"><Locations><RemoteLocation>" +
+                                 "<Description>Texas</Description><LocationID>TX</LocationID><Default>true</Default></RemoteLocation></Locations></FindAllowedLocationResponse>";
+                    }
+                    else
+                    {
+                        lock (Requests)
+                            Requests.Add(body);
+                        string op = action.Substring(action.IndexOf('/') + 1).Split('?')[0];
+                        answer = "<Galviza" + op + "Response xmlns=\"http://webservices.melromex.com/WsGalvizaReport\"><GalvizaReportResult>/report/" + op +
+                                 "?SESSION_ID=s1&amp;id=7</GalvizaReportResult></Galviza" + op + "Response>";
+                    }
+                    byte[] bytes = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + answer + "</s:Body></s:Envelope>");
+                    context.Response.ContentType = "text/xml; charset=utf-8";
+                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    context.Response.Close();
+                    } catch (Exception ex) { Console.Error.WriteLine("STANDIN " + ex); File.AppendAllText("/tmp/standin.log", ex + "\n"); }
+                }
+            }
+            catch (HttpListenerException)
+            {
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+        }
+
+        public void Dispose()
+        {
+            listener.Close();
+        }
+    }
+}
