@@ -22,7 +22,7 @@ namespace Melromex.Melvino.Forms
             ShowInTaskbar = false;
             ClientSize = new Size(320, 130);
 
-            Label info = new Label { Text = "The chart is sent as a zip file protected by this password.", Location = new Point(12, 8), Size = new Size(296, 18) };
+            Label info = new Label { Text = "Password for the zip file that is sent:", Location = new Point(12, 8), Size = new Size(296, 18) };
             Label l1 = new Label { Text = "Password:", Location = new Point(12, 36), Size = new Size(90, 18) };
             Label l2 = new Label { Text = "Confirm:", Location = new Point(12, 64), Size = new Size(90, 18) };
             password.Location = new Point(108, 33);

@@ -35,7 +35,7 @@ namespace Melromex.TypedCollections
 		[DragInfo("PracticeAddress"), NestedType(true), Bindable(true)]
 		public AddressInfo PracticeAddress { get; set; }
 
-		[DragInfo("Phone"), NestedType(true), Bindable(true)]
+		[DragInfo("Phone10"), NestedType(true), Bindable(true)]
 		public TelephoneInfo Phone { get; set; }
 
 		[DragInfo("LicenseNumber"), Bindable(true)]

@@ -44,7 +44,7 @@ namespace Melromex.TypedCollections
 		[DragInfo("Person"), NestedType(true), Bindable(true)]
 		public PersonInfo Person { get; set; }
 
-		[DragInfo("Phone"), NestedType(true), Bindable(true)]
+		[DragInfo("Phone10"), NestedType(true), Bindable(true)]
 		public TelephoneInfo PhoneNumber { get; set; }
 
 		[DragInfo("Carrier"), Bindable(true)]

@@ -73,7 +73,7 @@ namespace ZalsaRen.WebService.WsAccurint {
         public string VIN { get; set; }
         [XmlIgnore]
         public bool GenerateReportSpecified { get; set; }
-        public string GenerateReport { get; set; }
+        public bool GenerateReport { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -772,7 +772,8 @@ namespace ZalsaRen.WebService.WsAccurint {
         public string CaseTitle { get; set; }
         public string CaseType { get; set; }
         public string City { get; set; }
-        public string EntityAddresses { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public string[] EntityAddresses { get; set; }
         public string EntityTypeDescription { get; set; }
         public string Jurisdiction { get; set; }
         public string PartyName { get; set; }
@@ -1212,7 +1213,8 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class Employer {
-        public string Positions { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public Position[] Positions { get; set; }
         public string BusinessId { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
         public Address[] Addresses { get; set; }
@@ -3328,7 +3330,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class TopBusinessContactInfo {
-        public string ContactInfoMatch { get; set; }
+        public bool ContactInfoMatch { get; set; }
         public Name Name { get; set; }
         public string SSN { get; set; }
         public string UniqueId { get; set; }

@@ -25,6 +25,9 @@ namespace BackEnd.Tests
         private readonly Type contract;
         private readonly Func<string, XElement, object> handler;
 
+        /// <summary>Answers a request that is not SOAP (no SOAPAction); returns false to leave it to SOAP.</summary>
+        public Func<HttpListenerContext, bool> Other { get; set; }
+
         public string Url { get; }
 
         public SoapListener(Type contract, Func<string, XElement, object> handler)
@@ -50,13 +53,17 @@ namespace BackEnd.Tests
                 catch { return; }
                 try
                 {
+                    if (context.Request.Headers["SOAPAction"] == null && Other != null && Other(context))
+                    {
+                        context.Response.Close();
+                        continue;
+                    }
                     string action = (context.Request.Headers["SOAPAction"] ?? "").Trim('"');
                     XElement body;
                     using (var reader = new StreamReader(context.Request.InputStream))
                         body = XDocument.Parse(reader.ReadToEnd()).Descendants().First(e => e.Name.LocalName == "Body");
                     object reply = handler(action, body);
                     byte[] bytes = Encoding.UTF8.GetBytes(Envelope(reply));
-                    System.IO.File.AppendAllText("/tmp/soap.log", body.ToString() + "\n----\n" + Encoding.UTF8.GetString(bytes) + "\n=====\n");
                     context.Response.ContentType = "text/xml; charset=utf-8";
                     context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 }

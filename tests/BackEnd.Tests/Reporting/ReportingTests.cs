@@ -51,7 +51,6 @@ namespace BackEnd.Tests
                 ReportingDomain.Run(server.BaseUrl, "vehicle+watercraft");
 
                 XElement vehicle = server.Requests[0], watercraft = server.Requests[1];
-                File.WriteAllText("/tmp/veh.xml", vehicle.ToString() + watercraft.ToString());
                 Assert.Equal("VIN1", Field(vehicle, "Vin"));
                 Assert.Equal("", Field(vehicle, "VehicleId"));
                 Assert.Equal("PLATE1", Field(vehicle, "Plate"));
@@ -131,7 +130,6 @@ namespace BackEnd.Tests
                     string url = handler.CustomCompReport("123456789012", "", "", "", "", new DateInfo(), options.OptionsState, out info);
                     return new[] { url, info.Url, info.ReportDescription };
                 case "vehicle+watercraft":
-                    try { handler.VehicleReport2("", "", "", "VIN1", "", "PLATE1", "TX", true, new[] { "boca" }, out info); } catch (Exception ex) { File.WriteAllText("/tmp/standin.err", ex.ToString() + " INNER " + ex.InnerException + " URL " + ConfigManager.Singleton["galvizareport_soap"]); }
                     // as the plugin's vertex menu calls them
                     handler.VehicleReport2("", "", "", "VIN1", "", "PLATE1", "TX", true, new[] { "boca" }, out info);
                     handler.WatercraftReport2("", "", "", "", "", "", "", "WC1", "FL", "DOC9", "", out info);
@@ -191,7 +189,6 @@ namespace BackEnd.Tests
                 while (true)
                 {
                     HttpListenerContext context = listener.GetContext();
-                    try {
                     XElement body;
                     using (var reader = new StreamReader(context.Request.InputStream))
                         body = XDocument.Parse(reader.ReadToEnd()).Descendants().First(e => e.Name.LocalName == "Body").Elements().First();
@@ -212,10 +209,10 @@ namespace BackEnd.Tests
                                  "?SESSION_ID=s1&amp;id=7</GalvizaReportResult></Galviza" + op + "Response>";
                     }
                     byte[] bytes = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + answer + "</s:Body></s:Envelope>");
+                    context.Response.KeepAlive = false;
                     context.Response.ContentType = "text/xml; charset=utf-8";
                     context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                     context.Response.Close();
-                    } catch (Exception ex) { Console.Error.WriteLine("STANDIN " + ex); File.AppendAllText("/tmp/standin.log", ex + "\n"); }
                 }
             }
             catch (HttpListenerException)

@@ -77,6 +77,7 @@ namespace BackEnd.Tests
             Assert.True(first.Start(), "first instance did not start");
             try
             {
+                Console.Error.WriteLine("DBG " + typeof(UserApplicationContext).GetField("UniqueIdentifier", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null) + " |" + Application.CompanyName + "|" + string.Join(";", Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\" + Application.CompanyName + "\\" + Application.ProductName).GetValueNames().Select(n => n + "=" + Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\" + Application.CompanyName + "\\" + Application.ProductName).GetValue(n))));
                 int exitCode = UserApplicationContext.Run(new[] { "setdata", "934319fd", "id=12" }, typeof(TestApp));
 
                 bool asNewInstance;
