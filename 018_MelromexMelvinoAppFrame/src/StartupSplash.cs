@@ -43,10 +43,14 @@ namespace Melromex.Melvino.AppFrame
         }
 
         /// <summary>
-        /// Adds a status line, e.g. "Plugin X Loaded (Version: 1.0)".
+        /// Adds a status line, e.g. "Plugin X Loaded (Version: 1.0)". Windows opened later (a
+        /// second instance's arguments) report to the splash after it has closed: then nothing
+        /// is shown.
         /// </summary>
         public void SetStatus(string text)
         {
+            if (IsDisposed)
+                return;
             status.Items.Add(text);
             status.TopIndex = status.Items.Count - 1;
             status.Refresh();

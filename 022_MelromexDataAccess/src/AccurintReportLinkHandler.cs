@@ -237,7 +237,7 @@ namespace Melromex.DataAccess
 					string viewerUrl = galvizaResult.SourceDocReport(WsSettings.ReferenceNumber,
 						WsSettings.GLBPurpose,
 						WsSettings.DLPurpose,
-						GalvizaResultFormat.Html,
+						GalvizaResultFormat.html,
 						null,
 						ids,
 						true);

@@ -84,13 +84,13 @@ namespace Melromex.DataAccess
 		}
 
     /// <summary>
-    /// Only Peri yields a handler; any other type returns null, so callers must check.
+    /// Only Moxie yields a handler; any other type returns null, so callers must check.
     /// </summary>
     public static IDataHandler GetIDataHandler(DataHandlerType pType)
     {
       switch (pType)
       {
-        case DataHandlerType.Peri:
+        case DataHandlerType.Moxie:
           return GetIDataHandler();
       }
       return null;

@@ -13,7 +13,7 @@ namespace Melromex.DataAccess
     {
       switch (pType)
       {
-        case DataAccessType.Peri:
+        case DataAccessType.Moxie:
           return new MoxieSoapWrapper();
       }
       return null;

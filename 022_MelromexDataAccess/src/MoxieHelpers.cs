@@ -22,7 +22,7 @@ namespace Melromex.DataAccess
 
 			userDOCB.DLPurpose = Melromex.WebService.WsSettings.DLPurpose;
 			userDOCB.GLBPurpose = Melromex.WebService.WsSettings.GLBPurpose;
-			userDOCB.BillingCode = Melromex.Singleton.Coms.Singleton.BillingCode;
+			userDOCB.BillingCode = Coms.Singleton.BillingCode;
 			userDOCB.ReferenceCode = Melromex.WebService.WsSettings.ReferenceNumber;
 
 			return userDOCB;

@@ -9,7 +9,7 @@ using ZalsaRen.WebService.WsPublications;
 using DTO = ZalsaRen.WebService.WsAccurintAsync;
 using NNDTO = ZalsaRen.WebService.WsPublications;
 
-using Coms;
+using static Melromex.DataAccess.Coms;
 using Melromex.CollectionBaseClasses;
 using Melromex.InfoClasses;
 using Melromex.TypedCollections;
@@ -120,7 +120,7 @@ namespace Melromex.DataAccess
             var negativeNewsOptions = new NNDTO.NegativeNewsOptions
             {
                 ReturnCount = recordCount,
-                Type = NNDTO.PublicationReportType.MediaReport,
+                Type = NNDTO.PublicationReportType.full,
                 TypeSpecified = true
             };
 
@@ -155,7 +155,7 @@ namespace Melromex.DataAccess
             negativeNewsSearchBy.FirstName = firstName;
             negativeNewsSearchBy.LastName = lastName;
             // SourceSpecified must be true, or Source is not sent with the request.
-            negativeNewsSearchBy.Source = NNDTO.NegativeNewsFileTypes.All;
+            negativeNewsSearchBy.Source = NNDTO.NegativeNewsFileTypes.ALLNEG;
             negativeNewsSearchBy.SourceSpecified = true;
 
             NNDTO.NegativeNewsResponse1 response = await wsPublicationsEx.NegativeNewsAsync(user, null, null, negativeNewsOptions, negativeNewsSearchBy);

@@ -14,6 +14,11 @@ using Melromex.InfoClasses;
 // web ref
 using ZalsaRen.WebService.WsAccurint;
 using ZalsaRen.WebService.WsFactsSoap.FactsSoap;
+using MVSearchResponse = ZalsaRen.WebService.WsFactsSoap.FactsSoap.MVSearchResponse;
+using MVSearchRecord = ZalsaRen.WebService.WsFactsSoap.FactsSoap.MVSearchRecord;
+using EnhancedBusinessSearchRecord = ZalsaRen.WebService.WsAccurint.EnhancedBusinessSearchRecord;
+using CivilCourtSearchRecord = ZalsaRen.WebService.WsAccurint.CivilCourtSearchRecord;
+using DirAssistWirelessSearchRecord = ZalsaRen.WebService.WsAccurint.DirAssistWirelessSearchRecord;
 using ZalsaRen.WebService.WsGateway;
 
 namespace Melromex.DataAccess

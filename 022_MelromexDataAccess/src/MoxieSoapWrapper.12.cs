@@ -7,8 +7,6 @@ using Melromex.InfoClasses;
 
 
 using ZalsaRen.WebService.WsRemoteNS;
-using ZalsaRen.WebService.WsIdentity;
-using ZalsaRen.WebService.WsDistrix;
 using Melromex.Reporting;
 using Melromex.Interfaces;
 using ZalsaRen.WebService.WsAccurint;
@@ -21,10 +19,12 @@ using ZalsaRen.WebService.WsPublications;
 using Melromex.Utility;
 
 
-using DateUpdatedHelper = Melromex.TypedCollections.DateUpdatedHelper;
 using System.ServiceModel;
 using Melromex.Authentication;
 using AutoMapper;
+using AccidentSearchRecord = ZalsaRen.WebService.WsAccurint.AccidentSearchRecord;
+using CanadianPhoneSearchRecord = ZalsaRen.WebService.WsAccurint.CanadianPhoneSearchRecord;
+using GlobalWatchListSearchRecord = ZalsaRen.WebService.WsAccurint.GlobalWatchListSearchRecord;
 
 namespace Melromex.DataAccess
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Melromex.Authentication;
 
 using Melromex.DataAccess;
-using Melromex.DataAccess.AuthenticationService;
 using Melromex.Utility;
 using Melromex.InfoClasses;
 
@@ -12,8 +11,6 @@ using ZalsaRen.WebService.WsAccurint;
 using ZalsaRen.WebService.WsFactsSoap;
 using ZalsaRen.WebService.WsGateway;
 using ZalsaRen.WebService.WsPublications;
-using ZalsaRen.WebService.WsIdentity;
-using ZalsaRen.WebService.WsDistrix;
 using Melromex.CollectionBaseClasses;
 using System.ServiceModel;
 using AutoMapper;
@@ -64,20 +61,20 @@ namespace Melromex.DataAccess
 
                 // The header is passed only when a response exists, so a null response yields a
                 // null header rather than a NullReferenceException.
-                this.QueryComplete(this.GetPropertyDeedSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetPropertyDeedSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
                 // CommunicationException covers WCF transport and fault errors. This branch
                 // currently does the same as the general one; keep both in step if either changes.
-                this.QueryComplete(this.GetPropertyDeedSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetPropertyDeedSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
                 // The collection builder receives null whenever the End call failed, so every
                 // Get...TypedCollection method must accept a null response.
-                this.QueryComplete(this.GetPropertyDeedSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetPropertyDeedSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -102,16 +99,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsAccurint.PropertySearch2Response)
                     (accurint.EndPropertySearch2(result));
 
-                this.QueryComplete(this.GetPropertySearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetPropertySearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetPropertySearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetPropertySearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetPropertySearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetPropertySearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -132,16 +129,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsAccurint.UCCSearch2Response)
                     (accurint.EndUCCFilingSearch2(result));
 
-                this.QueryComplete(this.GetUCCDebtorSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetUCCDebtorSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetUCCDebtorSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetUCCDebtorSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetUCCDebtorSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetUCCDebtorSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -164,15 +161,15 @@ namespace Melromex.DataAccess
 
                 // Uses the QueryComplete overload that takes no header, so any header data in this
                 // response is not passed on.
-                this.QueryComplete(this.GetBankruptcySearchTypedCollection(responseObject), queryID);
+                this.QueryComplete(GetBankruptcySearchTypedCollection(responseObject), queryID);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetBankruptcySearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetBankruptcySearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetBankruptcySearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetBankruptcySearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -190,16 +187,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsAccurint.DEASearchResponse)
                     (accurint.EndDEAControlledSubstanceSearch(result));
 
-                this.QueryComplete(this.GetDEAControlledSubstanceSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetDEAControlledSubstanceSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetDEAControlledSubstanceSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetDEAControlledSubstanceSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetDEAControlledSubstanceSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetDEAControlledSubstanceSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -217,16 +214,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsAccurint.FirearmSearchResponse)
                     (accurint.EndFirearmExplosiveSearch(result));
 
-                this.QueryComplete(this.GetFirearmsExplosivesSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetFirearmsExplosivesSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetFirearmsExplosivesSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetFirearmsExplosivesSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetFirearmsExplosivesSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetFirearmsExplosivesSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -244,16 +241,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsAccurint.OfficialRecSearchResponse)
                     (accurint.EndOfficialRecordSearch(result));
 
-                this.QueryComplete(this.GetOfficalRecordsSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetOfficalRecordsSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetOfficalRecordsSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetOfficalRecordsSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetOfficalRecordsSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetOfficalRecordsSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -274,16 +271,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsAccurint.AssistSearchResponse)
                     (accurint.EndDirectoryAssistanceSearch(result));
 
-                this.QueryComplete(this.GetPhoneSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetPhoneSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetPhoneSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetPhoneSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetPhoneSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetPhoneSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -305,16 +302,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsAccurint.ReverseSearchResponse)
                     accurint.EndDirectoryAssistanceReverseSearch(result);
 
-                this.QueryComplete(this.GetPhoneSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetPhoneSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetPhoneSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetPhoneSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetPhoneSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetPhoneSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -332,16 +329,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsAccurint.InetDomainSearchResponse)
                     accurint.EndInternetDomainSearch(result);
 
-                this.QueryComplete(this.GetInternetDomainSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetInternetDomainSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetInternetDomainSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetInternetDomainSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetInternetDomainSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetInternetDomainSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -359,16 +356,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsAccurint.HuntFishSearchResponse)
                     accurint.EndHuntingFishingLicenseSearch(result);
 
-                this.QueryComplete(this.GetHuntingFishingLicenseSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetHuntingFishingLicenseSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetHuntingFishingLicenseSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetHuntingFishingLicenseSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetHuntingFishingLicenseSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetHuntingFishingLicenseSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -386,16 +383,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsAccurint.MarriageSearch2Response)
                     accurint.EndMarriageDivorceSearch2(result);
 
-                this.QueryComplete(this.GetMarriageDivorceSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetMarriageDivorceSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetMarriageDivorceSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetMarriageDivorceSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetMarriageDivorceSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetMarriageDivorceSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -416,16 +413,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsAccurint.CrimSearchResponse)
                     accurint.EndCriminalSearch(result);
 
-                this.QueryComplete(this.GetDOCSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetDOCSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetDOCSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetDOCSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetDOCSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetDOCSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -456,16 +453,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsFactsSoap.FactsSoap.MVSearchResponse)
                     facts.EndMotorVehicleWildcardSearch(result);
 
-                this.QueryComplete(this.GetWildcardSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetWildcardSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetWildcardSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetWildcardSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetWildcardSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetWildcardSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -483,16 +480,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsAccurint.PeopleAtWorkSearch2Response)
                     (accurint.EndPeopleAtWorkSearch2(result));
 
-                this.QueryComplete(this.GetPeopleAtWorkSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetPeopleAtWorkSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetPeopleAtWorkSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetPeopleAtWorkSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetPeopleAtWorkSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetPeopleAtWorkSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -516,16 +513,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsFactsSoap.FactsSoap.PhonesPlusBatchSearchResponse)
                     facWrapper.EndPhonesPlusBatchSearch(result);
 
-                this.QueryComplete(this.GetPhoneBatchSearchCollection(responseObject), queryID,
+                this.QueryComplete(GetPhoneBatchSearchCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetPhoneBatchSearchCollection(responseObject), queryID, e);
+                this.QueryComplete(GetPhoneBatchSearchCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetPhoneBatchSearchCollection(responseObject), queryID, e);
+                this.QueryComplete(GetPhoneBatchSearchCollection(responseObject), queryID, e);
             }
         }
 
@@ -543,16 +540,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsFactsSoap.FactsSoap.PeopleBatchResponse)
                     (facWrapper.EndPeopleBatchSearch(result));
 
-                this.QueryComplete(this.GetPeopleBatchSearchCollection(responseObject), queryID,
+                this.QueryComplete(GetPeopleBatchSearchCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetPeopleBatchSearchCollection(responseObject), queryID, e);
+                this.QueryComplete(GetPeopleBatchSearchCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetPeopleBatchSearchCollection(responseObject), queryID, e);
+                this.QueryComplete(GetPeopleBatchSearchCollection(responseObject), queryID, e);
             }
         }
         #endregion /* Batch */
@@ -571,16 +568,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsAccurint.GlobalWatchListSearchResponse)
                     (accurint.EndGlobalWatchListSearch(result));
 
-                this.QueryComplete(this.GetGlobalWatchListSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetGlobalWatchListSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetGlobalWatchListSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetGlobalWatchListSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetGlobalWatchListSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetGlobalWatchListSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -598,16 +595,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsAccurint.WaterCraftSearch2Response)
                     (accurint.EndWaterCraftSearch2(result));
 
-                this.QueryComplete(this.GetWatercraftSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetWatercraftSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetWatercraftSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetWatercraftSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetWatercraftSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetWatercraftSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -627,16 +624,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsAccurint.ForeclosureSearchResponse)
                     (accurint.EndForeclosureSearch(result));
 
-                this.QueryComplete(this.GetForeclosuresSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetForeclosuresSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetForeclosuresSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetForeclosuresSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetForeclosuresSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetForeclosuresSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -654,16 +651,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsAccurint.LienJudgmentSearchResponse)
                     (accurint.EndLienJudgmentSearch(result));
 
-                this.QueryComplete(this.GetLienJudgementSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetLienJudgementSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetLienJudgementSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetLienJudgementSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetLienJudgementSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetLienJudgementSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -681,16 +678,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsAccurint.AccidentSearchResponse)
                     (accurint.EndAccidentSearch(result));
 
-                this.QueryComplete(this.GetAccidentSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetAccidentSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetAccidentSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetAccidentSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetAccidentSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetAccidentSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -713,17 +710,17 @@ namespace Melromex.DataAccess
 
                 // The null-conditional operators give a null header and null messages when the
                 // response is null.
-                this.QueryComplete(this.GetPhonePlusSearchTypedCollection(responseObject), queryID, responseObject?.Header,
+                this.QueryComplete(GetPhonePlusSearchTypedCollection(responseObject), queryID, responseObject?.Header,
                     responseObject?.Messages);
             }
             catch (CommunicationException e)
             {
 				// On failure the messages are not forwarded; only the exception is.
-				this.QueryComplete(this.GetPhonePlusSearchTypedCollection(responseObject), queryID, e);			
+				this.QueryComplete(GetPhonePlusSearchTypedCollection(responseObject), queryID, e);			
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetPhonePlusSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetPhonePlusSearchTypedCollection(responseObject), queryID, e);
 
             }
         }
@@ -753,16 +750,16 @@ namespace Melromex.DataAccess
                 responseObject = (ZalsaRen.WebService.WsGateway.LocatePlusResponse)
                     gateway.EndLocatePlus(result);
 
-                this.QueryComplete(this.GetLocatePlusSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetLocatePlusSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetLocatePlusSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetLocatePlusSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetLocatePlusSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetLocatePlusSearchTypedCollection(responseObject), queryID, e);
             }
         }
 
@@ -786,16 +783,16 @@ namespace Melromex.DataAccess
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
                 responseObject = (ZalsaRen.WebService.WsAccurint.PowerSearchResponse)(accurint.EndPowerSearch(result));
 
-                this.QueryComplete(this.GetBooleanSearchTypedCollection(responseObject), queryID,
+                this.QueryComplete(GetBooleanSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
             }
             catch (CommunicationException e)
             {
-                this.QueryComplete(this.GetBooleanSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetBooleanSearchTypedCollection(responseObject), queryID, e);
             }
             catch (Exception e)
             {
-                this.QueryComplete(this.GetBooleanSearchTypedCollection(responseObject), queryID, e);
+                this.QueryComplete(GetBooleanSearchTypedCollection(responseObject), queryID, e);
             }
         }
         #endregion /* Boolean */

@@ -1,6 +1,5 @@
 using ZalsaRen.WebService.WsAccurintAsync;
 using ZalsaRen.WebService.Utility;
-using Melromex.DataAccess.AccurintAsync;
 using Melromex.InfoClasses;
 using Melromex.TypedCollections;
 using Melromex.Utility;

@@ -158,7 +158,7 @@ namespace Melromex.DataAccess
                             // An unrecognised type code is logged and treated as a home address,
                             // so the address is still listed rather than dropped.
                             default:
-                                FactsLogging.Singleton.Log(LogLevel.ERROR, "Unknown Address Type processed in AdvSexOffenderRollupSearch");
+                                FactsLogging.Singleton.Log(LogLevel.Error, "Unknown Address Type processed in AdvSexOffenderRollupSearch");
                                 homeAddresses.Add(aladdr);      // dump it into the HOME ADDRESS pool
                                 break;
                         }
@@ -635,13 +635,13 @@ namespace Melromex.DataAccess
 
                 switch (searchType)
                 {
-                    case Melromex.TypedCollections.PropertySearch.Source.Assessment:
+                    case Melromex.TypedCollections.PropertySearch.Source.Assessments:
                         lookupType = ZalsaRen.WebService.WsAccurint.PropertyLookupType.Assessment;
                         break;
-                    case Melromex.TypedCollections.PropertySearch.Source.Deed:
+                    case Melromex.TypedCollections.PropertySearch.Source.Deeds:
                         lookupType = ZalsaRen.WebService.WsAccurint.PropertyLookupType.Deed;
                         break;
-                    case Melromex.TypedCollections.PropertySearch.Source.Both:
+                    case Melromex.TypedCollections.PropertySearch.Source.All:
                         lookupType = ZalsaRen.WebService.WsAccurint.PropertyLookupType.All;
                         break;
                     default:

@@ -8,36 +8,25 @@ using System.Xml;
 using System.Xml.Serialization;
 
 using ZalsaRen.WebService;
-using ZalsaRen.WebService.WsDistrix;
-using ZalsaRen.WebService.WsIdentity;
 using ZalsaRen.WebService.WsAccurint;
 using ZalsaRen.WebService.WsAuthentication;
 using ZalsaRen.WebService.WsGalvizaReport;
 using ZalsaRen.WebService.WsRemoteNS;
+using WsAccurint = ZalsaRen.WebService.WsAccurint;
+using WsGateway = ZalsaRen.WebService.WsGateway;
+using EmailSearchBy = ZalsaRen.WebService.WsAccurint.EmailSearchBy;
+using EmailSearchOption = ZalsaRen.WebService.WsAccurint.EmailSearchOption;
 
 using Melromex.Authentication;
 
 using Melromex.Utility;
-using Melromex.BLLInterfaces;
 using Melromex.InfoClasses;
 
-using mx = Melromex.InfoClasses.MoxieObjects;
-using FactsDB = Melromex.InfoClasses.FactsMoxie;
 
-using SSP = Melromex.DataAccess.Publications;
-using SML = Melromex.DataAccess.SearchMessageLists;
-using em = Melromex.DataAccess.ExtendedMoxieObjects;
 
-using Melromex.DataAccess.Reporting;
-using Melromex.DataAccess.UserInteractions;
 using System.Linq;
-using Melromex.DataAccess.WebService;
-using ZalsaRen.WebService.WsAccurint.Alerts;
 using ZalsaRen.WebService.WsPublications;
 using System.ServiceModel;
-using Melromex.FAKES;
-using MelromexDataAccess.Reporting;
-using Melromex.DataAccess.WebService.Moxie;
 
 namespace Melromex.DataAccess
 {

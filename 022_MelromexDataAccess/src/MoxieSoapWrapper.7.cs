@@ -6,6 +6,7 @@ using Melromex.InfoClasses;
 using System.ServiceModel;
 using Melromex.CollectionBaseClasses;
 using FactsSoap = ZalsaRen.WebService.WsFactsSoap.FactsSoap;
+using EmailSearchRecord = ZalsaRen.WebService.WsAccurint.EmailSearchRecord;
 
 namespace Melromex.DataAccess
 {

@@ -13,10 +13,13 @@ using ZalsaRen.WebService.WsAccurint;
 using ZalsaRen.WebService.WsFactsSoap;
 using ZalsaRen.WebService.WsGateway;
 using ZalsaRen.WebService.WsPublications;
-using ZalsaRen.WebService.WsIdentity;
-using ZalsaRen.WebService.WsDistrix;
 using Melromex.Authentication;
 using ZalsaRen.WebService.WsRemoteNS;
+using User = ZalsaRen.WebService.WsAccurint.User;
+using Date = ZalsaRen.WebService.WsGateway.Date;
+using GatewayParams = ZalsaRen.WebService.WsGateway.GatewayParams;
+using TopBusinessSearchRecord = Melromex.TypedCollections.TopBusinessSearchRecord;
+using AddressSearchRecord = Melromex.TypedCollections.AddressSearchRecord;
 
 
 namespace Melromex.DataAccess
@@ -557,7 +560,7 @@ namespace Melromex.DataAccess
         {
             CourtDocketSearchCollection collection = new CourtDocketSearchCollection();
 
-            WsAccurintEx wsAccurint = new WsAccurintEx(enableInspector: true);
+            WsAccurintEx wsAccurint = new WsAccurintEx(true);
             User user = AccurintSoapHelpers.GetUser();
             int yearNumber = 0;
             // A year that is missing or not a number leaves yearNumber at 0, which marks
@@ -627,14 +630,14 @@ namespace Melromex.DataAccess
         /// </summary>
         public async Task<FedCourtRecordsSearchCollection> FederalCourtRecordsSearchAsync(string firstName, string lastName, string companyName, string caseNumber, string caseName, string state, string additionalTerms, FederalCourtsSearchType searchType, DateTime? startDate, DateTime? endDate, string logAsFunction, int recordCount)
         {
-            WsPublicationsEx wsPublications = new WsPublicationsEx(enableInspector: true);
+            WsPublicationsEx wsPublications = new WsPublicationsEx(true);
             var results = new FedCourtRecordsSearchCollection();
 
             ZalsaRen.WebService.WsPublications.User user = AccurintSoapHelpers.GetPublicationsUser();
             user.LogAsFunction = logAsFunction;
 
             FederalCourtOptions options = new FederalCourtOptions();
-            options.Type = PublicationReportType.search;
+            options.Type = PublicationReportType.list;
             options.TypeSpecified = true;
             options.ReturnCount = recordCount;
 
@@ -662,9 +665,9 @@ namespace Melromex.DataAccess
             searchBy.LastName = lastName;
             searchBy.State = parsePublicationsStateCode(state);
             searchBy.StateSpecified = true;
-            searchBy.Source = FederalCourtFileTypes.ALL;
+            searchBy.Source = FederalCourtFileTypes.USDKT;
             searchBy.SourceSpecified = true;
-            searchBy.DateRange = new DateRange()
+            searchBy.DateRange = new ZalsaRen.WebService.WsPublications.DateRange()
             {
                 StartDate = AccurintSoapHelpers.GetPublicationsDate(startDate),
                 EndDate = AccurintSoapHelpers.GetPublicationsDate(endDate)
@@ -687,7 +690,7 @@ namespace Melromex.DataAccess
 
             // AvailableRecords holds the service's total hit count, which can be larger than the
             // number of rows returned under ReturnCount.
-            results.AvailableRecords = (double)federalCourtResponse.response.AnswerSetRecordCount;
+            results.AvailableRecords = (int)federalCourtResponse.response.AnswerSetRecordCount;
             if (federalCourtResponse.response.Header != null)
             {
                 results.TransactionId = federalCourtResponse.response.Header.TransactionId;
@@ -720,17 +723,17 @@ namespace Melromex.DataAccess
                 if (!String.IsNullOrEmpty(state))
                 {
                     // Enum.Parse is case-sensitive here, so the state must match a member name
-                    // exactly. An unknown or empty value falls back to MOST_COMMON_COURT instead
+                    // exactly. An unknown or empty value falls back to Item (no state) instead
                     // of failing the search.
                     return (PublicationsStateCode)Enum.Parse(typeof(PublicationsStateCode), state);
                 }
             }
             catch
             {
-                return PublicationsStateCode.MOST_COMMON_COURT;
+                return PublicationsStateCode.Item;
             }
 
-            return PublicationsStateCode.MOST_COMMON_COURT;
+            return PublicationsStateCode.Item;
         }
 
         #endregion Federal Court Record Search web service

@@ -51,7 +51,7 @@ namespace Melromex.DataAccess
                 WsPublications.FederalCourtOptions options = new WsPublications.FederalCourtOptions();
                 // Requests the complete report, whereas the search methods ask for update. Only
                 // the complete report carries the full document text.
-                options.Type = WsPublications.PublicationReportType.complete;
+                options.Type = WsPublications.PublicationReportType.full;
                 options.TypeSpecified = true;
                 options.AnswerSetId = rec.AnswerSetId;
                 options.UseAnswerId = true;
@@ -60,7 +60,7 @@ namespace Melromex.DataAccess
                 options.StartingRecord = rec.Index;
 
                 WsPublications.FederalCourtSearchBy searchBy = new WsPublications.FederalCourtSearchBy();
-                searchBy.Source = WsPublications.FederalCourtFileTypes.Headline;
+                searchBy.Source = WsPublications.FederalCourtFileTypes.USDKT;
                 searchBy.SourceSpecified = true;
 
                 var response = await service.FederalCourtAsync(user, null, null, options, searchBy);
@@ -94,14 +94,14 @@ namespace Melromex.DataAccess
                 WsPublications.User user = AccurintSoapHelpers.GetPublicationsUser();
 
                 WsPublications.DBIdentifiersOptions options = new WsPublications.DBIdentifiersOptions();
-                options.Type = WsPublications.PublicationReportType.complete;
+                options.Type = WsPublications.PublicationReportType.full;
                 options.TypeSpecified = true;
                 options.AnswerSetId = rec.AnswerSetId;
                 options.UseAnswerId = true;
                 options.StartingRecord = rec.Index;
 
                 WsPublications.DBIdentifiersSearchBy searchBy = new WsPublications.DBIdentifiersSearchBy();
-                searchBy.Source = WsPublications.DBIdentifiersFileTypes.Headline;
+                searchBy.Source = WsPublications.DBIdentifiersFileTypes.GDUNS;
                 searchBy.SourceSpecified = true;
 
                 var response = await service.DBIdentifiersAsync(user, null, null, options, searchBy);
@@ -130,14 +130,14 @@ namespace Melromex.DataAccess
                 WsPublications.User user = AccurintSoapHelpers.GetPublicationsUser();
 
                 WsPublications.SECFilingsOptions options = new WsPublications.SECFilingsOptions();
-                options.Type = WsPublications.PublicationReportType.complete;
+                options.Type = WsPublications.PublicationReportType.full;
                 options.TypeSpecified = true;
                 options.AnswerSetId = rec.AnswerSetId;
                 options.UseAnswerId = true;
                 options.StartingRecord = rec.Index;
 
                 WsPublications.SECFilingsSearchBy searchBy = new WsPublications.SECFilingsSearchBy();
-                searchBy.Source = WsPublications.SECFilingsFileTypes.Headline;
+                searchBy.Source = WsPublications.SECFilingsFileTypes.EDGROL;
                 searchBy.SourceSpecified = true;
 
                 var response = await service.SECFilingsAsync(user, null, null, options, searchBy);
@@ -167,7 +167,7 @@ namespace Melromex.DataAccess
                 WsPublications.User user = AccurintSoapHelpers.GetPublicationsUser();
 
                 WsPublications.NegativeNewsOptions options = new WsPublications.NegativeNewsOptions();
-                options.Type = WsPublications.PublicationReportType.complete;
+                options.Type = WsPublications.PublicationReportType.full;
                 options.TypeSpecified = true;
                 options.AnswerSetId = rec.AnswerSetId;
                 options.UseAnswerId = true;
@@ -384,7 +384,7 @@ namespace Melromex.DataAccess
             {
                 case BusinessLinkReportOptions.BusinessStatusTypes.Active:
                     return WsAccurint.ActiveFilter.Active;
-                case BusinessLinkReportOptions.BusinessStatusTypes.InActive:
+                case BusinessLinkReportOptions.BusinessStatusTypes.Inactive:
                     return WsAccurint.ActiveFilter.Inactive;
                 default:
                     return WsAccurint.ActiveFilter.Both;
@@ -462,7 +462,7 @@ namespace Melromex.DataAccess
             user.LogAsFunction = "telbeno-dbglobal";
 
             WsPublications.DBIdentifiersOptions options = new WsPublications.DBIdentifiersOptions();
-            options.Type = WsPublications.PublicationReportType.update;
+            options.Type = WsPublications.PublicationReportType.list;
             options.TypeSpecified = true;
             options.ReturnCount = recordCount;
 
@@ -478,7 +478,7 @@ namespace Melromex.DataAccess
             searchBy.FirstName = firstName;
             searchBy.LastName = lastName;
             searchBy.SICCode = sicCode;
-            searchBy.Source = WsPublications.DBIdentifiersFileTypes.Headline;
+            searchBy.Source = WsPublications.DBIdentifiersFileTypes.GDUNS;
             searchBy.SourceSpecified = true;
             // StateCodeSpecified is likewise always true, so whatever parsePublicationsStateCode
             // returns for a blank state is sent as well.
@@ -527,7 +527,7 @@ namespace Melromex.DataAccess
             user.LogAsFunction = "TELBENO-SEC";
 
             WsPublications.SECFilingsOptions options = new WsPublications.SECFilingsOptions();
-            options.Type = WsPublications.PublicationReportType.update;
+            options.Type = WsPublications.PublicationReportType.list;
             options.TypeSpecified = true;
             options.ReturnCount = recordCount;
 

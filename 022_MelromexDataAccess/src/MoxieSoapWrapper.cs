@@ -38,7 +38,7 @@ namespace Melromex.DataAccess
 		/// </summary>
 		protected System.Net.ICredentials GetUserCredentials()
 		{
-			fLog.Log(LogLevel.Info, "adding credentials");
+			fLog.Log(LogLevel.Information, "adding credentials");
 			return Coms.Singleton.Credentials;
 		}
 

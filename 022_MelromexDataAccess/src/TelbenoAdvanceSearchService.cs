@@ -272,7 +272,7 @@ namespace Melromex.DataAccess
 			Wsnews.TelbenoAdvanceReportResponse1 reportResponse = await wsNews.TelbenoAdvanceReportAsync(user, null, null, reportOptions, by);
 			if (reportResponse == null || reportResponse.Response == null || reportResponse.Response.Report == null)
 			{
-				Melromex.Utility.FactsLogging.Singleton.Log(Melromex.Utility.LogLevel.Critical, "TelbenoAdvanceReport returned a null response or report");
+				Melromex.Utility.FactsLogging.Singleton.Log(Melromex.Utility.LogLevel.Error, "TelbenoAdvanceReport returned a null response or report");
 				return "";
 			}
 			return reportResponse.Response.Report;

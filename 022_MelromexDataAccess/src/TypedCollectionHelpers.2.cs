@@ -185,7 +185,7 @@ namespace Melromex.DataAccess
                                     outPhone.ListingName = inPhone.ListedName;
                                     // Only a Yes value counts as verified. The other states of the
                                     // three-state value all map to false.
-                                    outPhone.Verified = ( inPhone.Verified == ZalsaRen.WebService.WsAccurint.TriStateBoolean.Yes );
+                                    outPhone.Verified = ( inPhone.Verified == ZalsaRen.WebService.WsAccurint.TriStateBoolean.Y );
                                     outAwp.Phones.Add( outPhone );
                                 }
                             }

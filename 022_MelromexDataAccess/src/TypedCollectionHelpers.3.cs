@@ -421,7 +421,7 @@ namespace Melromex.DataAccess
                 {
                     if (inRec.Deed != null)
                     {
-                        rec.Type = PropertySearch.Type.P_Deed;
+                        rec.Type = PropertySearch.Type.Deed;
                         rec.DocumentType = CheckNull.entry(inRec.Deed.DocumentTypeDesc);
                         rec.RecordingDate = AccurintSoapHelpers.GetDateInfo(inRec.Deed.RecordingDate);
                         rec.SaleDate = AccurintSoapHelpers.GetDateInfo(inRec.Deed.ContractDate);
@@ -447,7 +447,7 @@ namespace Melromex.DataAccess
                     // BriefDescription keep the deed values.
                     if (inRec.Assessment != null)
                     {
-                        rec.Type = PropertySearch.Type.P_Assessment;
+                        rec.Type = PropertySearch.Type.Assessment;
                         rec.LandUsage = CheckNull.entry(inRec.Assessment.LandUse);
                         rec.RecordingDate = AccurintSoapHelpers.GetDateInfo(inRec.Assessment.RecordingDate);
                         rec.PriorSaleDate = AccurintSoapHelpers.GetDateInfo(inRec.Assessment.PriorRecordingDate);

@@ -350,7 +350,7 @@ namespace Melromex.DataAccess
                 }
                 // Only a Positive tri-state counts as deceased; every other state is reported as
                 // not deceased.
-                ret.Deceased = inRec.Deceased == WsAccurint.TriStateBoolean.Positive;
+                ret.Deceased = inRec.Deceased == WsAccurint.TriStateBoolean.Y;
                 ret.Names.Add(GetNameInfo(inRec.Name));
                 ret.SSN = GetSSInfo(inRec.SSNInfo);
                 ret.RecordType = CheckNull.entry(inRec.Type);
@@ -397,7 +397,7 @@ namespace Melromex.DataAccess
                 {
                     ret.DOD = new DateInfo(0, 0, 0);
                 }
-                ret.Deceased = inRec.Deceased == WsAccurint.TriStateBoolean.Positive;
+                ret.Deceased = inRec.Deceased == WsAccurint.TriStateBoolean.Y;
                 ret.Names.Add(GetNameInfo(inRec.Name));
                 ret.SSN = GetSSInfo(inRec.SSNInfo);
                 ret.RecordType = CheckNull.entry(inRec.Type);

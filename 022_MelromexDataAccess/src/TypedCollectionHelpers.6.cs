@@ -7,8 +7,6 @@ using Melromex.TypedCollections;
 using Melromex.InfoClasses;
 using Melromex.CollectionBaseClasses;
 
-using AccurintSearchResponseRecord = ZalsaRen.WebService.WsAccurint.SearchResponseRecord;
-using Melromex.Authentication.Security;
 
 using WSDLAcc = ZalsaRen.WebService.WsAccurint; 
 using WSDLFacts = ZalsaRen.WebService.WsFactsSoap.FactsSoap; 

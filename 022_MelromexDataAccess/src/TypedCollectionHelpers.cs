@@ -1,15 +1,5 @@
 using System;
 
-using Melromex.DataAccess.Bankruptcy;
-using Melromex.DataAccess.BlueBook;
-using Melromex.DataAccess.Property;
-using Melromex.DataAccess.PublicRecords;
-using Melromex.DataAccess.RealTimePhone;
-using Melromex.DataAccess.Sunshine;
-using Melromex.DataAccess.Events;
-using Melromex.DataAccess.StockWires;
-using Melromex.DataAccess.StraightTalk;
-using Melromex.DataAccess.COURT;
 using TCWSAccurint = ZalsaRen.WebService.WsAccurint;
 using TCWSCriminal = ZalsaRen.WebService.WsGalvizaReport;
 using TCWSFactsSoap = ZalsaRen.WebService.WsFactsSoap;
@@ -570,9 +560,9 @@ namespace Melromex.DataAccess
                         Melromex.InfoClasses.TelephoneInfo thisPhone = new Melromex.InfoClasses.TelephoneInfo();
                         thisPhone.Phone10 = phone.Phone10;
                         thisPhone.ListingName = phone.ListedName;
-                        // Only TriStateBoolean.True counts as verified; False and any unset state
+                        // Only TriStateBoolean.Y counts as verified; False and any unset state
                         // both give false.
-                        thisPhone.Verified = phone.Verified == TCWSAccurint.TriStateBoolean.True;
+                        thisPhone.Verified = phone.Verified == TCWSAccurint.TriStateBoolean.Y;
                         // A phone counts as active only when Listed equals "true" ignoring case
                         // and NewType is empty; any other Listed value, including null, gives
                         // inactive.

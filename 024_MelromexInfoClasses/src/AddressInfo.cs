@@ -102,7 +102,7 @@ namespace Melromex.InfoClasses
 		public string StreetPostDirection { get; set; }
 		public string UnitDesignation { get; set; }
 		public string UnitNumber { get; set; }
-		public string RawAddressInfo { get; set; }
+		public string[] RawAddressInfo { get; set; }
 
 		[DragInfo(DragTag.AddressFirstSeen)]
 		public DateInfo FirstSeen { get; set; } = new DateInfo();

@@ -28,6 +28,7 @@ namespace Melromex.Forms
             text.ReadOnly = true;
             text.ScrollBars = ScrollBars.Vertical;
             text.Dock = DockStyle.Fill;
+            text.TabStop = false;
             Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
             AcceptButton = ok;
             CancelButton = ok;

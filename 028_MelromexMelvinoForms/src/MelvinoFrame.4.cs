@@ -538,11 +538,14 @@ namespace Melromex.Melvino.Forms
 
     private void fileExit_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-      // The confirmation prompt appears only when more than one window is open. ExitThread closes
-      // every window.
+      // The confirmation prompt appears only when more than one window is open. Each window is
+      // closed in turn, newest first, so each can ask to save its changes; closing the last one
+      // (the first window) ends the program.
       if (UserApplicationContext.Forms.Count == 1 || MessageBox.Show(string.Format("This will close all {0} windows. Do you want to continue?", defaultTitle), defaultTitle, MessageBoxButtons.YesNo) == DialogResult.Yes)
       {
-        UserApplicationContext.Current.ExitThread();
+        System.Collections.ArrayList forms = new System.Collections.ArrayList(UserApplicationContext.Forms);
+        for (int i = forms.Count - 1; i >= 0; i--)
+          ((Form)forms[i]).Close();
       }
     }
 

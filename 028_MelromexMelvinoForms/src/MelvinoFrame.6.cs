@@ -253,9 +253,20 @@ namespace Melromex.Melvino.Forms
 
         #region File commands
 
+        /// <summary>
+        /// Print preview of the graph; GraphLinkAnalysis hands a missing printer back to be told
+        /// to the user.
+        /// </summary>
         private void PrintGraph()
         {
-            graphLinkAnalysis1.PrintGraph(zoomOrSpacing, zoomTrackBar.Minimum, zoomTrackBar.Maximum);
+            try
+            {
+                graphLinkAnalysis1.PrintGraph(zoomOrSpacing, zoomTrackBar.Minimum, zoomTrackBar.Maximum);
+            }
+            catch (System.Drawing.Printing.InvalidPrinterException ex)
+            {
+                MessageBox.Show(this, ex.Message, "Print Graph", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
         }
 
         /// <summary>
@@ -620,7 +631,7 @@ namespace Melromex.Melvino.Forms
         #region Drag and drop
 
         /// <summary>
-        /// A palette button makes a new, empty node of its type at the drop point; results dragged
+        /// A palette button makes a new, empty node of its type; results dragged
         /// from another product go to the plugins as set data; graph items from another window are
         /// added to this graph.
         /// </summary>
@@ -632,10 +643,10 @@ namespace Melromex.Melvino.Forms
                 {
                     SNADragData dragData = e.Data.GetData(typeof(SNADragData)) as SNADragData;
                     IVertexDescriptor vd = dragData.VertexDescriptor;
-                    Point pos = MelvinoUserControl.PointToClient(new Point(e.X, e.Y));
-                    Vertex vertex = melvinoPluginContainer.AddVertex(new UniqueId(vd.Category.PluginId, vd.Category.CategoryId, Guid.NewGuid().ToString()), vd.CategoryLabel, vd.CategoryLabel, pos.X, pos.Y, true);
+                    Vertex vertex = melvinoPluginContainer.AddVertex(new UniqueId(vd.Category.PluginId, vd.Category.CategoryId, Guid.NewGuid().ToString()), string.Empty, vd.CategoryLabel);
                     SetManualNodeProperties(vertex, vd as VertexDescriptor);
                     dirty = true;
+                    ResetLayout();
                 }
                 else if (e.Data.GetDataPresent("Melromex.Interfaces.IMelromexResultCollection"))
                 {

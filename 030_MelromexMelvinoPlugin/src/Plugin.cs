@@ -43,7 +43,7 @@ namespace Melromex.Melvino.Plugin
 
            // The path is recomputed on every access, so it follows the current WsSettings.UserName
            // at the moment of the read, save or delete.
-           return Path.Combine(ConfigManager.GetAppDataPath(LocationTypes.AllUserSettings), fileName);
+           return Path.Combine(ConfigManager.GetAppDataPath(LocationTypes.SystemSettings), fileName);
         }
      }
      #endregion

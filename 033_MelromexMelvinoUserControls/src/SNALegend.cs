@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace Melromex.Melvino.UserControls
 {
     /// <summary>
-    /// The link legend: one line per edge category, drawn in the edge's colour, grouped by
+    /// The link legend: one line per edge category, its label in the link's colours, grouped by
     /// plugin.
     /// </summary>
     public class SNALegend : UserControl
@@ -93,11 +93,13 @@ namespace Melromex.Melvino.UserControls
                     e.Graphics.DrawString(item.ToString(), bold, Brushes.Black, e.Bounds.Left + 2, e.Bounds.Top + 2);
                 return;
             }
-            int y = e.Bounds.Top + e.Bounds.Height / 2;
-            using (Pen pen = new Pen(entry.EdgeColor, 3))
-                e.Graphics.DrawLine(pen, e.Bounds.Left + 8, y, e.Bounds.Left + 38, y);
+            // The label is drawn as the graph draws it on a link: in its font colour on the link
+            // colour.
+            SizeF size = e.Graphics.MeasureString(entry.Label, list.Font);
+            using (Brush back = new SolidBrush(entry.EdgeColor))
+                e.Graphics.FillRectangle(back, e.Bounds.Left + 8, e.Bounds.Top + 1, size.Width + 6, e.Bounds.Height - 2);
             using (Brush brush = new SolidBrush(entry.FontColor))
-                e.Graphics.DrawString(entry.Label, list.Font, brush, e.Bounds.Left + 44, e.Bounds.Top + 2);
+                e.Graphics.DrawString(entry.Label, list.Font, brush, e.Bounds.Left + 11, e.Bounds.Top + 2);
         }
     }
 }

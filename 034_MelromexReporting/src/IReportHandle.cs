@@ -20,6 +20,7 @@ using MotorVehicleSearchRegistrant = ZalsaRen.WebService.WsGalvizaReport.MotorVe
 using MotorVehicleSearchLienHolder = ZalsaRen.WebService.WsGalvizaReport.MotorVehicleSearchLienHolder;
 using MotorVehicleSearchLessee = ZalsaRen.WebService.WsGalvizaReport.MotorVehicleSearchLessee;
 using MotorVehicleSearchLessor = ZalsaRen.WebService.WsGalvizaReport.MotorVehicleSearchLessor;
+using PhoneFinderSearchRecord = Melromex.TypedCollections.PhoneFinderSearchRecord;
 
 namespace Melromex.Reporting
 {

@@ -108,7 +108,10 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public class ActiveFilter {
+    public enum ActiveFilter {
+        Active,
+        Both,
+        Inactive,
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -153,6 +156,10 @@ namespace ZalsaRen.WebService.WsAccurint {
         public string UnitNumber { get; set; }
         public string Zip4 { get; set; }
         public string Zip5 { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public string[] AddressLines { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public PhoneTimeZone[] Phones { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -212,7 +219,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class AddressSearchResponse {
         [XmlArrayItem("Item", IsNullable=false)]
-        public Address[] Addresses { get; set; }
+        public AddressSearchRecord[] Addresses { get; set; }
         public ResponseHeader Header { get; set; }
     }
     
@@ -460,6 +467,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class BooleanSearch {
+        public string SearchText { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -510,6 +518,12 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class BusinessFilters {
+        public ActiveFilter ActiveFilter { get; set; }
+        [XmlIgnore]
+        public bool ActiveFilterSpecified { get; set; }
+        public MedicalFilter MedicalFilter { get; set; }
+        [XmlIgnore]
+        public bool MedicalFilterSpecified { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -575,6 +589,18 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class BusinessRecord {
+        public Address Address { get; set; }
+        public string BusinessId { get; set; }
+        public string CompanyName { get; set; }
+        public Date DateLastSeen { get; set; }
+        public string FEIN { get; set; }
+        public Name Name { get; set; }
+        public string Phone10 { get; set; }
+        public string SSN { get; set; }
+        public string Title { get; set; }
+        public bool Verified { get; set; }
+        [XmlIgnore]
+        public bool VerifiedSpecified { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -654,6 +680,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class CentralOfficeCode {
+        public string Code { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -666,6 +693,16 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class ChildIdentityAircraft {
+        public string AircraftNumber { get; set; }
+        public string AircraftType { get; set; }
+        public int ManufactureYear { get; set; }
+        [XmlIgnore]
+        public bool ManufactureYearSpecified { get; set; }
+        public string ManufacturerEngineModel { get; set; }
+        public string ManufacturerModelCode { get; set; }
+        public string ManufacturerName { get; set; }
+        public string ModelName { get; set; }
+        public string SerialNumber { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -778,7 +815,7 @@ namespace ZalsaRen.WebService.WsAccurint {
         public string Jurisdiction { get; set; }
         public string PartyName { get; set; }
         public string PartyType { get; set; }
-        public RelationshipIdentifierReportPrimaryEntity PrimaryEntity { get; set; }
+        public string PrimaryEntity { get; set; }
         public string State { get; set; }
         public string StateOfOrigin { get; set; }
     }
@@ -963,7 +1000,20 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class DAWOperatingCompany {
+        public Address Address { get; set; }
+        public string Name { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class DAWRealTimePhoneInfo {
+        public DAWOperatingCompany OperatingCompany { get; set; }
+        public DAWStatusFlag StatusFlag { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class DAWStatusFlag {
+        public string Code { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1169,7 +1219,21 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class DunAndBradstreetRecord {
+        public string TradeName { get; set; }
+        public string DunsNumber { get; set; }
+        public BusinessIdentity BusinessIds { get; set; }
+        public string BusinessId { get; set; }
+        public string CompanyName { get; set; }
+        public Address Address { get; set; }
+        public string Phone { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class DunAndBradstreetResponse {
+        public ResponseHeader Header { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public DunAndBradstreetRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1221,7 +1285,7 @@ namespace ZalsaRen.WebService.WsAccurint {
         [XmlArrayItem("Item", IsNullable=false)]
         public string[] FEINs { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public TopBusinessBestCompanyNameInfo[] CompanyNames { get; set; }
+        public string[] CompanyNames { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
         public DateSeen[] DatesSeen { get; set; }
     }
@@ -1437,6 +1501,10 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class GlobalWatchListSearchAKA {
+        public double MatchScore { get; set; }
+        [XmlIgnore]
+        public bool MatchScoreSpecified { get; set; }
+        public string PartyName { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1462,7 +1530,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class GlobalWatchListSearchRecord {
         [XmlArrayItem("Item", IsNullable=false)]
-        public BpsReportIdentity[] AKAs { get; set; }
+        public GlobalWatchListSearchAKA[] AKAs { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
         public Address[] Addresses { get; set; }
         public string DataSource { get; set; }
@@ -1841,9 +1909,9 @@ namespace ZalsaRen.WebService.WsAccurint {
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class LienJudgmentCreditor {
         public Address Address { get; set; }
-        public Name Name { get; set; }
+        public string Name { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public UCCParsedParty[] ParsedParties { get; set; }
+        public LienJudgmentParty[] ParsedParties { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1851,7 +1919,7 @@ namespace ZalsaRen.WebService.WsAccurint {
         [XmlArrayItem("Item", IsNullable=false)]
         public Address[] Addresses { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public UCCParsedParty[] ParsedParties { get; set; }
+        public LienJudgmentParty[] ParsedParties { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1931,9 +1999,11 @@ namespace ZalsaRen.WebService.WsAccurint {
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public enum MVDataSource {
         All,
+        Current,
         CurrentAndHistorical,
         Local,
         MotorVehicle,
+        MotorVehicleRealTime,
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1995,6 +2065,12 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class MatchedParty {
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public enum MedicalFilter {
+        Medical,
+        NonMedical,
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2093,7 +2169,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class MotorVehicleSearchOwner {
         public string HistoryDescription { get; set; }
-        public OwnerInfoType OwnerInfo { get; set; }
+        public MotorVehicleSearchPersonOrBusiness OwnerInfo { get; set; }
         public MotorVehicleSearchTitleInfo TitleInfo { get; set; }
         public VendorInfo VendorInfo { get; set; }
     }
@@ -2140,6 +2216,7 @@ namespace ZalsaRen.WebService.WsAccurint {
         public string StreetSuffix { get; set; }
         public string UnitDesignation { get; set; }
         public string UnitNumber { get; set; }
+        public string Phone10 { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2286,7 +2363,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class OfficialRecParty {
         public string PartyType { get; set; }
-        public Name Name { get; set; }
+        public string Name { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2297,7 +2374,7 @@ namespace ZalsaRen.WebService.WsAccurint {
         public string State { get; set; }
         public string OfficialRecordId { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public MotorVehicleParty[] Parties { get; set; }
+        public OfficialRecParty[] Parties { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2467,6 +2544,20 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class PharmacyAddress {
+        public string City { get; set; }
+        public string County { get; set; }
+        public string Phone10 { get; set; }
+        public string State { get; set; }
+        public string StreetAddress1 { get; set; }
+        public string StreetName { get; set; }
+        public string StreetNumber { get; set; }
+        public string StreetPostDirection { get; set; }
+        public string StreetPreDirection { get; set; }
+        public string StreetSuffix { get; set; }
+        public string UnitDesignation { get; set; }
+        public string UnitNumber { get; set; }
+        public string Zip4 { get; set; }
+        public string Zip5 { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2509,6 +2600,8 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class PhoneRegion {
+        public string City { get; set; }
+        public string State { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -2517,6 +2610,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class PhoneTimeZone {
+        public string Phone10 { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -3168,6 +3262,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class SpecialServiceCode {
+        public string Code { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -3296,7 +3391,7 @@ namespace ZalsaRen.WebService.WsAccurint {
         public string DriverLicenseNumber { get; set; }
         public string DriverLicenseState { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public MotorVehicleParty[] Parties { get; set; }
+        public ThpParty[] Parties { get; set; }
         public string RaceSecDesc { get; set; }
         public string RaceSex { get; set; }
         public string TicketNumber { get; set; }
@@ -3309,6 +3404,15 @@ namespace ZalsaRen.WebService.WsAccurint {
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class TopBusinessAddressInfo {
         public Address Address { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class TopBusinessAlsoFound {
+        public bool Contacts { get; set; }
+        public bool Incorporations { get; set; }
+        public bool MVRs { get; set; }
+        public bool Properties { get; set; }
+        public bool UCCs { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -3372,12 +3476,12 @@ namespace ZalsaRen.WebService.WsAccurint {
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class TopBusinessMatchRecord {
         public Date AddressFromDate { get; set; }
-        public IFRAddress AddressInfo { get; set; }
+        public Address AddressInfo { get; set; }
         public Date AddressToDate { get; set; }
-        public bool AlsoFound { get; set; }
+        public TopBusinessAlsoFound AlsoFound { get; set; }
         public BusinessIdentity BusinessIds { get; set; }
         public TopBusinessCompanyNameInfo CompanyNameInfo { get; set; }
-        public RelationshipIdentifierSearchContactInfo ContactInfo { get; set; }
+        public TopBusinessContactInfo ContactInfo { get; set; }
         public bool Disconnected { get; set; }
         public bool IsActive { get; set; }
         [XmlIgnore]
@@ -3403,8 +3507,8 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class TopBusinessUltimateRecord {
-        public IFRAddress AddressInfo { get; set; }
-        public bool AlsoFound { get; set; }
+        public Address AddressInfo { get; set; }
+        public TopBusinessAlsoFound AlsoFound { get; set; }
         public string BusinessId { get; set; }
         public BusinessIdentity BusinessIds { get; set; }
         public TopBusinessCompanyNameInfo CompanyNameInfo { get; set; }
@@ -3456,12 +3560,19 @@ namespace ZalsaRen.WebService.WsAccurint {
         public Name Name { get; set; }
         public string SSN { get; set; }
         public string UniqueId { get; set; }
+        public string CompanyName { get; set; }
+        public bool HasCriminalConviction { get; set; }
+        [XmlIgnore]
+        public bool HasCriminalConvictionSpecified { get; set; }
+        public bool IsSexualOffender { get; set; }
+        [XmlIgnore]
+        public bool IsSexualOffenderSpecified { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class UCCPerson {
         [XmlArrayItem("Item", IsNullable=false)]
-        public Address[] Addresses { get; set; }
+        public UniversalAndRawAddress[] Addresses { get; set; }
         public string OriginName { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
         public UCCParsedParty[] ParsedParties { get; set; }
@@ -3659,7 +3770,7 @@ namespace ZalsaRen.WebService.WsAccurint {
         public Date DOB { get; set; }
         public Name Name { get; set; }
         public string Occupation { get; set; }
-        public string Permit { get; set; }
+        public CCWPermit Permit { get; set; }
         public string Race { get; set; }
         public string SSN { get; set; }
         public string Sex { get; set; }
@@ -3678,7 +3789,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class WsException {
-        public string Code { get; set; }
+        public int Code { get; set; }
         public string Message { get; set; }
     }
     

@@ -21,7 +21,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     public class ABMSResults {
         public string ABMSBiogID { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
-        public Address[] Addresses { get; set; }
+        public ABMSAddressInfo[] Addresses { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
         public ABMSCertificate[] Certifications { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
@@ -34,6 +34,13 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     public class ABMSSearchOption {
         public int MaxResults { get; set; }
         public int ReturnCount { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class ABMSSpecialtyLookupResponse {
+        public ResponseHeader Header { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public ABMSSpecialtyLookupResults[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -59,6 +66,15 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         public string State { get; set; }
         public string StreetAddress1 { get; set; }
         public string Zip5 { get; set; }
+        public string County { get; set; }
+        public string StreetName { get; set; }
+        public string StreetNumber { get; set; }
+        public string StreetPostDirection { get; set; }
+        public string StreetPreDirection { get; set; }
+        public string StreetSuffix { get; set; }
+        public string UnitDesignation { get; set; }
+        public string UnitNumber { get; set; }
+        public string Zip4 { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -194,16 +210,19 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         public short Day { get; set; }
         [XmlIgnore]
         public bool DaySpecified { get; set; }
-        public string Month { get; set; }
+        public short Month { get; set; }
         [XmlIgnore]
         public bool MonthSpecified { get; set; }
-        public int Year { get; set; }
+        public short Year { get; set; }
         [XmlIgnore]
         public bool YearSpecified { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class DirAssistWirelessSearchResponse {
+        public ResponseHeader Header { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public DirAssistWirelessSearchRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -242,6 +261,13 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class FictitiousBusinessSearchOption {
         public int ReturnCount { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class FictitiousBusinessSearchResponse {
+        public ResponseHeader Header { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public FictitiousBusinessSearchRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -309,6 +335,9 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         public string First { get; set; }
         public string Last { get; set; }
         public string Middle { get; set; }
+        public string Full { get; set; }
+        public string Prefix { get; set; }
+        public string Suffix { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -471,6 +500,9 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class PharmacySearchResponse {
+        public ResponseHeader Header { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public PharmacySearch[] PharmacyRecords { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -535,6 +567,9 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class PhoneFinderSearchResponse {
+        public ResponseHeader Header { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public PhoneFinderSearchRecord[] Records { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -567,7 +602,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         public Date LastSeenWithPrimaryPhone { get; set; }
         public Address RecentAddress { get; set; }
         public string PrimaryAddressType { get; set; }
-        public TriStateBoolean Deceased { get; set; }
+        public string Deceased { get; set; }
         public Name Name { get; set; }
         public string Number { get; set; }
         public string Carrier { get; set; }
@@ -602,6 +637,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     public class PhonePickListResponse {
         [XmlArrayItem("Item", IsNullable=false)]
         public PhonePickListRecord[] Records { get; set; }
+        public ResponseHeader Header { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -693,14 +729,23 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class TopBusinessAlsoFound {
+        public bool Contacts { get; set; }
+        public bool Incorporations { get; set; }
+        public bool MVRs { get; set; }
+        public bool Properties { get; set; }
+        public bool UCCs { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class TopBusinessBestRecord {
         public bool ActiveEDA { get; set; }
         public Date AddressFromDate { get; set; }
-        public IFRAddress AddressInfo { get; set; }
+        public ZalsaRen.WebService.WsAccurint.Address AddressInfo { get; set; }
         public Date AddressToDate { get; set; }
-        public bool AlsoFound { get; set; }
+        public TopBusinessAlsoFound AlsoFound { get; set; }
         public TopBusinessCompanyNameInfo CompanyNameInfo { get; set; }
-        public RelationshipIdentifierSearchContactInfo ContactInfo { get; set; }
+        public TopBusinessContactInfo ContactInfo { get; set; }
         public bool Disconnected { get; set; }
         public bool IsActive { get; set; }
         [XmlIgnore]

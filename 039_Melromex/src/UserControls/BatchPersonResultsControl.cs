@@ -16,7 +16,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
 
 using Melromex.TypedCollections;
-using Melromex.SkinManager;
 using Melromex.DataAccess;
 using Melromex.Utility;
 using Melromex.InfoClasses;
@@ -91,7 +90,7 @@ namespace Melromex.UserControls
 		
 		public void Init(PeopleBatchSearchCollection pResults)
 		{
-			handler = DataHandlerFactory.GetAccurintDataHandler(DataAccessType.USSearch);
+			handler = DataHandlerFactory.GetAccurintDataHandler(DataAccessType.Moxie);
 			peopleBatchSearchCollection = pResults;
 
 			int confidence = 0;

@@ -166,7 +166,7 @@ namespace Melromex.UserControls
 		/// <returns></returns>
 		private Boolean read()
 		{	
-			String favoriteFilePath = Path.Combine(ConfigManager.GetAppDataPath(LocationTypes.User), favoritesFileName);
+			String favoriteFilePath = Path.Combine(ConfigManager.GetAppDataPath(LocationTypes.LocalUserSettings), favoritesFileName);
 			// Cleared at the end of the load, so loading does not write the file itself.
 			ignoreChangedEvent = true;
 
@@ -382,7 +382,7 @@ namespace Melromex.UserControls
 			if (!favorites.IsModified)
 				return false;
 
-			String favoriteFilePath = Path.Combine(ConfigManager.GetAppDataPath(LocationTypes.User), favoritesFileName);
+			String favoriteFilePath = Path.Combine(ConfigManager.GetAppDataPath(LocationTypes.LocalUserSettings), favoritesFileName);
 			try
 			{
 				// since the favorite files are not a private file we will check for fileshare.none

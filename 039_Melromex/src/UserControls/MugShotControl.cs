@@ -7,11 +7,9 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 
-using ZalsaRen.WebService.Legacy;
 using Melromex.DataAccess;
 using Melromex.InfoClasses;
 using Melromex.Interfaces;
-using Melromex.Interfaces.Common;
 using Melromex.Skinning;
 using Melromex.TypedCollections;
 using Melromex.Utility;
@@ -361,9 +359,9 @@ namespace Melromex.UserControls
                         locationsArray = PhotoHelpers.GetLocationsArray(recMap["Locations"] as DistrixLocationSortedList);
                         logInfo = new PhotoLogInfo(recMap);
                         if (locationsArray != null && locationsArray.Length > 0)
-                            serverHandler = PhotoHandlerFactory.GetPhotoHandler(PhotoType.DxPhoto, config["esp_imageaccessserver"], locationsArray);
+                            serverHandler = PhotoHandlerFactory.GetPhotoHandler(PhotoType.DistrixServer, config["esp_imageaccessserver"], locationsArray);
                         else
-                            serverHandler = PhotoHandlerFactory.GetPhotoHandler(PhotoType.Wsia, config["esp_imageaccessserver"]);
+                            serverHandler = PhotoHandlerFactory.GetPhotoHandler(PhotoType.Server, config["esp_imageaccessserver"]);
 
                         PhotoInfo photoInfo;
                         if (LoadThreaded)
@@ -430,7 +428,7 @@ namespace Melromex.UserControls
         {
             Melromex.TypedCollections.PhotoCollection photos = new Melromex.TypedCollections.PhotoCollection();
             Melromex.TypedCollections.Photo photo = new Photo();
-            photo.ThePhoto = (Image)SkinManager.Singleton.GetResource(SkinResourceType.Image, SkinTags.PhotoServerWaiting);
+            photo.ThePhoto = (Image)SkinManager.Singleton.GetResource(SkinResourceType.Image, SkinTags.WaitingPhoto);
             photos.Add(photo);
             photoControl1.Photos = photos;
         }
@@ -442,7 +440,7 @@ namespace Melromex.UserControls
             // The worker makes its own Wsia handler from config. It does not reuse the
             // serverHandler field, which FillFromDataExchange may have set to a DxPhoto handler
             // for this same request.
-            serverHandler = PhotoHandlerFactory.GetPhotoHandler( PhotoType.Wsia, ConfigManager.Singleton["esp_imageaccessserver"] );
+            serverHandler = PhotoHandlerFactory.GetPhotoHandler( PhotoType.Server, ConfigManager.Singleton["esp_imageaccessserver"] );
             try
             {
                 PhotoCollection photos = serverHandler.LoadPhotos(photoInfo);

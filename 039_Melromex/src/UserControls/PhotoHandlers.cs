@@ -46,13 +46,13 @@ namespace Melromex.UserControls
 			switch(pType)
 			{
 				//These are the different types of readers that are available...
-				case Melromex.TypedCollections.PhotoType.WebService:
+				case Melromex.TypedCollections.PhotoType.Server:
 					tmpHandler = new WebServicePhotoHandler(pLocation, null);
 					break;
 				case Melromex.TypedCollections.PhotoType.File:
 					tmpHandler = new FilePhotoHandler(pLocation);
 					break;
-				case Melromex.TypedCollections.PhotoType.MultipleWebService:
+				case Melromex.TypedCollections.PhotoType.DistrixServer:
 					tmpHandler = new WebServicePhotoHandler(pLocation, pLocations);
 					break;
 			}
@@ -151,7 +151,7 @@ namespace Melromex.UserControls
                     }
                     catch (Exception ex)
                     {
-                        FactsLogging.Singleton.Log(LogLevel.INFO, ex.ToString());
+                        FactsLogging.Singleton.Log(LogLevel.Information, ex.ToString());
                     }
 
                     string proxyAddress = ConfigManager.Singleton["esp_imageproxy"] == null ? string.Empty : ConfigManager.Singleton["esp_imageproxy"];
@@ -232,7 +232,7 @@ namespace Melromex.UserControls
             {
                 Photo tmpPhoto = new Photo();
                 tmpPhoto.IsImageValid = false;
-                tmpPhoto.ThePhoto = (Image)SkinManager.Singleton.GetResource(SkinResourceType.Icon, SkinTags.ProfilePhotoIcon);
+                tmpPhoto.ThePhoto = (Image)SkinManager.Singleton.GetResource(SkinResourceType.Icon, SkinTags.BlankPhoto);
 
                 pc.Add(tmpPhoto);
             }
@@ -399,7 +399,7 @@ namespace Melromex.UserControls
                         }
                         catch (Exception ex)
                         {
-                            FactsLogging.Singleton.Log(LogLevel.INFO, ex.ToString());
+                            FactsLogging.Singleton.Log(LogLevel.Information, ex.ToString());
                         }
 
                         PhotoCollection onePhotoCollection = new PhotoCollection();

@@ -263,7 +263,7 @@ namespace Melromex.UserControls
         }
         else if (map.Contains("SSNumber"))
         {
-          IDataHandler pDH = DataHandlerFactory.GetAccurintDataHandler(DataAccessType.Header);
+          IDataHandler pDH = DataHandlerFactory.GetAccurintDataHandler(DataAccessType.Moxie);
           SSNResolver pSSNResolver = new SSNResolver(pDH);
 
           // Dashes are stripped before the lookup, so "123-45-6789" becomes "123456789".

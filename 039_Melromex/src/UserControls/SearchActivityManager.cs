@@ -56,7 +56,7 @@ namespace Melromex.UserControls
 		/// </summary>
 		~SearchActivityManager()
 		{
-			string fileName = Path.Combine(ConfigManager.GetAppDataPath(LocationTypes.User), activityFileName);
+			string fileName = Path.Combine(ConfigManager.GetAppDataPath(LocationTypes.LocalUserSettings), activityFileName);
 
 			try
 			{
@@ -98,7 +98,7 @@ namespace Melromex.UserControls
 		private void initWorker_DoWork(object sender, DoWorkEventArgs e)
 		{
 			ISynchronizeInvoke invoker = e.Argument as ISynchronizeInvoke;
-			string fileName = Path.Combine(ConfigManager.GetAppDataPath(LocationTypes.User), activityFileName);
+			string fileName = Path.Combine(ConfigManager.GetAppDataPath(LocationTypes.LocalUserSettings), activityFileName);
 
 			if (File.Exists(fileName))
 			{

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using Melromex.Authentication;
@@ -15,12 +16,14 @@ namespace BackEnd.Tests
     /// Sign-in (A1/L1) and password change (A8) through the authentication manager the login wizard
     /// uses, against an account service on 127.0.0.1 that knows one user, "analyst" / "secret".
     /// </summary>
-    [Collection("Authentication")]
+    [Collection("Melromex.Utility singletons")]
     public class AuthenticationTests : IDisposable
     {
         private readonly SoapListener service;
         private readonly List<AAC_AccessControl> tokens = new List<AAC_AccessControl>();
-        private string lastNewPassword;
+        private AAC_Sms2FactorCabinet mfa = new AAC_Sms2FactorCabinet();
+        private string signedWith, lastNewPassword;
+        private string otpMethod, otpSession, otpCode;
         private int updateErrorCode;
 
         public AuthenticationTests()
@@ -57,7 +60,8 @@ namespace BackEnd.Tests
                         {
                             ErrorCode = known ? 0 : 2,
                             CompanyId = known ? "1234" : null,
-                            AccessControls = known ? tokens.ToArray() : null
+                            AccessControls = known ? tokens.ToArray() : null,
+                            Sms2FactorRelated = mfa
                         }
                     };
                 case "QueryUserInfo":
@@ -66,10 +70,25 @@ namespace BackEnd.Tests
                     return new QueryCompanyInfoResponse { AAC_QueryCompanyInfoResponse = new AAC_QueryCompanyInfoResponse { CompanyName = "Example Agency", CompanyStatus = "Active" } };
                 case "QueryUserRoamInfo":
                     return new QueryUserRoamInfoResponse { AAC_QueryUserRoamInfoResponse = new AAC_QueryUserRoamInfoResponse() };
+                case "Sms2FGenOTP":
+                    otpMethod = SoapListener.Value(body, "ContactMethod");
+                    return new Sms2FGenOTPResponse { AAC_Sms2FGenOTPResponse = new AAC_Sms2FGenOTPResponse { SessionId = "otp-1" } };
+                case "Sms2FVerifyOTP":
+                    otpSession = SoapListener.Value(body, "SessionId");
+                    otpCode = SoapListener.Value(body, "SmsToken");
+                    bool right = otpSession == "otp-1" && otpCode == "424242";
+                    return new Sms2FVerifyOTPResponse
+                    {
+                        AAC_Sms2FVerifyOTPResponse = new AAC_Sms2FVerifyOTPResponse
+                        {
+                            Success = right,
+                            Sms2FactorCabinet = right ? new AAC_Sms2FactorCabinet { Sms2FactorVerified = true, Sms2FactorVerifiedSpecified = true, Sms2FCookie = new AAC_CookieStruct { name = "sms2f", value = "trusted" } } : null
+                        }
+                    };
                 case "UpdateUserInfo":
-                    lastNewPassword = SoapListener.Value(body, "Password") == "secret" ? null : "unexpected";
-                    foreach (var e in body.Descendants())
-                        if (e.Value == "n3w-Secret!") lastNewPassword = e.Value;
+                    XElement update = body.Elements().First();
+                    signedWith = update.Elements().First(e => e.Name.LocalName == "AdminUser").Elements().First(e => e.Name.LocalName == "Password").Value;
+                    lastNewPassword = update.Elements().First(e => e.Name.LocalName == "Password").Value;
                     return new UpdateUserInfoResponse { AAC_UpdateUserInfoResponse = new AAC_UpdateUserInfoResponse { ErrorCode = updateErrorCode } };
             }
             throw new InvalidOperationException("unexpected action " + action);
@@ -98,6 +117,31 @@ namespace BackEnd.Tests
             Assert.Equal("1234", WsSettings.CompanyId);
             Assert.Equal(77, WsSettings.UserId);
             Assert.Equal("Example Agency", WsSettings.CompanyName);
+        }
+
+        [Fact]
+        public void LogIn_CompanyWithMfa_AsksForTheOneTimeCodeAndKeepsTheVerifiedCookie()
+        {
+            mfa = new AAC_Sms2FactorCabinet { CompanyMfaEnabled = true, CompanyMfaEnabledSpecified = true, UserMfaRegistered = true, UserMfaRegisteredSpecified = true };
+            tokens.Add(Flag("Restrict IP", false));
+
+            WsSettings.UserName = "analyst";
+            Assert.Equal(AuthenticationStatus.MfaRequired, SignIn("analyst", "secret"));
+            Assert.True(WsSettings.SmsPromptForToken);
+            ConfigManager.Singleton.LoadUserSettings("analyst");
+            IMelromexAuthentication manager = AuthenticationFactory.GetAuthenticationManager();
+
+            Assert.Equal(0, manager.SmsGenerateOTPAsync(MfaDeliveryMethod.Text).Result.Code);
+            Assert.Equal("T", otpMethod);
+            Assert.NotEqual(0, manager.SmsVerifyAsync("111111").Result.Code);
+            Assert.False(WsSettings.IsSmsVerified);
+            Assert.Equal(0, manager.SmsVerifyAsync("424242").Result.Code);
+
+            Assert.True(WsSettings.IsSmsVerified);
+            ConfigManager.Singleton.LoadUserSettings("analyst");
+            var kept = (System.Net.Cookie)ConfigManager.Singleton.GetUserSetting("sms_cookie");
+            Assert.Equal("trusted", kept.Value);
+            Assert.Equal("trusted", WsSettings.Cookies.GetCookies(new Uri(service.Url))["sms2f"].Value);
         }
 
         [Fact]
@@ -163,6 +207,7 @@ namespace BackEnd.Tests
 
             updateErrorCode = 0;
             Assert.Equal(AuthenticationStatus.Success, a.ChangePassword("analyst", "secret", "n3w-Secret!", ""));
+            Assert.Equal("secret", signedWith);
             Assert.Equal("n3w-Secret!", lastNewPassword);
 
             updateErrorCode = 15;

@@ -16,7 +16,7 @@ namespace BackEnd.Tests
     /// Single sign-on to the account pages and SSN-view logging (L1), each against its service on
     /// 127.0.0.1.
     /// </summary>
-    [Collection("Authentication")]
+    [Collection("Melromex.Utility singletons")]
     public class SessionTests
     {
         [Fact]

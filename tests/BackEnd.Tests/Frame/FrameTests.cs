@@ -21,6 +21,7 @@ namespace BackEnd.Tests
     /// The Melvino Desktop jobs (JOBS.md M1-M20) through MelvinoFrame as the program builds it:
     /// a shown frame that loaded the base plugin, driven through its own menu and graph handlers.
     /// </summary>
+    [Collection("Melromex.Utility singletons")]
     public class FrameTests : IDisposable
     {
         private static readonly Guid BasePlugin = new Guid("934319fd-45b6-4d1d-88e3-569a1b8c739d");
@@ -311,6 +312,29 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void MergeAndUndoMerge_SelectedVerticesBecomeOneSubgraphAndComeBack()
+        {
+            MelvinoFrame frame = Open();
+            Vertex john = Person(frame, "1", "John Smith");
+            Vertex jane = Person(frame, "2", "Jane Smith");
+            john.Select(true);
+            jane.Select(true);
+            Melromex.Melvino.UserControls.VertexListView nodeView = Get<Melromex.Melvino.UserControls.VertexListView>(frame, "vertexListView");
+
+            Call(frame, "menuItemMergeNodes_Click", null, EventArgs.Empty);
+            Subgraph merged = frame.MelvinoUserControl.GetSubgraphIterator(Tristate.DontCare, Tristate.DontCare, Tristate.DontCare).Cast<Subgraph>().Single();
+            Assert.True(nodeView.Contains(merged));
+            Assert.False(nodeView.Contains(john));
+
+            Call(frame, "MelvinoControl_SubgraphGotFocus", null, merged);
+            Call(frame, "menuItemUndoMergedItems_Click", null, EventArgs.Empty);
+            Application.DoEvents();
+            Assert.False(nodeView.Contains(merged));
+            Assert.True(nodeView.Contains(john));
+            Assert.True(nodeView.Contains(jane));
+        }
+
+        [Fact]
         public void Properties_FocusedVertexFillsThePanelAndEditsGoBackToTheVertex()
         {
             MelvinoFrame frame = Open();
@@ -353,6 +377,34 @@ namespace BackEnd.Tests
             Call(target, "MelvinoFrame_DragDrop", null, new DragEventArgs(new DataObject(data), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
 
             Assert.Equal(DragDropEffects.None, own.Effect);
+            Assert.Equal("John Smith", Vertices(target).Single().Label);
+        }
+
+        [Fact]
+        public void DragDrop_APaletteButtonMakesAnEmptyNodeOfItsType()
+        {
+            MelvinoFrame frame = Open();
+            IVertexDescriptor person = Container(frame).GetPlugin(BasePlugin).GetVertexDescriptor("Person");
+            Melromex.Melvino.UserControls.SNADragData data = new Melromex.Melvino.UserControls.SNADragData(null, person);
+
+            Call(frame, "MelvinoFrame_DragDrop", null, new DragEventArgs(new DataObject(data), 0, 10, 10, DragDropEffects.Copy, DragDropEffects.Copy));
+
+            Vertex vertex = Vertices(frame, Tristate.True).Single();
+            Assert.Equal(new Category(BasePlugin, 0), new Category(vertex));
+            Assert.All(person.PropertyDescriptors.Cast<Melromex.Melvino.Api.PropertyDescriptor>(), p => Assert.Equal(string.Empty, vertex.GetProperty(p.Id)));
+        }
+
+        [Fact]
+        public void CopyPaste_SelectedVerticesGoToAnotherWindow()
+        {
+            MelvinoFrame source = Open();
+            Person(source, "1", "John Smith").Select(true);
+            Person(source, "2", "Jane Smith");
+            MelvinoFrame target = Open();
+
+            Click(source, "copyButton_ItemClick");
+            Click(target, "pasteButton_ItemClick");
+
             Assert.Equal("John Smith", Vertices(target).Single().Label);
         }
     }

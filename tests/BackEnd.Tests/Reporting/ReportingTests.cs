@@ -22,6 +22,7 @@ namespace BackEnd.Tests
     /// report service at the configured address and hands back the report page it answers; the
     /// options dialogs' view models keep the last choice per user.
     /// </summary>
+    [Collection("Melromex.Utility singletons")]
     public class ReportingTests
     {
         [Fact]
@@ -40,6 +41,18 @@ namespace BackEnd.Tests
                 Assert.Equal("1", Field(request, "GlbPurpose"));
                 Assert.Equal("3", Field(request, "DlPurpose"));
                 Assert.Equal("pdf", Field(request, "ResultFormat"));
+
+                // the plugin's report viewer: shown while loading, then given the report page
+                using (var viewer = new ReportViewerAddIn(null))
+                {
+                    viewer.Loading = true;
+                    viewer.Text = "Comp Report";
+                    viewer.Show();
+                    viewer.Loading = false;
+                    viewer.Url = result[0];
+                    Assert.Equal(result[0], viewer.Url);
+                    viewer.Close();
+                }
             }
         }
 

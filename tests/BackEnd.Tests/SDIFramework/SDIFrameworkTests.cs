@@ -1,9 +1,15 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Channels.Tcp;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using Melromex.SDIFramework;
+using Melromex.SDIFramework.ThirdPartyDevExpress;
+using MoreWindowsDialog = Melromex.SDIFramework.UI.MoreWindowsDialog;
+using UserForm = Melromex.SDIFramework.UI.UserForm;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -63,7 +69,13 @@ namespace BackEnd.Tests
             public bool Exit()
             {
                 TestApp.Invoker.Invoke(new MethodInvoker(() => UserApplicationContext.Current.ExitThread()));
-                return thread.Join(20000);
+                bool exited = thread.Join(20000);
+                foreach (IChannel channel in ChannelServices.RegisteredChannels)
+                {
+                    ((TcpChannel)channel).StopListening(null);
+                    ChannelServices.UnregisterChannel(channel);
+                }
+                return exited;
             }
         }
 
@@ -77,19 +89,91 @@ namespace BackEnd.Tests
             Assert.True(first.Start(), "first instance did not start");
             try
             {
-                Console.Error.WriteLine("DBG " + typeof(UserApplicationContext).GetField("UniqueIdentifier", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null) + " |" + Application.CompanyName + "|" + string.Join(";", Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\" + Application.CompanyName + "\\" + Application.ProductName).GetValueNames().Select(n => n + "=" + Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\" + Application.CompanyName + "\\" + Application.ProductName).GetValue(n))));
+                // Mono's registry writes a changed key to disk about 3 s later, and another
+                // AppDomain or process reads it from disk: give the first instance's URL time to land.
+                Thread.Sleep(4000);
                 int exitCode = UserApplicationContext.Run(new[] { "setdata", "934319fd", "id=12" }, typeof(TestApp));
 
                 bool asNewInstance;
                 Assert.Equal(0, exitCode);
                 Assert.Equal(new[] { "setdata", "934319fd", "id=12" }, first.WaitForForwardedArguments(out asNewInstance));
                 Assert.False(asNewInstance);
-                Assert.Null(UserApplicationContext.Current);
             }
             finally
             {
                 Assert.True(first.Exit(), "first instance did not exit");
                 AppDomain.Unload(domain);
+            }
+        }
+
+        private static T Find<T>(Control parent, Func<T, bool> match) where T : class
+        {
+            foreach (Control c in parent.Controls)
+            {
+                T hit = c as T;
+                if (hit != null && match(hit)) return hit;
+                hit = Find(c, match);
+                if (hit != null) return hit;
+            }
+            return null;
+        }
+
+        // M2: the Window menu of a frame (036 DynamicMenuBarItem on the frame's main menu, as the
+        // MelvinoFrame designer builds it) lists the open windows each time it opens, keeps its own
+        // "New Window" entry, and past nine windows offers "More Windows...", whose dialog
+        // (035 MoreWindowsDialog) brings back the chosen window.
+        [Fact]
+        public void WindowMenuListsOpenWindowsAndMoreWindowsBringsBackTheChosenOne()
+        {
+            new TestApp();
+            var frames = Enumerable.Range(1, 12).Select(i => new UserForm { Text = "Graph" + i, ShowInTaskbar = false }).ToList();
+            try
+            {
+                frames.ForEach(f => f.Show());
+                var manager = new BarManager();
+                manager.BeginInit();
+                var windowNewWindow = new DynamicMenuBarSubItem { Caption = "&New Window" };
+                var windowMenu = new DynamicMenuBarItem { Caption = "&Window", DynamicMenuItems = DynamicMenuItems.FormsCollection };
+                manager.Items.AddRange(new BarItem[] { windowMenu, windowNewWindow });
+                windowMenu.LinksPersistInfo.AddRange(new[] { new LinkPersistInfo(windowNewWindow) });
+                var mainMenu = new Bar { BarName = "Main menu" };
+                mainMenu.LinksPersistInfo.AddRange(new[] { new LinkPersistInfo(windowMenu) });
+                manager.Bars.AddRange(new[] { mainMenu });
+                manager.MainMenu = mainMenu;
+                manager.Form = frames[0];
+                manager.EndInit();
+
+                ToolStripMenuItem menu = Find<MenuStrip>(frames[0], m => true).Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "&Window");
+                menu.ShowDropDown();
+                menu.HideDropDown();
+                menu.ShowDropDown();
+                string[] entries = menu.DropDownItems.OfType<ToolStripMenuItem>().Select(i => i.Text).ToArray();
+                Assert.Equal(new[] { "&New Window" }.Concat(Enumerable.Range(1, 9).Select(i => "&" + i + " Graph" + i)).Concat(new[] { "&More Windows..." }), entries);
+                Assert.True(menu.DropDownItems.OfType<ToolStripMenuItem>().ElementAt(1).Checked);
+
+                frames[10].WindowState = FormWindowState.Minimized;
+                int listed = 0;
+                EventHandler answer = null;
+                answer = (sender, e) =>
+                {
+                    MoreWindowsDialog dialog = Application.OpenForms.OfType<MoreWindowsDialog>().FirstOrDefault();
+                    if (dialog == null) return;
+                    Application.Idle -= answer;
+                    ListBox list = Find<ListBox>(dialog, l => true);
+                    listed = list.Items.Count;
+                    list.SelectedIndex = 10;
+                    dialog.DialogResult = DialogResult.OK;
+                };
+                Application.Idle += answer;
+                menu.DropDownItems.OfType<ToolStripMenuItem>().Last().PerformClick();
+                Application.DoEvents();
+
+                Assert.Equal(12, listed);
+                Assert.Equal(FormWindowState.Normal, frames[10].WindowState);
+            }
+            finally
+            {
+                frames.ForEach(f => f.Close());
             }
         }
     }

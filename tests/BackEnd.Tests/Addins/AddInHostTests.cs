@@ -1,0 +1,123 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using DevComponents.DotNetBar;
+using Melromex.AES.Core;
+using Melromex.Addins;
+using Melromex.DataAccess;
+using Melromex.Interfaces;
+using Melromex.Reporting;
+using Melromex.Utility;
+using Xunit;
+using ZalsaRen.WebService.WsGalvizaReport;
+
+namespace BackEnd.Tests
+{
+    /// <summary>
+    /// The AES host is not in this code base; this frame does its part and no more: an MDI frame
+    /// with a DotNetBar tool bar that creates the AddInManager, initializes it with its splash and
+    /// installs the report-link handler, as IAccurintFrame / IMelromexAddInEvents expect.
+    /// </summary>
+    public class AddInHost : Form, IAccurintFrame, IMelromexAddInEvents
+    {
+        public readonly DotNetBarManager Bars = new DotNetBarManager();
+        public readonly Bar ToolBar = new Bar { Name = "toolBar" };
+        private readonly AddInManager manager;
+
+        public AddInHost()
+        {
+            IsMdiContainer = true;
+            var site = new DockSite { Dock = DockStyle.Top };
+            site.Controls.Add(ToolBar);
+            Controls.Add(site);
+            Bars.ToolbarTopDockSite = site;
+            manager = new AddInManager(this);
+        }
+
+        public IAddInManager AddInManager { get { return manager; } }
+
+        public void Start()
+        {
+            Show();
+            manager.Initialize(Bars, new Preloader());
+            manager.StartupComplete(Bars);
+            manager.ConfigureUI(Bars);
+            manager.CloseSplashWindow();
+            AccurintWebBrowserFrame.ReportLinkHandler = new AccurintReportLinkHandler(manager);
+        }
+
+        public void SaveLayout() { }
+
+        public Form CreateNewInstance() { return new AddInHost(); }
+    }
+
+    /// <summary>
+    /// L4: the add-in manager builds the host's tool bar from config.xml, opens the add-in a button
+    /// names through its factory as an MDI child of the host, and the report-link handler opens a
+    /// report's source documents in another viewer.
+    /// </summary>
+    public class AddInHostTests
+    {
+        // AddInManager loads add-in assemblies from ConfigManager.AppLocation + name; the test
+        // domain's base folder may lack the trailing separator an application folder has.
+        static readonly string Assembly = (ConfigManager.AppLocation.EndsWith(Path.DirectorySeparatorChar.ToString()) ? "" : Path.DirectorySeparatorChar.ToString()) + "Melromex.Reporting.dll";
+
+        static readonly string Config =
+            "<FactsII><AddIns><AddIn name=\"Reports\" assembly=\"" + Assembly + "\" factory=\"Melromex.Reporting.ReportHandlerFactory\"/></AddIns>" +
+            "<Navigation type=\"DevComponents.DotNetBar.Bar\" name=\"toolBar\"><Items>" +
+            "<Item text=\"Reports\" groupheader=\"true\"><Item text=\"Report Viewer\" addin=\"Reports\"/></Item>" +
+            "</Items></Navigation></FactsII>";
+
+        private static ToolStripItem Find(ToolStripItemCollection items, string text)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                if (item.Text == text) return item;
+                var menu = item as ToolStripMenuItem;
+                ToolStripItem found = menu == null ? null : Find(menu.DropDownItems, text);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void ToolBarButtonOpensTheAddInAndReportLinksOpenSourceDocuments()
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml(Config);
+            ConfigManager.Singleton.ConfigDoc = doc;
+            string[] sourceIds = null;
+            using (var galviza = new SoapListener(typeof(WsGalvizaReportServiceSoap), (action, body) =>
+            {
+                sourceIds = body.Descendants().Where(e => e.Name.LocalName == "Item").Select(e => e.Value).ToArray();
+                return new SourceDocReportResponse { GalvizaReportResult = "report/SourceDoc?id=" + sourceIds[0] };
+            }))
+            using (var host = new AddInHost())
+            {
+                ConfigManager.Singleton["galvizareport_soap"] = galviza.Url;
+                host.Start();
+
+                var toolStrip = host.ToolBar.Controls.OfType<ToolStrip>().Single();
+                Find(toolStrip.Items, "Report Viewer").PerformClick();
+
+                var viewer = Assert.IsType<ReportViewerAddIn>(Assert.Single(host.MdiChildren));
+                Assert.Equal("Report Viewer", viewer.AddInName);
+                Assert.Same(viewer, host.AddInManager.OpenAddIns.GetByIndex(0));
+
+                string link = "javascript:report_win('/app/bps/report?EVENT=SOURCE&SOURCE_ID=' + escape('SRC-1'))";
+                IReportLinkHandler handler = AccurintWebBrowserFrame.ReportLinkHandler;
+                Assert.True(handler.CanHandle(link));
+                Assert.False(handler.CanHandle("http://127.0.0.1/report.html"));
+                handler.Handle(link, Point.Empty, viewer);
+
+                Assert.Equal(new[] { "SRC-1" }, sourceIds);
+                var sourceViewer = Application.OpenForms.OfType<ReportViewerAddIn>().Single(f => f.Text == "Source Documents");
+                Assert.Equal(galviza.Url + "report/SourceDoc?id=SRC-1", sourceViewer.Url);
+                sourceViewer.Close();
+            }
+        }
+    }
+}
