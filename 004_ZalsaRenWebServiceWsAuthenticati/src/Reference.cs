@@ -83,15 +83,12 @@ namespace ZalsaRen.WebService.WsAuthentication2 {
         public string Username;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/ws_accurintAccess", Order=2)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool UsernameIsUserId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/ws_accurintAccess", Order=3)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeNotes;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/ws_accurintAccess", Order=4)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeMobilePhone;
         
         public QueryUserInfoRequest() {

@@ -818,7 +818,7 @@ namespace ZalsaRen.WebService.WsAuthentication2 {
         }
         
         public System.Threading.Tasks.Task<QueryUserSecurityQuestionsResponse> QueryUserSecurityQuestionsAsync(QueryUserSecurityQuestionsRequest request) {
-            return base.Channel.QueryUserSecurityQuestionsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.QueryUserSecurityQuestions(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -912,7 +912,7 @@ namespace ZalsaRen.WebService.WsAuthentication2 {
         }
         
         public System.Threading.Tasks.Task<Sms2FGenOTPResponse> Sms2FGenOTPAsync(Sms2FGenOTPRequest request) {
-            return base.Channel.Sms2FGenOTPAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.Sms2FGenOTP(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -971,7 +971,7 @@ namespace ZalsaRen.WebService.WsAuthentication2 {
         }
         
         public System.Threading.Tasks.Task<Sms2FVerifyOTPResponse> Sms2FVerifyOTPAsync(Sms2FVerifyOTPRequest request) {
-            return base.Channel.Sms2FVerifyOTPAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.Sms2FVerifyOTP(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

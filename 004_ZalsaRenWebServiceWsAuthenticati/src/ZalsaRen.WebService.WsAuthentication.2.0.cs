@@ -313,7 +313,6 @@ namespace ZalsaRen.WebService.WsAuthentication2 {
         public string ApplicationName;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/ws_accurintAccess", Order=4)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IgnoreSuspended;
         
         [System.Xml.Serialization.XmlArrayItemAttribute("Path", IsNullable=false)]
@@ -321,14 +320,12 @@ namespace ZalsaRen.WebService.WsAuthentication2 {
         public string[] AccessControlPaths;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/ws_accurintAccess", Order=6)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool AddLoginHistory;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/ws_accurintAccess", Order=7)]
         public string Browser;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/ws_accurintAccess", Order=8)]
-        [System.ComponentModel.DefaultValueAttribute(0)]
         public int WhichOfThree;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/ws_accurintAccess", Order=9)]
@@ -344,22 +341,18 @@ namespace ZalsaRen.WebService.WsAuthentication2 {
         public AAC_SmsAuthenticate Sms2F;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/ws_accurintAccess", Order=13)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool NoLoginHistory;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/ws_accurintAccess", Order=14)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IgnorePassword;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/ws_accurintAccess", Order=15)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IgnoreExpiredPassword;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/ws_accurintAccess", Order=16)]
         public string ClientType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/ws_accurintAccess", Order=17)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool AddLastLoginDate;
         
         public AuthorizeRequest() {

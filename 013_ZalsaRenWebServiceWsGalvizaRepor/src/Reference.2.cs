@@ -172,42 +172,33 @@ namespace ZalsaRen.WebService.WsGalvizaReport {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/WsGalvizaReport", Order=23)]
         public bool IncludeAssociatedBusinesses;
         
-        [System.ComponentModel.DefaultValueAttribute(false)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/WsGalvizaReport", Order=24)]
         public bool IncludeSanctions;
         
-        [System.ComponentModel.DefaultValueAttribute(false)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/WsGalvizaReport", Order=25)]
         public bool IncludeCompanyVerification;
         
-        [System.ComponentModel.DefaultValueAttribute(false)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/WsGalvizaReport", Order=26)]
         public bool IncludePhoneSummary;
         
-        [System.ComponentModel.DefaultValueAttribute(false)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/WsGalvizaReport", Order=27)]
         public bool IncludeForeclosures;
         
-        [System.ComponentModel.DefaultValueAttribute(false)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/WsGalvizaReport", Order=28)]
         public bool IncludeNoticeOfDefaults;
         
-        [System.ComponentModel.DefaultValueAttribute(false)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/WsGalvizaReport", Order=29)]
         public bool IncludeDunBradstreet;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/WsGalvizaReport", Order=30)]
         public string SSNMask;
 
-        [System.ComponentModel.DefaultValueAttribute(false)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/WsGalvizaReport", Order=31)]
         public bool DLMask;
         
-        [System.ComponentModel.DefaultValueAttribute(false)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/WsGalvizaReport", Order=32)]
         public bool Blind;
         
-        [System.ComponentModel.DefaultValueAttribute(false)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/WsGalvizaReport", Order=33)]
         public bool Encrypt;
         

@@ -92,91 +92,69 @@ namespace ZalsaRen.WebService.WsGalvizaReport
         public string BusinessId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=6)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeNameVariations;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=7)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeAddressVariations;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=8)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludePhoneVariations;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=9)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeIRS5500;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=10)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeSales;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=11)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeIndustryInformation;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=12)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeLiensJudgments;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=13)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeUCCFilings;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=14)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeAssociatedPeople;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=15)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeInternetDomains;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=16)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeBankruptcies;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=17)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeBusinessRegistrations;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=18)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeProperties;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=19)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeMotorVehicles;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=20)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeWatercrafts;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=21)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeAircrafts;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=22)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeProfessionalLicenses;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=23)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeCompanyIDnumbers;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=24)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeCompanyProfile;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=25)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeRegisteredAgents;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=26)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeExecutives;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=27)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeBusinessAssociates;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=28)]
@@ -186,15 +164,12 @@ namespace ZalsaRen.WebService.WsGalvizaReport
         public string SSNMask;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=30)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool DLMask;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=31)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool Blind;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=32)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool Encrypt;
         
         public EnhancedBusinessReportRequest() {

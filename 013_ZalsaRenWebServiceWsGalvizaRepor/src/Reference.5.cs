@@ -162,7 +162,6 @@ namespace ZalsaRen.WebService.WsGalvizaReport {
         public string VesselName;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.melromex.com/WsGalvizaReport", Order=16)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeNonRegulatedWatercraftSources;
         
         public WaterCraftReport2Request() {

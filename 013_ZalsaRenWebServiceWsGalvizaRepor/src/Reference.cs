@@ -163,11 +163,9 @@ namespace ZalsaRen.WebService.WsGalvizaReport
         public string AccidentNumber;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=13)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool EnableNationalAccidents;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://webservices.example/WsGalvizaReport", Order=14)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool AcceptedNonSolicitationTerms;
         
         public AccidentReportRequest() {

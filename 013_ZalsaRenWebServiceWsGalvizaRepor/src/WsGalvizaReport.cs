@@ -138,50 +138,39 @@ namespace ZalsaRen.WebService.WsGalvizaReport
         public bool IncludePhonesPlus;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://webservices.melromex.com/WsGalvizaReport", Order = 43)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeThp;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://webservices.melromex.com/WsGalvizaReport", Order = 44)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeInsiteInformation;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://webservices.melromex.com/WsGalvizaReport", Order = 45)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludePossibleUtilityInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://webservices.melromex.com/WsGalvizaReport", Order = 46)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeDEAControlledSubstance;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://webservices.melromex.com/WsGalvizaReport", Order = 47)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeEmailAddresses;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://webservices.melromex.com/WsGalvizaReport", Order = 48)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeFirearmExplosives;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://webservices.melromex.com/WsGalvizaReport", Order = 49)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool EnableExtraAccidents;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://webservices.melromex.com/WsGalvizaReport", Order = 50)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeStudentInformation;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://webservices.melromex.com/WsGalvizaReport", Order = 51)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IncludeUtilityData;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://webservices.melromex.com/WsGalvizaReport", Order = 52)]
         public BpsReportHealthCareProviderOption HealthCareProviders;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://webservices.melromex.com/WsGalvizaReport", Order = 53)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool EnableNationalAccidents;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://webservices.melromex.com/WsGalvizaReport", Order = 54)]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool AcceptedNonSolicitationTerms;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://webservices.melromex.com/WsGalvizaReport", Order = 55)]

@@ -1193,7 +1193,7 @@ namespace ZalsaRen.WebService.WsPublications {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DBIdentifiersResponse1> WsPublicationsServiceSoap.DBIdentifiersAsync(DBIdentifiersRequest request) {
-            return base.Channel.DBIdentifiersAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DBIdentifiers(request));
         }
         
         public System.Threading.Tasks.Task<DBIdentifiersResponse1> DBIdentifiersAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, DBIdentifiersOptions Options, DBIdentifiersSearchBy SearchBy) {
@@ -1255,7 +1255,7 @@ namespace ZalsaRen.WebService.WsPublications {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<FederalCourtResponse1> WsPublicationsServiceSoap.FederalCourtAsync(FederalCourtRequest request) {
-            return base.Channel.FederalCourtAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FederalCourt(request));
         }
         
         public System.Threading.Tasks.Task<FederalCourtResponse1> FederalCourtAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, FederalCourtOptions Options, FederalCourtSearchBy SearchBy) {
@@ -1286,7 +1286,7 @@ namespace ZalsaRen.WebService.WsPublications {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<NegativeNewsResponse1> WsPublicationsServiceSoap.NegativeNewsAsync(NegativeNewsRequest request) {
-            return base.Channel.NegativeNewsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.NegativeNews(request));
         }
         
         public System.Threading.Tasks.Task<NegativeNewsResponse1> NegativeNewsAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, NegativeNewsOptions Options, NegativeNewsSearchBy SearchBy) {
@@ -1348,7 +1348,7 @@ namespace ZalsaRen.WebService.WsPublications {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<SECFilingsResponse1> WsPublicationsServiceSoap.SECFilingsAsync(SECFilingsRequest request) {
-            return base.Channel.SECFilingsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SECFilings(request));
         }
         
         public System.Threading.Tasks.Task<SECFilingsResponse1> SECFilingsAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, SECFilingsOptions Options, SECFilingsSearchBy SearchBy) {

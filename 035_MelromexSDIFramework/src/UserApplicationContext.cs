@@ -127,7 +127,7 @@ namespace Melromex.SDIFramework
             {
                 UserApplicationContext.SingletonCommunicatorUrl = (string)key.GetValue(SingletonCommunicatorName);
 
-                if(!UserApplicationContext.SingleInstance.WaitOne(1, true) && UserApplicationContext.SingletonCommunicatorUrl != null)
+                if((!UserApplicationContext.SingleInstance.WaitOne(1, true) || InstanceAnswers(UserApplicationContext.SingletonCommunicatorUrl)) && UserApplicationContext.SingletonCommunicatorUrl != null)
                 {
                     SingletonCommunicator com = (SingletonCommunicator)RemotingServices.Connect(typeof(UserApplicationContext.SingletonCommunicator), (string)SingletonCommunicatorUrl);
                     com.ProcessRun(args, userApplicationType);
@@ -160,6 +160,29 @@ namespace Melromex.SDIFramework
                 key.Close();
             }
 			return 0;
+        }
+
+        /// <summary>
+        /// Whether an instance listens at the stored URL. Mono's named mutexes do not reach other
+        /// processes, so there a running instance is known by its channel answering.
+        /// </summary>
+        private static bool InstanceAnswers(string url)
+        {
+            if (url == null)
+                return false;
+            try
+            {
+                Uri uri = new Uri(url);
+                using (System.Net.Sockets.TcpClient client = new System.Net.Sockets.TcpClient())
+                {
+                    client.Connect(uri.Host, uri.Port);
+                    return true;
+                }
+            }
+            catch (System.Net.Sockets.SocketException)
+            {
+                return false;
+            }
         }
 
         internal static int ProcessRun(string[] args, Type userApplicationType)
@@ -268,6 +291,9 @@ namespace Melromex.SDIFramework
 		/// <param name="e"></param>
 		protected override void OnMainFormClosed(object sender, EventArgs e)
 		{
+			// The closed form stops being the main form; Mono would otherwise post the quit of
+			// ExitThread to its destroyed window and never end the loop.
+			MainForm = null;
 		}
 
 		protected override void ExitThreadCore()
@@ -307,6 +333,9 @@ namespace Melromex.SDIFramework
 			public SingletonCommunicatorControl() : base()
 			{
 				Visible = false;
+				// The handle ties the control to the thread that runs the application, so a run
+				// forwarded by another instance is invoked on that thread.
+				CreateHandle();
 			}
 
 			internal UserApplicationContext App { get; set; }

@@ -881,7 +881,13 @@ namespace ZalsaRen.WebService.WsAccurint {
         public string CompanyName { get; set; }
         public string NameType { get; set; }
         public string StateTaxId { get; set; }
-        public CorpRegisteredAgent RegisteredAgent { get; set; }
+        public CorpSearchRegisteredAgent RegisteredAgent { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class CorpSearchRegisteredAgent {
+        public Name Name { get; set; }
+        public Address Address { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1176,6 +1182,8 @@ namespace ZalsaRen.WebService.WsAccurint {
         public ResponseHeader Header { get; set; }
         [XmlArrayItem("Item", IsNullable=false)]
         public DirAssistWirelessSearchRecord[] Records { get; set; }
+        [XmlArrayItem("Item", IsNullable=false)]
+        public MessageCode[] Messages { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -1855,6 +1863,10 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class InternationalName {
+        public string First { get; set; }
+        public string Middle { get; set; }
+        public string PaternalLast { get; set; }
+        public string MaternalLast { get; set; }
         public string Full { get; set; }
     }
     
@@ -2197,6 +2209,12 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class NPIEntityInformation {
+        public string CompanyName { get; set; }
+        public string EntityName { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class NPIInformation {
         public string NPINumber { get; set; }
     }
@@ -2227,7 +2245,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class NPIReport {
-        public PharmacyInformation EntityInformation { get; set; }
+        public NPIEntityInformation EntityInformation { get; set; }
         public NPIInformation NPIInformation { get; set; }
         public NPIProviderAddress ProviderMailingAddress { get; set; }
         public NPIProviderAddress ProviderPracticeAddress { get; set; }
@@ -3094,6 +3112,34 @@ namespace ZalsaRen.WebService.WsAccurint {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class SNABusinessLink {
+        public SNABusinessLinkCompany Company { get; set; }
+        public SNABusinessLinkAssociate Associate { get; set; }
+        public SNABusinessLinkCluster Cluster { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class SNABusinessLinkAssociate {
+        public string LexId { get; set; }
+        public Name Name { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class SNABusinessLinkCluster {
+        public string Degree { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class SNABusinessLinkCompany {
+        public Address Address { get; set; }
+        public string BusinessId { get; set; }
+        public string FEIN { get; set; }
+        public string Name { get; set; }
+        public string Phone { get; set; }
+        public string Standing { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class SNABusinessReportOptions {
         public BusinessFilters BusinessFilters { get; set; }
         public string DegreeCutoff { get; set; }
@@ -3103,7 +3149,13 @@ namespace ZalsaRen.WebService.WsAccurint {
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class SNABusinessReportResponse {
         public ResponseHeader Header { get; set; }
-        public DMAPReportResult Result { get; set; }
+        public SNABusinessReportResult Result { get; set; }
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public class SNABusinessReportResult {
+        [XmlArrayItem("Item", IsNullable=false)]
+        public SNABusinessLink[] Companies { get; set; }
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
@@ -3815,5 +3867,9 @@ namespace ZalsaRen.WebService.WsAccurint {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class queryPractitionerResponse {
+    }
+    
+    public partial class CrimHistoryDisposition {
+        public string ViolationDesc { get; set; }
     }
 }

@@ -906,7 +906,7 @@ namespace ZalsaRen.WebService.WsAccurint {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
-    public class CrimHistoryDisposition : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class CrimHistoryDisposition : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string codeField;
         

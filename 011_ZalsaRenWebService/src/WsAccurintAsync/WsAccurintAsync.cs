@@ -883,7 +883,7 @@ public class EnhancedBizReportRegisteredAgent : object, System.ComponentModel.IN
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.melromex.com/WsAccurint")]
-public class EnhancedBizReportContact : object, System.ComponentModel.INotifyPropertyChanged {
+public partial class EnhancedBizReportContact : object, System.ComponentModel.INotifyPropertyChanged {
     
     private string businessIdField;
     

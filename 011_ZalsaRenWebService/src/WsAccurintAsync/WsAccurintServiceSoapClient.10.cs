@@ -34,7 +34,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.PersonSearchPlusResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.PersonSearchPlusAsync(ZalsaRen.WebService.WsAccurintAsync.PersonSearchPlusRequest request) {
-            return base.Channel.PersonSearchPlusAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PersonSearchPlus(request));
         }
         
         /// <summary>
@@ -85,7 +85,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.PersonSlimReportResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.PersonSlimReportAsync(ZalsaRen.WebService.WsAccurintAsync.PersonSlimReportRequest request) {
-            return base.Channel.PersonSlimReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PersonSlimReport(request));
         }
         
         /// <summary>
@@ -129,7 +129,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.PharmacyReportResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.PharmacyReportAsync(ZalsaRen.WebService.WsAccurintAsync.PharmacyReportRequest request) {
-            return base.Channel.PharmacyReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PharmacyReport(request));
         }
         
         /// <summary>
@@ -170,7 +170,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.PharmacySearchResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.PharmacySearchAsync(ZalsaRen.WebService.WsAccurintAsync.PharmacySearchRequest request) {
-            return base.Channel.PharmacySearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PharmacySearch(request));
         }
         
         /// <summary>
@@ -212,7 +212,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.PhoneDetailReportResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.PhoneDetailReportAsync(ZalsaRen.WebService.WsAccurintAsync.PhoneDetailReportRequest request) {
-            return base.Channel.PhoneDetailReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PhoneDetailReport(request));
         }
         
         /// <summary>
@@ -254,7 +254,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.PhoneFinderSearchResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.PhoneFinderSearchAsync(ZalsaRen.WebService.WsAccurintAsync.PhoneFinderSearchRequest request) {
-            return base.Channel.PhoneFinderSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PhoneFinderSearch(request));
         }
         
         /// <summary>
@@ -295,7 +295,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.PhoneFinderTransactionSearchResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.PhoneFinderTransactionSearchAsync(ZalsaRen.WebService.WsAccurintAsync.PhoneFinderTransactionSearchRequest request) {
-            return base.Channel.PhoneFinderTransactionSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PhoneFinderTransactionSearch(request));
         }
         
         /// <summary>
@@ -335,7 +335,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.PhoneIdentifierSearchResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.PhoneIdentifierSearchAsync(ZalsaRen.WebService.WsAccurintAsync.PhoneIdentifierSearchRequest request) {
-            return base.Channel.PhoneIdentifierSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PhoneIdentifierSearch(request));
         }
         
         /// <summary>
@@ -376,7 +376,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.PhonePickListResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.PhonePickListAsync(ZalsaRen.WebService.WsAccurintAsync.PhonePickListRequest request) {
-            return base.Channel.PhonePickListAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PhonePickList(request));
         }
         
         /// <summary>
@@ -416,7 +416,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.PhonesFeedbackReportResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.PhonesFeedbackReportAsync(ZalsaRen.WebService.WsAccurintAsync.PhonesFeedbackReportRequest request) {
-            return base.Channel.PhonesFeedbackReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PhonesFeedbackReport(request));
         }
         
         /// <summary>
@@ -456,7 +456,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.PowerSearchResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.PowerSearchAsync(ZalsaRen.WebService.WsAccurintAsync.PowerSearchRequest request) {
-            return base.Channel.PowerSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PowerSearch(request));
         }
         
         /// <summary>
@@ -497,7 +497,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.PreLitigationReportResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.PreLitigationReportAsync(ZalsaRen.WebService.WsAccurintAsync.PreLitigationReportRequest request) {
-            return base.Channel.PreLitigationReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PreLitigationReport(request));
         }
         
         /// <summary>
@@ -537,7 +537,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.ProfessionalLicenseReport2Response1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.ProfessionalLicenseReport2Async(ZalsaRen.WebService.WsAccurintAsync.ProfessionalLicenseReport2Request request) {
-            return base.Channel.ProfessionalLicenseReport2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ProfessionalLicenseReport2(request));
         }
         
         /// <summary>
@@ -583,7 +583,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.ProfessionalLicenseSearchResponse> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.ProfessionalLicenseSearchAsync(ZalsaRen.WebService.WsAccurintAsync.ProfessionalLicenseSearchRequest request) {
-            return base.Channel.ProfessionalLicenseSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ProfessionalLicenseSearch(request));
         }
         
         /// <summary>
@@ -625,7 +625,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.ProfessionalLicenseSearch2Response1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.ProfessionalLicenseSearch2Async(ZalsaRen.WebService.WsAccurintAsync.ProfessionalLicenseSearch2Request request) {
-            return base.Channel.ProfessionalLicenseSearch2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ProfessionalLicenseSearch2(request));
         }
         
         /// <summary>
@@ -665,7 +665,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.ProgressivePhonesSearchResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.ProgressivePhonesSearchAsync(ZalsaRen.WebService.WsAccurintAsync.ProgressivePhonesSearchRequest request) {
-            return base.Channel.ProgressivePhonesSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ProgressivePhonesSearch(request));
         }
         
         /// <summary>
@@ -705,7 +705,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.PropertyAVMReportResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.PropertyAVMReportAsync(ZalsaRen.WebService.WsAccurintAsync.PropertyAVMReportRequest request) {
-            return base.Channel.PropertyAVMReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PropertyAVMReport(request));
         }
         
         /// <summary>

@@ -14,7 +14,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
             // Reading base.Channel makes ClientBase create and open the channel on first use. A
             // faulted client keeps throwing on later calls, so it has to be replaced rather than
             // reused.
-            return base.Channel.PropertyAssessmentReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PropertyAssessmentReport(request));
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<PropertyAssessmentSearchResponse> WsAccurintServiceSoap.PropertyAssessmentSearchAsync(PropertyAssessmentSearchRequest request) {
-            return base.Channel.PropertyAssessmentSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PropertyAssessmentSearch(request));
         }
         
         /// <summary>
@@ -106,7 +106,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<PropertyChronologyReportResponse1> WsAccurintServiceSoap.PropertyChronologyReportAsync(PropertyChronologyReportRequest request) {
-            return base.Channel.PropertyChronologyReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PropertyChronologyReport(request));
         }
         
         /// <summary>
@@ -146,7 +146,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<PropertyDeedReportResponse> WsAccurintServiceSoap.PropertyDeedReportAsync(PropertyDeedReportRequest request) {
-            return base.Channel.PropertyDeedReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PropertyDeedReport(request));
         }
         
         /// <summary>
@@ -183,7 +183,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<PropertyDeedSearchResponse> WsAccurintServiceSoap.PropertyDeedSearchAsync(PropertyDeedSearchRequest request) {
-            return base.Channel.PropertyDeedSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PropertyDeedSearch(request));
         }
         
         /// <summary>
@@ -221,7 +221,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<PropertyHistoryPlusReportResponse1> WsAccurintServiceSoap.PropertyHistoryPlusReportAsync(PropertyHistoryPlusReportRequest request) {
-            return base.Channel.PropertyHistoryPlusReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PropertyHistoryPlusReport(request));
         }
         
         /// <summary>
@@ -258,7 +258,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<PropertyReport2Response1> WsAccurintServiceSoap.PropertyReport2Async(PropertyReport2Request request) {
-            return base.Channel.PropertyReport2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PropertyReport2(request));
         }
         
         /// <summary>
@@ -296,7 +296,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<PropertySearch2Response1> WsAccurintServiceSoap.PropertySearch2Async(PropertySearch2Request request) {
-            return base.Channel.PropertySearch2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PropertySearch2(request));
         }
         
         /// <summary>
@@ -334,7 +334,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<PropertyValuationReportResponse1> WsAccurintServiceSoap.PropertyValuationReportAsync(PropertyValuationReportRequest request) {
-            return base.Channel.PropertyValuationReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PropertyValuationReport(request));
         }
         
         /// <summary>
@@ -372,7 +372,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ProviderIntegrityScoreResponse1> WsAccurintServiceSoap.ProviderIntegrityScoreAsync(ProviderIntegrityScoreRequest request) {
-            return base.Channel.ProviderIntegrityScoreAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ProviderIntegrityScore(request));
         }
         
         /// <summary>
@@ -409,7 +409,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<PublicProfileReportResponse1> WsAccurintServiceSoap.PublicProfileReportAsync(PublicProfileReportRequest request) {
-            return base.Channel.PublicProfileReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PublicProfileReport(request));
         }
         
         /// <summary>
@@ -447,7 +447,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<RandomDriverLicenseSearch2Response> WsAccurintServiceSoap.RandomDriverLicenseSearch2Async(RandomDriverLicenseSearch2Request request) {
-            return base.Channel.RandomDriverLicenseSearch2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.RandomDriverLicenseSearch2(request));
         }
         
         /// <summary>
@@ -492,7 +492,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<RateEvasionSearchResponse1> WsAccurintServiceSoap.RateEvasionSearchAsync(RateEvasionSearchRequest request) {
-            return base.Channel.RateEvasionSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.RateEvasionSearch(request));
         }
         
         /// <summary>
@@ -534,7 +534,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<RealTimePhoneSearchResponse1> WsAccurintServiceSoap.RealTimePhoneSearchAsync(RealTimePhoneSearchRequest request) {
-            return base.Channel.RealTimePhoneSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.RealTimePhoneSearch(request));
         }
         
         /// <summary>
@@ -572,7 +572,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<RelationshipIdentifierReportResponse1> WsAccurintServiceSoap.RelationshipIdentifierReportAsync(RelationshipIdentifierReportRequest request) {
-            return base.Channel.RelationshipIdentifierReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.RelationshipIdentifierReport(request));
         }
         
         /// <summary>
@@ -610,7 +610,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<RelationshipIdentifierSearchResponse1> WsAccurintServiceSoap.RelationshipIdentifierSearchAsync(RelationshipIdentifierSearchRequest request) {
-            return base.Channel.RelationshipIdentifierSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.RelationshipIdentifierSearch(request));
         }
         
         /// <summary>
@@ -647,7 +647,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<RelativeAssociateReportResponse1> WsAccurintServiceSoap.RelativeAssociateReportAsync(RelativeAssociateReportRequest request) {
-            return base.Channel.RelativeAssociateReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.RelativeAssociateReport(request));
         }
         
         /// <summary>

@@ -37,7 +37,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
             // Reading base.Channel makes ClientBase create the channel on first use and open the
             // client if needed, so the first call on a fresh client also pays that setup cost.
             // Once the client is faulted or closed, this call fails instead of reopening it.
-            return base.Channel.RelativeNeighborAssociateReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.RelativeNeighborAssociateReport(request));
         }
 
         /// <remarks/>
@@ -93,7 +93,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ResidentialQualityReportResponse1> WsAccurintServiceSoap.ResidentialQualityReportAsync(ResidentialQualityReportRequest request) {
-            return base.Channel.ResidentialQualityReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ResidentialQualityReport(request));
         }
 
         /// <remarks/>
@@ -140,7 +140,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ResidentialQualitySearchResponse1> WsAccurintServiceSoap.ResidentialQualitySearchAsync(ResidentialQualitySearchRequest request) {
-            return base.Channel.ResidentialQualitySearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ResidentialQualitySearch(request));
         }
 
         /// <remarks/>
@@ -185,7 +185,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<RightAddressSearchResponse1> WsAccurintServiceSoap.RightAddressSearchAsync(RightAddressSearchRequest request) {
-            return base.Channel.RightAddressSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.RightAddressSearch(request));
         }
 
         /// <remarks/>
@@ -233,7 +233,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<RollupBpsSearchResponse1> WsAccurintServiceSoap.RollupBpsSearchAsync(RollupBpsSearchRequest request) {
-            return base.Channel.RollupBpsSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.RollupBpsSearch(request));
         }
 
         /// <remarks/>
@@ -283,7 +283,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<RollupPersonSearchResponse1> WsAccurintServiceSoap.RollupPersonSearchAsync(RollupPersonSearchRequest request) {
-            return base.Channel.RollupPersonSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.RollupPersonSearch(request));
         }
 
         /// <remarks/>
@@ -325,7 +325,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<SSNExpansionResponse1> WsAccurintServiceSoap.SSNExpansionAsync(SSNExpansionRequest request) {
-            return base.Channel.SSNExpansionAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SSNExpansion(request));
         }
         
         /// <remarks/>
@@ -357,7 +357,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<SearchAlertResponse1> WsAccurintServiceSoap.SearchAlertAsync(SearchAlertRequest request) {
-            return base.Channel.SearchAlertAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SearchAlert(request));
         }
         
         /// <remarks/>
@@ -390,7 +390,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<SearchPointGetOutletReportResponse> WsAccurintServiceSoap.SearchPointGetOutletReportAsync(SearchPointGetOutletReportRequest request) {
-            return base.Channel.SearchPointGetOutletReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SearchPointGetOutletReport(request));
         }
 
         /// <remarks/>
@@ -425,7 +425,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<SearchPointGetPractitionerReportResponse> WsAccurintServiceSoap.SearchPointGetPractitionerReportAsync(SearchPointGetPractitionerReportRequest request) {
-            return base.Channel.SearchPointGetPractitionerReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SearchPointGetPractitionerReport(request));
         }
 
         /// <remarks/>
@@ -458,7 +458,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<SearchPointQueryOutletResponse> WsAccurintServiceSoap.SearchPointQueryOutletAsync(SearchPointQueryOutletRequest request) {
-            return base.Channel.SearchPointQueryOutletAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SearchPointQueryOutlet(request));
         }
 
         /// <remarks/>
@@ -490,7 +490,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<SearchPointQueryPractitionerResponse> WsAccurintServiceSoap.SearchPointQueryPractitionerAsync(SearchPointQueryPractitionerRequest request) {
-            return base.Channel.SearchPointQueryPractitionerAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SearchPointQueryPractitioner(request));
         }
 
         /// <remarks/>
@@ -522,7 +522,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<SexualOffenderImageSearchResponse1> WsAccurintServiceSoap.SexualOffenderImageSearchAsync(SexualOffenderImageSearchRequest request) {
-            return base.Channel.SexualOffenderImageSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SexualOffenderImageSearch(request));
         }
         
         /// <remarks/>
@@ -554,7 +554,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<SexualOffenderReportResponse> WsAccurintServiceSoap.SexualOffenderReportAsync(SexualOffenderReportRequest request) {
-            return base.Channel.SexualOffenderReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SexualOffenderReport(request));
         }
         
         /// <remarks/>
@@ -586,7 +586,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<SexualOffenderSearchResponse> WsAccurintServiceSoap.SexualOffenderSearchAsync(SexualOffenderSearchRequest request) {
-            return base.Channel.SexualOffenderSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SexualOffenderSearch(request));
         }
         
         /// <remarks/>
@@ -618,7 +618,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<SiteSecuritySearchResponse1> WsAccurintServiceSoap.SiteSecuritySearchAsync(SiteSecuritySearchRequest request) {
-            return base.Channel.SiteSecuritySearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SiteSecuritySearch(request));
         }
         
         /// <remarks/>
@@ -650,7 +650,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<SmartLinxReportResponse1> WsAccurintServiceSoap.SmartLinxReportAsync(SmartLinxReportRequest request) {
-            return base.Channel.SmartLinxReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SmartLinxReport(request));
         }
         
         /// <remarks/>

@@ -27,7 +27,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         System.Threading.Tasks.Task<SocialMediaLocatorSearchResponse1> WsAccurintServiceSoap.SocialMediaLocatorSearchAsync(SocialMediaLocatorSearchRequest request) {
             // Returns the channel's task unchanged. Faults and communication errors surface when
             // the task is awaited, not at this call.
-            return base.Channel.SocialMediaLocatorSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SocialMediaLocatorSearch(request));
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<SocialNetworkBusinessReportResponse> WsAccurintServiceSoap.SocialNetworkBusinessReportAsync(SocialNetworkBusinessReportRequest request) {
-            return base.Channel.SocialNetworkBusinessReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SocialNetworkBusinessReport(request));
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<SourceDocSearchResponse> WsAccurintServiceSoap.SourceDocSearchAsync(SourceDocSearchRequest request) {
-            return base.Channel.SourceDocSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SourceDocSearch(request));
         }
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<StudentSearchResponse1> WsAccurintServiceSoap.StudentSearchAsync(StudentSearchRequest request) {
-            return base.Channel.StudentSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.StudentSearch(request));
         }
 
         /// <summary>
@@ -190,7 +190,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<SummaryReportResponse1> WsAccurintServiceSoap.SummaryReportAsync(SummaryReportRequest request) {
-            return base.Channel.SummaryReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SummaryReport(request));
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<SupplierRiskBusinessReportResponse> WsAccurintServiceSoap.SupplierRiskBusinessReportAsync(SupplierRiskBusinessReportRequest request) {
-            return base.Channel.SupplierRiskBusinessReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SupplierRiskBusinessReport(request));
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<SupplierRiskReportResponse1> WsAccurintServiceSoap.SupplierRiskReportAsync(SupplierRiskReportRequest request) {
-            return base.Channel.SupplierRiskReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SupplierRiskReport(request));
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<TaxProfessionalSearchResponse1> WsAccurintServiceSoap.TaxProfessionalSearchAsync(TaxProfessionalSearchRequest request) {
-            return base.Channel.TaxProfessionalSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.TaxProfessionalSearch(request));
         }
 
         /// <summary>
@@ -343,7 +343,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<TaxpayerInfoSearchResponse1> WsAccurintServiceSoap.TaxpayerInfoSearchAsync(TaxpayerInfoSearchRequest request) {
-            return base.Channel.TaxpayerInfoSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.TaxpayerInfoSearch(request));
         }
 
         /// <summary>
@@ -380,7 +380,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ThinReverseAddressTeaserResponse1> WsAccurintServiceSoap.ThinReverseAddressTeaserAsync(ThinReverseAddressTeaserRequest request) {
-            return base.Channel.ThinReverseAddressTeaserAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ThinReverseAddressTeaser(request));
         }
 
         /// <summary>
@@ -417,7 +417,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ThinReversePhoneTeaserResponse1> WsAccurintServiceSoap.ThinReversePhoneTeaserAsync(ThinReversePhoneTeaserRequest request) {
-            return base.Channel.ThinReversePhoneTeaserAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ThinReversePhoneTeaser(request));
         }
 
         /// <summary>
@@ -455,7 +455,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ThinRollupPersonExtendedSearchResponse1> WsAccurintServiceSoap.ThinRollupPersonExtendedSearchAsync(ThinRollupPersonExtendedSearchRequest request) {
-            return base.Channel.ThinRollupPersonExtendedSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ThinRollupPersonExtendedSearch(request));
         }
 
         /// <summary>
@@ -492,7 +492,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ThinRollupPersonSearchResponse1> WsAccurintServiceSoap.ThinRollupPersonSearchAsync(ThinRollupPersonSearchRequest request) {
-            return base.Channel.ThinRollupPersonSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ThinRollupPersonSearch(request));
         }
 
         /// <summary>
@@ -529,7 +529,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ThpSearchResponse1> WsAccurintServiceSoap.ThpSearchAsync(ThpSearchRequest request) {
-            return base.Channel.ThpSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ThpSearch(request));
         }
 
         /// <summary>
@@ -566,7 +566,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<TopBusinessReportResponse1> WsAccurintServiceSoap.TopBusinessReportAsync(TopBusinessReportRequest request) {
-            return base.Channel.TopBusinessReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.TopBusinessReport(request));
         }
 
         /// <summary>
@@ -603,7 +603,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<TopBusinessSearchResponse1> WsAccurintServiceSoap.TopBusinessSearchAsync(TopBusinessSearchRequest request) {
-            return base.Channel.TopBusinessSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.TopBusinessSearch(request));
         }
 
         /// <summary>
@@ -640,7 +640,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<TopBusinessSourceCountResponse1> WsAccurintServiceSoap.TopBusinessSourceCountAsync(TopBusinessSourceCountRequest request) {
-            return base.Channel.TopBusinessSourceCountAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.TopBusinessSourceCount(request));
         }
 
         /// <summary>

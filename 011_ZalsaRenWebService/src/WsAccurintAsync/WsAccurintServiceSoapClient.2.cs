@@ -14,7 +14,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
             // base.Channel makes ClientBase create and open the channel on first use, so the first
             // call on a new client pays the connection setup cost. If an earlier call left the
             // channel faulted, this call throws, and a new client instance is needed.
-            return base.Channel.AlsoFoundReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AlsoFoundReport(request));
         }
         
         /// <summary>
@@ -64,7 +64,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         global::System.Threading.Tasks.Task<AssetReportResponse1> WsAccurintServiceSoap.AssetReportAsync(AssetReportRequest request) {
-            return base.Channel.AssetReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AssetReport(request));
         }
         
         /// <summary>
@@ -106,7 +106,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         global::System.Threading.Tasks.Task<BankruptcyReportResponse1> WsAccurintServiceSoap.BankruptcyReportAsync(BankruptcyReportRequest request) {
-            return base.Channel.BankruptcyReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BankruptcyReport(request));
         }
         
         /// <summary>
@@ -145,7 +145,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         global::System.Threading.Tasks.Task<BankruptcyReport2Response1> WsAccurintServiceSoap.BankruptcyReport2Async(BankruptcyReport2Request request) {
-            return base.Channel.BankruptcyReport2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BankruptcyReport2(request));
         }
         
         /// <summary>
@@ -185,7 +185,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         global::System.Threading.Tasks.Task<BankruptcyReport3Response1> WsAccurintServiceSoap.BankruptcyReport3Async(BankruptcyReport3Request request) {
-            return base.Channel.BankruptcyReport3Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BankruptcyReport3(request));
         }
         
         /// <summary>
@@ -227,7 +227,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         global::System.Threading.Tasks.Task<BankruptcySearchResponse1> WsAccurintServiceSoap.BankruptcySearchAsync(BankruptcySearchRequest request) {
-            return base.Channel.BankruptcySearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BankruptcySearch(request));
         }
         
         /// <summary>
@@ -265,7 +265,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         global::System.Threading.Tasks.Task<BankruptcySearch2Response1> WsAccurintServiceSoap.BankruptcySearch2Async(BankruptcySearch2Request request) {
-            return base.Channel.BankruptcySearch2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BankruptcySearch2(request));
         }
         
         /// <summary>
@@ -303,7 +303,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         global::System.Threading.Tasks.Task<BankruptcySearch3Response1> WsAccurintServiceSoap.BankruptcySearch3Async(BankruptcySearch3Request request) {
-            return base.Channel.BankruptcySearch3Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BankruptcySearch3(request));
         }
         
         /// <summary>
@@ -341,7 +341,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         global::System.Threading.Tasks.Task<BasicPlusAssocReportResponse1> WsAccurintServiceSoap.BasicPlusAssocReportAsync(BasicPlusAssocReportRequest request) {
-            return base.Channel.BasicPlusAssocReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BasicPlusAssocReport(request));
         }
         
         /// <summary>
@@ -381,7 +381,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         global::System.Threading.Tasks.Task<BatchGSAVerificationResponse1> WsAccurintServiceSoap.BatchGSAVerificationAsync(BatchGSAVerificationRequest request) {
-            return base.Channel.BatchGSAVerificationAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BatchGSAVerification(request));
         }
         
         /// <summary>
@@ -421,7 +421,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         global::System.Threading.Tasks.Task<BpsReportResponse1> WsAccurintServiceSoap.BpsReportAsync(BpsReportRequest request) {
-            return base.Channel.BpsReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BpsReport(request));
         }
         
         /// <summary>
@@ -461,7 +461,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         global::System.Threading.Tasks.Task<BpsSearchResponse1> WsAccurintServiceSoap.BpsSearchAsync(BpsSearchRequest request) {
-            return base.Channel.BpsSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BpsSearch(request));
         }
         
         /// <summary>
@@ -506,7 +506,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         global::System.Threading.Tasks.Task<BusinessContactCardReportResponse> WsAccurintServiceSoap.BusinessContactCardReportAsync(BusinessContactCardReportRequest request) {
-            return base.Channel.BusinessContactCardReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BusinessContactCardReport(request));
         }
         
         /// <summary>
@@ -548,7 +548,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         global::System.Threading.Tasks.Task<BusinessCreditReportResponse> WsAccurintServiceSoap.BusinessCreditReportAsync(BusinessCreditReportRequest request) {
-            return base.Channel.BusinessCreditReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BusinessCreditReport(request));
         }
         
         /// <summary>
@@ -591,7 +591,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         global::System.Threading.Tasks.Task<BusinessCreditSearchResponse> WsAccurintServiceSoap.BusinessCreditSearchAsync(BusinessCreditSearchRequest request) {
-            return base.Channel.BusinessCreditSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BusinessCreditSearch(request));
         }
         
         /// <summary>
@@ -629,7 +629,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         global::System.Threading.Tasks.Task<BusinessProfileReportResponse1> WsAccurintServiceSoap.BusinessProfileReportAsync(BusinessProfileReportRequest request) {
-            return base.Channel.BusinessProfileReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BusinessProfileReport(request));
         }
         
         /// <summary>
@@ -667,7 +667,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         global::System.Threading.Tasks.Task<BusinessProfileSearchResponse1> WsAccurintServiceSoap.BusinessProfileSearchAsync(BusinessProfileSearchRequest request) {
-            return base.Channel.BusinessProfileSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BusinessProfileSearch(request));
         }
         
         /// <summary>
@@ -709,7 +709,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         global::System.Threading.Tasks.Task<BusinessReportResponse> WsAccurintServiceSoap.BusinessReportAsync(BusinessReportRequest request) {
-            return base.Channel.BusinessReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BusinessReport(request));
         }
         
         /// <summary>

@@ -6,7 +6,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
             // Explicit interface members route straight to the channel with the request wrapper as
             // built. They are hidden from the editor's member list by the Advanced attribute, so
             // code normally reaches them only through the public overloads.
-            return base.Channel.BusinessSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BusinessSearch(request));
         }
         
         /// <summary>
@@ -59,7 +59,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<CLIASearchResponse1> WsAccurintServiceSoap.CLIASearchAsync(CLIASearchRequest request) {
-            return base.Channel.CLIASearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CLIASearch(request));
         }
         
         /// <summary>
@@ -98,7 +98,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<CalTaxPermitHolderSearchResponse1> WsAccurintServiceSoap.CalTaxPermitHolderSearchAsync(CalTaxPermitHolderSearchRequest request) {
-            return base.Channel.CalTaxPermitHolderSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CalTaxPermitHolderSearch(request));
         }
         
         /// <summary>
@@ -136,7 +136,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<CanadianPhoneSearchResponse1> WsAccurintServiceSoap.CanadianPhoneSearchAsync(CanadianPhoneSearchRequest request) {
-            return base.Channel.CanadianPhoneSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CanadianPhoneSearch(request));
         }
         
         /// <summary>
@@ -173,7 +173,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<CarrierIDSearchResponse1> WsAccurintServiceSoap.CarrierIDSearchAsync(CarrierIDSearchRequest request) {
-            return base.Channel.CarrierIDSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CarrierIDSearch(request));
         }
         
         /// <summary>
@@ -212,7 +212,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ChangeOfAddressSearchResponse> WsAccurintServiceSoap.ChangeOfAddressSearchAsync(ChangeOfAddressSearchRequest request) {
-            return base.Channel.ChangeOfAddressSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ChangeOfAddressSearch(request));
         }
         
         /// <summary>
@@ -251,7 +251,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<CheckPersonSearchResponse1> WsAccurintServiceSoap.CheckPersonSearchAsync(CheckPersonSearchRequest request) {
-            return base.Channel.CheckPersonSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CheckPersonSearch(request));
         }
         
         /// <summary>
@@ -290,7 +290,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ChildIdentityFraudReportResponse1> WsAccurintServiceSoap.ChildIdentityFraudReportAsync(ChildIdentityFraudReportRequest request) {
-            return base.Channel.ChildIdentityFraudReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ChildIdentityFraudReport(request));
         }
         
         /// <summary>
@@ -328,7 +328,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<CivilCourtReportResponse1> WsAccurintServiceSoap.CivilCourtReportAsync(CivilCourtReportRequest request) {
-            return base.Channel.CivilCourtReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CivilCourtReport(request));
         }
         
         /// <summary>
@@ -366,7 +366,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<CivilCourtSearchResponse1> WsAccurintServiceSoap.CivilCourtSearchAsync(CivilCourtSearchRequest request) {
-            return base.Channel.CivilCourtSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CivilCourtSearch(request));
         }
         
         /// <summary>
@@ -406,7 +406,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<CompReportResponse1> WsAccurintServiceSoap.CompReportAsync(CompReportRequest request) {
-            return base.Channel.CompReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CompReport(request));
         }
         
         /// <summary>
@@ -447,7 +447,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ConcealedWeaponPermitSearchResponse> WsAccurintServiceSoap.ConcealedWeaponPermitSearchAsync(ConcealedWeaponPermitSearchRequest request) {
-            return base.Channel.ConcealedWeaponPermitSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ConcealedWeaponPermitSearch(request));
         }
         
         /// <summary>
@@ -486,7 +486,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ConsumerStatementSearchResponse1> WsAccurintServiceSoap.ConsumerStatementSearchAsync(ConsumerStatementSearchRequest request) {
-            return base.Channel.ConsumerStatementSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ConsumerStatementSearch(request));
         }
         
         /// <summary>
@@ -524,7 +524,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ContactCardReportResponse1> WsAccurintServiceSoap.ContactCardReportAsync(ContactCardReportRequest request) {
-            return base.Channel.ContactCardReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ContactCardReport(request));
         }
         
         /// <summary>
@@ -561,7 +561,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ContactPlusSearchResponse1> WsAccurintServiceSoap.ContactPlusSearchAsync(ContactPlusSearchRequest request) {
-            return base.Channel.ContactPlusSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ContactPlusSearch(request));
         }
         
         /// <summary>
@@ -599,7 +599,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<CorporateFilingReportResponse> WsAccurintServiceSoap.CorporateFilingReportAsync(CorporateFilingReportRequest request) {
-            return base.Channel.CorporateFilingReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CorporateFilingReport(request));
         }
         
         /// <summary>
@@ -638,7 +638,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<CorporateFilingReport2Response> WsAccurintServiceSoap.CorporateFilingReport2Async(CorporateFilingReport2Request request) {
-            return base.Channel.CorporateFilingReport2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CorporateFilingReport2(request));
         }
         
         /// <summary>
@@ -677,7 +677,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<CorporateFilingSearchResponse> WsAccurintServiceSoap.CorporateFilingSearchAsync(CorporateFilingSearchRequest request) {
-            return base.Channel.CorporateFilingSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CorporateFilingSearch(request));
         }
         
         /// <summary>

@@ -45,7 +45,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         System.Threading.Tasks.Task<CorporateFilingSearch2Response> WsAccurintServiceSoap.CorporateFilingSearch2Async(CorporateFilingSearch2Request request) {
             // The returned task faults with the channel exception instead of throwing
             // synchronously, so failures show up where the task is awaited.
-            return base.Channel.CorporateFilingSearch2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CorporateFilingSearch2(request));
         }
         
         /// <summary>
@@ -93,7 +93,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<CourtSearchAdviserResponse1> WsAccurintServiceSoap.CourtSearchAdviserAsync(CourtSearchAdviserRequest request) {
-            return base.Channel.CourtSearchAdviserAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CourtSearchAdviser(request));
         }
         
         /// <summary>
@@ -135,7 +135,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<CriminalImageReportResponse1> WsAccurintServiceSoap.CriminalImageReportAsync(CriminalImageReportRequest request) {
-            return base.Channel.CriminalImageReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CriminalImageReport(request));
         }
         
         /// <summary>
@@ -177,7 +177,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<CriminalReportResponse> WsAccurintServiceSoap.CriminalReportAsync(CriminalReportRequest request) {
-            return base.Channel.CriminalReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CriminalReport(request));
         }
         
         /// <summary>
@@ -216,7 +216,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<CriminalSearchResponse> WsAccurintServiceSoap.CriminalSearchAsync(CriminalSearchRequest request) {
-            return base.Channel.CriminalSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CriminalSearch(request));
         }
         
         /// <summary>
@@ -254,7 +254,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DEAControlledSubstanceSearchResponse> WsAccurintServiceSoap.DEAControlledSubstanceSearchAsync(DEAControlledSubstanceSearchRequest request) {
-            return base.Channel.DEAControlledSubstanceSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DEAControlledSubstanceSearch(request));
         }
         
         /// <summary>
@@ -295,7 +295,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DEAControlledSubstanceSearch2Response1> WsAccurintServiceSoap.DEAControlledSubstanceSearch2Async(DEAControlledSubstanceSearch2Request request) {
-            return base.Channel.DEAControlledSubstanceSearch2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DEAControlledSubstanceSearch2(request));
         }
         
         /// <summary>
@@ -332,7 +332,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DMAPReportResponse1> WsAccurintServiceSoap.DMAPReportAsync(DMAPReportRequest request) {
-            return base.Channel.DMAPReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DMAPReport(request));
         }
         
         /// <summary>
@@ -369,7 +369,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DeadCompanySearchResponse1> WsAccurintServiceSoap.DeadCompanySearchAsync(DeadCompanySearchRequest request) {
-            return base.Channel.DeadCompanySearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeadCompanySearch(request));
         }
         
         /// <summary>
@@ -406,7 +406,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DeathReportResponse1> WsAccurintServiceSoap.DeathReportAsync(DeathReportRequest request) {
-            return base.Channel.DeathReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeathReport(request));
         }
         
         /// <summary>
@@ -444,7 +444,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DeathSearchResponse1> WsAccurintServiceSoap.DeathSearchAsync(DeathSearchRequest request) {
-            return base.Channel.DeathSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeathSearch(request));
         }
         
         /// <summary>
@@ -483,7 +483,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DirectMarketingSearchResponse1> WsAccurintServiceSoap.DirectMarketingSearchAsync(DirectMarketingSearchRequest request) {
-            return base.Channel.DirectMarketingSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DirectMarketingSearch(request));
         }
         
         /// <summary>
@@ -521,7 +521,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DirectoryAssistanceReverseSearchResponse> WsAccurintServiceSoap.DirectoryAssistanceReverseSearchAsync(DirectoryAssistanceReverseSearchRequest request) {
-            return base.Channel.DirectoryAssistanceReverseSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DirectoryAssistanceReverseSearch(request));
         }
         
         /// <summary>
@@ -559,7 +559,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DirectoryAssistanceSearchResponse> WsAccurintServiceSoap.DirectoryAssistanceSearchAsync(DirectoryAssistanceSearchRequest request) {
-            return base.Channel.DirectoryAssistanceSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DirectoryAssistanceSearch(request));
         }
         
         /// <summary>
@@ -597,7 +597,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DirectoryAssistanceWirelessSearchResponse> WsAccurintServiceSoap.DirectoryAssistanceWirelessSearchAsync(DirectoryAssistanceWirelessSearchRequest request) {
-            return base.Channel.DirectoryAssistanceWirelessSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DirectoryAssistanceWirelessSearch(request));
         }
         
         /// <summary>
@@ -634,7 +634,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DisclosedEntitySearchResponse1> WsAccurintServiceSoap.DisclosedEntitySearchAsync(DisclosedEntitySearchRequest request) {
-            return base.Channel.DisclosedEntitySearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DisclosedEntitySearch(request));
         }
         
         /// <summary>
@@ -672,7 +672,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DriverLicenseReport2Response> WsAccurintServiceSoap.DriverLicenseReport2Async(DriverLicenseReport2Request request) {
-            return base.Channel.DriverLicenseReport2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DriverLicenseReport2(request));
         }
         
         /// <summary>

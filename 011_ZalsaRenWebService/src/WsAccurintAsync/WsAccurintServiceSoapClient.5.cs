@@ -15,7 +15,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
             // the first call on a client can take longer and can fail for endpoint or binding
             // reasons rather than because of the request. A client that has faulted or been closed
             // makes this call throw instead of sending anything.
-            return base.Channel.DriverLicenseSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DriverLicenseSearch(request));
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DriverLicenseSearch2Response> WsAccurintServiceSoap.DriverLicenseSearch2Async(DriverLicenseSearch2Request request)
         {
-            return base.Channel.DriverLicenseSearch2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DriverLicenseSearch2(request));
         }
 
         public System.Threading.Tasks.Task<DriverLicenseSearch2Response> DriverLicenseSearch2Async(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, DLSearch2Options Options, DLSearch2By SearchBy)
@@ -109,7 +109,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DunAndBradstreetSearchResponse> WsAccurintServiceSoap.DunAndBradstreetSearchAsync(DunAndBradstreetSearchRequest request)
         {
-            return base.Channel.DunAndBradstreetSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DunAndBradstreetSearch(request));
         }
 
         public System.Threading.Tasks.Task<DunAndBradstreetSearchResponse> DunAndBradstreetSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, DunAndBradstreetBy SearchBy, DunAndBradstreetOption Options)
@@ -147,7 +147,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<EAuthenticateResponse> WsAccurintServiceSoap.EAuthenticateAsync(EAuthenticateRequest request)
         {
-            return base.Channel.EAuthenticateAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.EAuthenticate(request));
         }
 
         public System.Threading.Tasks.Task<EAuthenticateResponse> EAuthenticateAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, EAuthOption Options, EAuthBy SearchBy)
@@ -192,7 +192,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ECRulingsSearchResponse1> WsAccurintServiceSoap.ECRulingsSearchAsync(ECRulingsSearchRequest request)
         {
-            return base.Channel.ECRulingsSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ECRulingsSearch(request));
         }
 
         /// <summary>
@@ -231,7 +231,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<EchoTestResponse> WsAccurintServiceSoap.EchoTestAsync(EchoTestRequest request)
         {
-            return base.Channel.EchoTestAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.EchoTest(request));
         }
 
         /// <summary>
@@ -270,7 +270,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<EmailSearchResponse1> WsAccurintServiceSoap.EmailSearchAsync(EmailSearchRequest request)
         {
-            return base.Channel.EmailSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.EmailSearch(request));
         }
 
         public System.Threading.Tasks.Task<EmailSearchResponse1> EmailSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, EmailSearchBy SearchBy, EmailSearchOption Options)
@@ -308,7 +308,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<EmailSearchV2Response1> WsAccurintServiceSoap.EmailSearchV2Async(EmailSearchV2Request request)
         {
-            return base.Channel.EmailSearchV2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.EmailSearchV2(request));
         }
 
         public System.Threading.Tasks.Task<EmailSearchV2Response1> EmailSearchV2Async(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, EmailSearchV2SearchBy SearchBy, EmailSearchV2Option Options)
@@ -346,7 +346,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<EnhancedBusinessReportResponse1> WsAccurintServiceSoap.EnhancedBusinessReportAsync(EnhancedBusinessReportRequest request)
         {
-            return base.Channel.EnhancedBusinessReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.EnhancedBusinessReport(request));
         }
 
         public System.Threading.Tasks.Task<EnhancedBusinessReportResponse1> EnhancedBusinessReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, EnhancedBusinessReportOptions Options, EnhancedBusinessReportBy ReportBy)
@@ -384,7 +384,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<EnhancedBusinessSearchResponse1> WsAccurintServiceSoap.EnhancedBusinessSearchAsync(EnhancedBusinessSearchRequest request)
         {
-            return base.Channel.EnhancedBusinessSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.EnhancedBusinessSearch(request));
         }
 
         public System.Threading.Tasks.Task<EnhancedBusinessSearchResponse1> EnhancedBusinessSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, EnhancedBusinessSearchOptions Options, EnhancedBusinessSearchBy SearchBy)
@@ -424,7 +424,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<EnhancedPersonSearchResponse1> WsAccurintServiceSoap.EnhancedPersonSearchAsync(EnhancedPersonSearchRequest request)
         {
-            return base.Channel.EnhancedPersonSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.EnhancedPersonSearch(request));
         }
 
         public System.Threading.Tasks.Task<EnhancedPersonSearchResponse1> EnhancedPersonSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, FDNUser FDNUser, EnhancedPersonSearchOptions Options, EnhancedPersonSearchBy SearchBy)
@@ -463,7 +463,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<EnvironmentVariableSearchResponse> WsAccurintServiceSoap.EnvironmentVariableSearchAsync(EnvironmentVariableSearchRequest request)
         {
-            return base.Channel.EnvironmentVariableSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.EnvironmentVariableSearch(request));
         }
 
         public System.Threading.Tasks.Task<EnvironmentVariableSearchResponse> EnvironmentVariableSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, EnvironmentVariableOptions Options, string EnvironmentVariable)
@@ -501,7 +501,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<FAAAircraftReportResponse> WsAccurintServiceSoap.FAAAircraftReportAsync(FAAAircraftReportRequest request)
         {
-            return base.Channel.FAAAircraftReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FAAAircraftReport(request));
         }
 
         public System.Threading.Tasks.Task<FAAAircraftReportResponse> FAAAircraftReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, AircraftReportOption Options, AircraftReportBy ReportBy)
@@ -538,7 +538,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<FAAAircraftSearchResponse> WsAccurintServiceSoap.FAAAircraftSearchAsync(FAAAircraftSearchRequest request)
         {
-            return base.Channel.FAAAircraftSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FAAAircraftSearch(request));
         }
 
         public System.Threading.Tasks.Task<FAAAircraftSearchResponse> FAAAircraftSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, AircraftSearchBy SearchBy, AircraftOption Options)
@@ -576,7 +576,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<FAAPilotReportResponse> WsAccurintServiceSoap.FAAPilotReportAsync(FAAPilotReportRequest request)
         {
-            return base.Channel.FAAPilotReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FAAPilotReport(request));
         }
 
         public System.Threading.Tasks.Task<FAAPilotReportResponse> FAAPilotReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, PilotReportBy ReportBy, PilotReportOption Options)
@@ -614,7 +614,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<FAAPilotSearchResponse> WsAccurintServiceSoap.FAAPilotSearchAsync(FAAPilotSearchRequest request)
         {
-            return base.Channel.FAAPilotSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FAAPilotSearch(request));
         }
 
         public System.Threading.Tasks.Task<FAAPilotSearchResponse> FAAPilotSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, PilotSearchBy SearchBy, PilotOption Options)
@@ -652,7 +652,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<FCCLicenseReportResponse1> WsAccurintServiceSoap.FCCLicenseReportAsync(FCCLicenseReportRequest request)
         {
-            return base.Channel.FCCLicenseReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FCCLicenseReport(request));
         }
 
         public System.Threading.Tasks.Task<FCCLicenseReportResponse1> FCCLicenseReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, FCCLicenseReportBy ReportBy, FCCLicenseReportOption Options)
@@ -690,7 +690,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<FCCLicenseSearchResponse1> WsAccurintServiceSoap.FCCLicenseSearchAsync(FCCLicenseSearchRequest request)
         {
-            return base.Channel.FCCLicenseSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FCCLicenseSearch(request));
         }
 
         public System.Threading.Tasks.Task<FCCLicenseSearchResponse1> FCCLicenseSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, FCCLicenseSearchBy SearchBy, FCCLicenseSearchOption Options)

@@ -40,7 +40,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
             // base.Channel is created by ClientBase on first use and is shared by every call on
             // this client. A communication error or fault leaves the client in the Faulted state,
             // and after that every call fails until a new client is built.
-            return base.Channel.FDNSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FDNSearch(request));
         }
         
         /// <summary>
@@ -89,7 +89,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<FEINSearchResponse1> WsAccurintServiceSoap.FEINSearchAsync(FEINSearchRequest request) {
-            return base.Channel.FEINSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FEINSearch(request));
         }
         
         /// <summary>
@@ -129,7 +129,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<FictitiousBusinessSearchResponse1> WsAccurintServiceSoap.FictitiousBusinessSearchAsync(FictitiousBusinessSearchRequest request) {
-            return base.Channel.FictitiousBusinessSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FictitiousBusinessSearch(request));
         }
         
         /// <summary>
@@ -170,7 +170,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<FindAddressSearchResponse1> WsAccurintServiceSoap.FindAddressSearchAsync(FindAddressSearchRequest request) {
-            return base.Channel.FindAddressSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FindAddressSearch(request));
         }
         
         /// <summary>
@@ -214,7 +214,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<FirearmExplosiveSearchResponse> WsAccurintServiceSoap.FirearmExplosiveSearchAsync(FirearmExplosiveSearchRequest request) {
-            return base.Channel.FirearmExplosiveSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FirearmExplosiveSearch(request));
         }
         
         /// <summary>
@@ -257,7 +257,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<FocusCorpSearchResponse1> WsAccurintServiceSoap.FocusCorpSearchAsync(FocusCorpSearchRequest request) {
-            return base.Channel.FocusCorpSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FocusCorpSearch(request));
         }
         
         /// <summary>
@@ -298,7 +298,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ForeclosureReportResponse1> WsAccurintServiceSoap.ForeclosureReportAsync(ForeclosureReportRequest request) {
-            return base.Channel.ForeclosureReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ForeclosureReport(request));
         }
         
         /// <summary>
@@ -339,7 +339,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ForeclosureSearchResponse1> WsAccurintServiceSoap.ForeclosureSearchAsync(ForeclosureSearchRequest request) {
-            return base.Channel.ForeclosureSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ForeclosureSearch(request));
         }
         
         /// <summary>
@@ -379,7 +379,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<FraudDefenseManagerResponse1> WsAccurintServiceSoap.FraudDefenseManagerAsync(FraudDefenseManagerRequest request) {
-            return base.Channel.FraudDefenseManagerAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FraudDefenseManager(request));
         }
         
         /// <summary>
@@ -419,7 +419,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GSAVerificationResponse1> WsAccurintServiceSoap.GSAVerificationAsync(GSAVerificationRequest request) {
-            return base.Channel.GSAVerificationAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GSAVerification(request));
         }
         
         /// <summary>
@@ -459,7 +459,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GlobalWatchListSearchResponse1> WsAccurintServiceSoap.GlobalWatchListSearchAsync(GlobalWatchListSearchRequest request) {
-            return base.Channel.GlobalWatchListSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GlobalWatchListSearch(request));
         }
         
         /// <summary>
@@ -499,7 +499,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<HealthCareConsolidatedBusReportResponse1> WsAccurintServiceSoap.HealthCareConsolidatedBusReportAsync(HealthCareConsolidatedBusReportRequest request) {
-            return base.Channel.HealthCareConsolidatedBusReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.HealthCareConsolidatedBusReport(request));
         }
         
         /// <summary>
@@ -540,7 +540,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<HealthCareConsolidatedReportResponse1> WsAccurintServiceSoap.HealthCareConsolidatedReportAsync(HealthCareConsolidatedReportRequest request) {
-            return base.Channel.HealthCareConsolidatedReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.HealthCareConsolidatedReport(request));
         }
         
         /// <summary>
@@ -580,7 +580,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<HealthCareConsolidatedSearchResponse1> WsAccurintServiceSoap.HealthCareConsolidatedSearchAsync(HealthCareConsolidatedSearchRequest request) {
-            return base.Channel.HealthCareConsolidatedSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.HealthCareConsolidatedSearch(request));
         }
         
         /// <summary>
@@ -621,7 +621,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<HealthCareIdentityScreeningResponse1> WsAccurintServiceSoap.HealthCareIdentityScreeningAsync(HealthCareIdentityScreeningRequest request) {
-            return base.Channel.HealthCareIdentityScreeningAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.HealthCareIdentityScreening(request));
         }
         
         /// <summary>
@@ -661,7 +661,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<HealthCareProviderReportResponse1> WsAccurintServiceSoap.HealthCareProviderReportAsync(HealthCareProviderReportRequest request) {
-            return base.Channel.HealthCareProviderReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.HealthCareProviderReport(request));
         }
         
         /// <summary>
@@ -701,7 +701,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<HealthCareProviderSearchResponse1> WsAccurintServiceSoap.HealthCareProviderSearchAsync(HealthCareProviderSearchRequest request) {
-            return base.Channel.HealthCareProviderSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.HealthCareProviderSearch(request));
         }
         
         /// <summary>

@@ -44,7 +44,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<HealthCareSanctionReportResponse1> WsAccurintServiceSoap.HealthCareSanctionReportAsync(HealthCareSanctionReportRequest request) {
-            return base.Channel.HealthCareSanctionReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.HealthCareSanctionReport(request));
         }
         
         /// <summary>
@@ -91,7 +91,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<HealthCareSanctionSearchResponse1> WsAccurintServiceSoap.HealthCareSanctionSearchAsync(HealthCareSanctionSearchRequest request) {
-            return base.Channel.HealthCareSanctionSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.HealthCareSanctionSearch(request));
         }
         
         /// <summary>
@@ -129,7 +129,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<HealthcareAccidentIDSearchResponse1> WsAccurintServiceSoap.HealthcareAccidentIDSearchAsync(HealthcareAccidentIDSearchRequest request) {
-            return base.Channel.HealthcareAccidentIDSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.HealthcareAccidentIDSearch(request));
         }
         
         /// <summary>
@@ -169,7 +169,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<HealthcareAttributesResponse1> WsAccurintServiceSoap.HealthcareAttributesAsync(HealthcareAttributesRequest request) {
-            return base.Channel.HealthcareAttributesAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.HealthcareAttributes(request));
         }
         
         /// <summary>
@@ -206,7 +206,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<HealthcareSubrogationSearchResponse1> WsAccurintServiceSoap.HealthcareSubrogationSearchAsync(HealthcareSubrogationSearchRequest request) {
-            return base.Channel.HealthcareSubrogationSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.HealthcareSubrogationSearch(request));
         }
         
         /// <summary>
@@ -246,7 +246,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<HuntingFishingLicenseSearchResponse> WsAccurintServiceSoap.HuntingFishingLicenseSearchAsync(HuntingFishingLicenseSearchRequest request) {
-            return base.Channel.HuntingFishingLicenseSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.HuntingFishingLicenseSearch(request));
         }
         
         /// <summary>
@@ -285,7 +285,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<IdentityContactResolutionReportResponse> WsAccurintServiceSoap.IdentityContactResolutionReportAsync(IdentityContactResolutionReportRequest request) {
-            return base.Channel.IdentityContactResolutionReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.IdentityContactResolutionReport(request));
         }
         
         /// <summary>
@@ -324,7 +324,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<IdentityFraudReportResponse1> WsAccurintServiceSoap.IdentityFraudReportAsync(IdentityFraudReportRequest request) {
-            return base.Channel.IdentityFraudReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.IdentityFraudReport(request));
         }
         
         /// <summary>
@@ -361,7 +361,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<IdentityManagementReportResponse1> WsAccurintServiceSoap.IdentityManagementReportAsync(IdentityManagementReportRequest request) {
-            return base.Channel.IdentityManagementReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.IdentityManagementReport(request));
         }
         
         /// <summary>
@@ -399,7 +399,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<IdentityManagementSearchResponse1> WsAccurintServiceSoap.IdentityManagementSearchAsync(IdentityManagementSearchRequest request) {
-            return base.Channel.IdentityManagementSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.IdentityManagementSearch(request));
         }
         
         /// <summary>
@@ -436,7 +436,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<IncomeRiskAssessmentReportResponse1> WsAccurintServiceSoap.IncomeRiskAssessmentReportAsync(IncomeRiskAssessmentReportRequest request) {
-            return base.Channel.IncomeRiskAssessmentReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.IncomeRiskAssessmentReport(request));
         }
         
         /// <summary>
@@ -473,7 +473,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<InternationalDocketSearchResponse1> WsAccurintServiceSoap.InternationalDocketSearchAsync(InternationalDocketSearchRequest request) {
-            return base.Channel.InternationalDocketSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.InternationalDocketSearch(request));
         }
         
         /// <summary>
@@ -511,7 +511,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<InternationalProfessionalCertificationSearchResponse> WsAccurintServiceSoap.InternationalProfessionalCertificationSearchAsync(InternationalProfessionalCertificationSearchRequest request) {
-            return base.Channel.InternationalProfessionalCertificationSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.InternationalProfessionalCertificationSearch(request));
         }
         
         /// <summary>
@@ -549,7 +549,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<InternationalVerificationResponse1> WsAccurintServiceSoap.InternationalVerificationAsync(InternationalVerificationRequest request) {
-            return base.Channel.InternationalVerificationAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.InternationalVerification(request));
         }
         
         /// <summary>
@@ -587,7 +587,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<InternetDomainSearchResponse> WsAccurintServiceSoap.InternetDomainSearchAsync(InternetDomainSearchRequest request) {
-            return base.Channel.InternetDomainSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.InternetDomainSearch(request));
         }
         
         /// <summary>
@@ -626,7 +626,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<LaborAction_EBSASearchResponse1> WsAccurintServiceSoap.LaborAction_EBSASearchAsync(LaborAction_EBSASearchRequest request) {
-            return base.Channel.LaborAction_EBSASearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.LaborAction_EBSASearch(request));
         }
         
         /// <summary>
@@ -669,7 +669,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         System.Threading.Tasks.Task<LaborAction_MSHASearchResponse1> WsAccurintServiceSoap.LaborAction_MSHASearchAsync(LaborAction_MSHASearchRequest request) {
             // The returned Task yields the `LaborAction_MSHASearchResponse1` wrapper. The payload
             // is in its `.response` member.
-            return base.Channel.LaborAction_MSHASearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.LaborAction_MSHASearch(request));
         }
     }
 }

@@ -57,7 +57,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<LienJudgmentReportResponse1> WsAccurintServiceSoap.LienJudgmentReportAsync(LienJudgmentReportRequest request) {
-            return base.Channel.LienJudgmentReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.LienJudgmentReport(request));
         }
         
         /// <summary>
@@ -103,7 +103,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<LienJudgmentSearchResponse1> WsAccurintServiceSoap.LienJudgmentSearchAsync(LienJudgmentSearchRequest request) {
-            return base.Channel.LienJudgmentSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.LienJudgmentSearch(request));
         }
         
         public System.Threading.Tasks.Task<LienJudgmentSearchResponse1> LienJudgmentSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, LienJudgmentSearchBy SearchBy, LienJudgmentSearchOption Options) {
@@ -141,7 +141,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<MIDEXComprehensiveReportResponse> WsAccurintServiceSoap.MIDEXComprehensiveReportAsync(MIDEXComprehensiveReportRequest request) {
-            return base.Channel.MIDEXComprehensiveReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.MIDEXComprehensiveReport(request));
         }
         
         /// <summary>
@@ -182,7 +182,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<MIDEXLicenseReportResponse1> WsAccurintServiceSoap.MIDEXLicenseReportAsync(MIDEXLicenseReportRequest request) {
-            return base.Channel.MIDEXLicenseReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.MIDEXLicenseReport(request));
         }
         
         public System.Threading.Tasks.Task<MIDEXLicenseReportResponse1> MIDEXLicenseReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, MIDEXLicenseReportOption Options, MIDEXLicenseReportBy ReportBy) {
@@ -218,7 +218,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<MIDEXLicenseSearchResponse1> WsAccurintServiceSoap.MIDEXLicenseSearchAsync(MIDEXLicenseSearchRequest request) {
-            return base.Channel.MIDEXLicenseSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.MIDEXLicenseSearch(request));
         }
         
         public System.Threading.Tasks.Task<MIDEXLicenseSearchResponse1> MIDEXLicenseSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, MIDEXLicenseSearchOption Options, MIDEXLicenseSearchBy SearchBy) {
@@ -254,7 +254,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<MIDEXRecordSearchResponse1> WsAccurintServiceSoap.MIDEXRecordSearchAsync(MIDEXRecordSearchRequest request) {
-            return base.Channel.MIDEXRecordSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.MIDEXRecordSearch(request));
         }
         
         public System.Threading.Tasks.Task<MIDEXRecordSearchResponse1> MIDEXRecordSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, MIDEXRecordSearchOption Options, MIDEXRecordSearchBy SearchBy) {
@@ -292,7 +292,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<MarriageDivorceSearchResponse> WsAccurintServiceSoap.MarriageDivorceSearchAsync(MarriageDivorceSearchRequest request) {
-            return base.Channel.MarriageDivorceSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.MarriageDivorceSearch(request));
         }
         
         public System.Threading.Tasks.Task<MarriageDivorceSearchResponse> MarriageDivorceSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, MarriageSearchBy SearchBy, MarriageSearchOption Options) {
@@ -328,7 +328,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<MarriageDivorceSearch2Response> WsAccurintServiceSoap.MarriageDivorceSearch2Async(MarriageDivorceSearch2Request request) {
-            return base.Channel.MarriageDivorceSearch2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.MarriageDivorceSearch2(request));
         }
         
         public System.Threading.Tasks.Task<MarriageDivorceSearch2Response> MarriageDivorceSearch2Async(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, MarriageSearch2By SearchBy, MarriageSearch2Option Options) {
@@ -365,7 +365,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<MemberPointReportResponse1> WsAccurintServiceSoap.MemberPointReportAsync(MemberPointReportRequest request) {
-            return base.Channel.MemberPointReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.MemberPointReport(request));
         }
         
         public System.Threading.Tasks.Task<MemberPointReportResponse1> MemberPointReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, MemberPointReportOption Options, MemberPointReportBy ReportBy) {
@@ -400,7 +400,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<MerchantVesselReportResponse> WsAccurintServiceSoap.MerchantVesselReportAsync(MerchantVesselReportRequest request) {
-            return base.Channel.MerchantVesselReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.MerchantVesselReport(request));
         }
         
         public System.Threading.Tasks.Task<MerchantVesselReportResponse> MerchantVesselReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, VesselReportOption Options, VesselReportBy ReportBy) {
@@ -437,7 +437,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<MerchantVesselSearchResponse> WsAccurintServiceSoap.MerchantVesselSearchAsync(MerchantVesselSearchRequest request) {
-            return base.Channel.MerchantVesselSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.MerchantVesselSearch(request));
         }
         
         /// <summary>
@@ -478,7 +478,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<MilitaryRecordSearchResponse1> WsAccurintServiceSoap.MilitaryRecordSearchAsync(MilitaryRecordSearchRequest request) {
-            return base.Channel.MilitaryRecordSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.MilitaryRecordSearch(request));
         }
         
         public System.Threading.Tasks.Task<MilitaryRecordSearchResponse1> MilitaryRecordSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, MilitaryRecordSearchBy SearchBy, MilitaryRecordSearchOption Options) {
@@ -514,7 +514,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<MotorVehicleRegistrationSearchResponse1> WsAccurintServiceSoap.MotorVehicleRegistrationSearchAsync(MotorVehicleRegistrationSearchRequest request) {
-            return base.Channel.MotorVehicleRegistrationSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.MotorVehicleRegistrationSearch(request));
         }
         
         public System.Threading.Tasks.Task<MotorVehicleRegistrationSearchResponse1> MotorVehicleRegistrationSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, MotorVehicleRegistrationSearchBy SearchBy, MotorVehicleRegistrationOption Options) {
@@ -552,7 +552,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<MotorVehicleReportResponse> WsAccurintServiceSoap.MotorVehicleReportAsync(MotorVehicleReportRequest request) {
-            return base.Channel.MotorVehicleReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.MotorVehicleReport(request));
         }
         
         /// <summary>
@@ -592,7 +592,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<MotorVehicleReport2Response1> WsAccurintServiceSoap.MotorVehicleReport2Async(MotorVehicleReport2Request request) {
-            return base.Channel.MotorVehicleReport2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.MotorVehicleReport2(request));
         }
         
         public System.Threading.Tasks.Task<MotorVehicleReport2Response1> MotorVehicleReport2Async(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, MotorVehicleReport2By ReportBy, MotorVehicleReport2Option Options) {
@@ -629,7 +629,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<MotorVehicleSearchResponse> WsAccurintServiceSoap.MotorVehicleSearchAsync(MotorVehicleSearchRequest request) {
-            return base.Channel.MotorVehicleSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.MotorVehicleSearch(request));
         }
         
         /// <summary>
@@ -673,7 +673,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<MotorVehicleSearch2Response1> WsAccurintServiceSoap.MotorVehicleSearch2Async(MotorVehicleSearch2Request request) {
             // The task from the channel yields the MotorVehicleSearch2Response1 wrapper.
-            return base.Channel.MotorVehicleSearch2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.MotorVehicleSearch2(request));
         }
     }
 }

@@ -56,7 +56,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.NCCriminalReportResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.NCCriminalReportAsync(ZalsaRen.WebService.WsAccurintAsync.NCCriminalReportRequest request) {
-            return base.Channel.NCCriminalReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.NCCriminalReport(request));
         }
         
         /// <summary>
@@ -100,7 +100,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.NPIReportResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.NPIReportAsync(ZalsaRen.WebService.WsAccurintAsync.NPIReportRequest request) {
-            return base.Channel.NPIReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.NPIReport(request));
         }
         
         /// <summary>
@@ -142,7 +142,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.NationalAccidentBatchReportResponse> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.NationalAccidentBatchReportAsync(ZalsaRen.WebService.WsAccurintAsync.NationalAccidentBatchReportRequest request) {
-            return base.Channel.NationalAccidentBatchReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.NationalAccidentBatchReport(request));
         }
         
         /// <summary>
@@ -183,7 +183,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.NationalAccidentReportResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.NationalAccidentReportAsync(ZalsaRen.WebService.WsAccurintAsync.NationalAccidentReportRequest request) {
-            return base.Channel.NationalAccidentReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.NationalAccidentReport(request));
         }
         
         /// <summary>
@@ -224,7 +224,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.NationalSanctionSearchResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.NationalSanctionSearchAsync(ZalsaRen.WebService.WsAccurintAsync.NationalSanctionSearchRequest request) {
-            return base.Channel.NationalSanctionSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.NationalSanctionSearch(request));
         }
         
         /// <summary>
@@ -265,7 +265,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.NeighborReportResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.NeighborReportAsync(ZalsaRen.WebService.WsAccurintAsync.NeighborReportRequest request) {
-            return base.Channel.NeighborReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.NeighborReport(request));
         }
         
         /// <summary>
@@ -305,7 +305,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.NeighborhoodSafetyReportResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.NeighborhoodSafetyReportAsync(ZalsaRen.WebService.WsAccurintAsync.NeighborhoodSafetyReportRequest request) {
-            return base.Channel.NeighborhoodSafetyReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.NeighborhoodSafetyReport(request));
         }
         
         /// <summary>
@@ -345,7 +345,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.NeighborhoodSafetySearchResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.NeighborhoodSafetySearchAsync(ZalsaRen.WebService.WsAccurintAsync.NeighborhoodSafetySearchRequest request) {
-            return base.Channel.NeighborhoodSafetySearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.NeighborhoodSafetySearch(request));
         }
         
         /// <summary>
@@ -385,7 +385,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.OSHAReportResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.OSHAReportAsync(ZalsaRen.WebService.WsAccurintAsync.OSHAReportRequest request) {
-            return base.Channel.OSHAReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.OSHAReport(request));
         }
         
         /// <summary>
@@ -424,7 +424,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.OSHASearchResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.OSHASearchAsync(ZalsaRen.WebService.WsAccurintAsync.OSHASearchRequest request) {
-            return base.Channel.OSHASearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.OSHASearch(request));
         }
         
         /// <summary>
@@ -465,7 +465,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.OfficialRecordReportResponse> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.OfficialRecordReportAsync(ZalsaRen.WebService.WsAccurintAsync.OfficialRecordReportRequest request) {
-            return base.Channel.OfficialRecordReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.OfficialRecordReport(request));
         }
         
         /// <summary>
@@ -507,7 +507,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.OfficialRecordSearchResponse> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.OfficialRecordSearchAsync(ZalsaRen.WebService.WsAccurintAsync.OfficialRecordSearchRequest request) {
-            return base.Channel.OfficialRecordSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.OfficialRecordSearch(request));
         }
         
         /// <summary>
@@ -548,7 +548,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.PatriotActSearchResponse> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.PatriotActSearchAsync(ZalsaRen.WebService.WsAccurintAsync.PatriotActSearchRequest request) {
-            return base.Channel.PatriotActSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PatriotActSearch(request));
         }
         
         /// <summary>
@@ -588,7 +588,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.PeopleAtWorkSearchResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.PeopleAtWorkSearchAsync(ZalsaRen.WebService.WsAccurintAsync.PeopleAtWorkSearchRequest request) {
-            return base.Channel.PeopleAtWorkSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PeopleAtWorkSearch(request));
         }
         
         /// <summary>
@@ -629,7 +629,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.PeopleAtWorkSearch2Response1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.PeopleAtWorkSearch2Async(ZalsaRen.WebService.WsAccurintAsync.PeopleAtWorkSearch2Request request) {
-            return base.Channel.PeopleAtWorkSearch2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PeopleAtWorkSearch2(request));
         }
         
         /// <summary>
@@ -668,7 +668,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.PeopleReportResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.PeopleReportAsync(ZalsaRen.WebService.WsAccurintAsync.PeopleReportRequest request) {
-            return base.Channel.PeopleReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PeopleReport(request));
         }
         
         /// <summary>
@@ -708,7 +708,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ZalsaRen.WebService.WsAccurintAsync.PersonPickListResponse1> ZalsaRen.WebService.WsAccurintAsync.WsAccurintServiceSoap.PersonPickListAsync(ZalsaRen.WebService.WsAccurintAsync.PersonPickListRequest request) {
-            return base.Channel.PersonPickListAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.PersonPickList(request));
         }
         
         /// <summary>

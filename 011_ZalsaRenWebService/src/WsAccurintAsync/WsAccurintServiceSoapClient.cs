@@ -50,7 +50,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ABMSReportResponse1> WsAccurintServiceSoap.ABMSReportAsync(ABMSReportRequest request)
         {
-            return base.Channel.ABMSReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ABMSReport(request));
         }
         
         public System.Threading.Tasks.Task<ABMSReportResponse1> ABMSReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, ABMSReportOption Options, ABMSSearchBy ReportBy)
@@ -85,7 +85,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ABMSSearchResponse1> WsAccurintServiceSoap.ABMSSearchAsync(ABMSSearchRequest request)
         {
-            return base.Channel.ABMSSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ABMSSearch(request));
         }
         
         public System.Threading.Tasks.Task<ABMSSearchResponse1> ABMSSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, ABMSSearchOption Options, ABMSSearchBy SearchBy)
@@ -120,7 +120,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<ABMSSpecialtyLookupResponse1> WsAccurintServiceSoap.ABMSSpecialtyLookupAsync(ABMSSpecialtyLookupRequest request)
         {
-            return base.Channel.ABMSSpecialtyLookupAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ABMSSpecialtyLookup(request));
         }
         
         public System.Threading.Tasks.Task<ABMSSpecialtyLookupResponse1> ABMSSpecialtyLookupAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, ABMSSpecialtyLookupSearchOption Options, ABMSSpecialtyLookupSearchBy SearchBy)
@@ -155,7 +155,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<AccidentReportResponse1> WsAccurintServiceSoap.AccidentReportAsync(AccidentReportRequest request)
         {
-            return base.Channel.AccidentReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AccidentReport(request));
         }
         
         public System.Threading.Tasks.Task<AccidentReportResponse1> AccidentReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, AccidentReportOption Options, AccidentReportBy ReportBy)
@@ -190,7 +190,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<AccidentSearchResponse1> WsAccurintServiceSoap.AccidentSearchAsync(AccidentSearchRequest request)
         {
-            return base.Channel.AccidentSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AccidentSearch(request));
         }
         
         public System.Threading.Tasks.Task<AccidentSearchResponse1> AccidentSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, AccidentSearchBy SearchBy, AccidentSearchOption Options)
@@ -225,7 +225,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<AccidentStateRestrictionReportResponse1> WsAccurintServiceSoap.AccidentStateRestrictionReportAsync(AccidentStateRestrictionReportRequest request)
         {
-            return base.Channel.AccidentStateRestrictionReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AccidentStateRestrictionReport(request));
         }
         
         public System.Threading.Tasks.Task<AccidentStateRestrictionReportResponse1> AccidentStateRestrictionReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, AccidentStateRestrictionReportOption Options, AccidentStateRestrictionReportBy ReportBy)
@@ -260,7 +260,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<AccountOwnershipResponse1> WsAccurintServiceSoap.AccountOwnershipAsync(AccountOwnershipRequest request)
         {
-            return base.Channel.AccountOwnershipAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AccountOwnership(request));
         }
         
         public System.Threading.Tasks.Task<AccountOwnershipResponse1> AccountOwnershipAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, AccountOwnershipOptions Options, AccountOwnershipSearchBy SearchBy)
@@ -295,7 +295,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<AddressCountReportResponse1> WsAccurintServiceSoap.AddressCountReportAsync(AddressCountReportRequest request)
         {
-            return base.Channel.AddressCountReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AddressCountReport(request));
         }
         
         public System.Threading.Tasks.Task<AddressCountReportResponse1> AddressCountReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, AddressCountReportOption Options, AddressCountReportBy ReportBy)
@@ -330,7 +330,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<AddressFeedbackReportResponse1> WsAccurintServiceSoap.AddressFeedbackReportAsync(AddressFeedbackReportRequest request)
         {
-            return base.Channel.AddressFeedbackReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AddressFeedbackReport(request));
         }
         
         public System.Threading.Tasks.Task<AddressFeedbackReportResponse1> AddressFeedbackReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, AddressFeedbackReportOption Options, AddressFeedbackReportBy ReportBy)
@@ -365,7 +365,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<AddressHistoryReportResponse1> WsAccurintServiceSoap.AddressHistoryReportAsync(AddressHistoryReportRequest request)
         {
-            return base.Channel.AddressHistoryReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AddressHistoryReport(request));
         }
         
         public System.Threading.Tasks.Task<AddressHistoryReportResponse1> AddressHistoryReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, AddressHistoryReportOption Options, AddressHistoryReportBy ReportBy)
@@ -400,7 +400,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<AddressPreFillResponse1> WsAccurintServiceSoap.AddressPreFillAsync(AddressPreFillRequest request)
         {
-            return base.Channel.AddressPreFillAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AddressPreFill(request));
         }
         
         public System.Threading.Tasks.Task<AddressPreFillResponse1> AddressPreFillAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, AddressPreFillOption Options, AddressPreFillBy SearchBy)
@@ -435,7 +435,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<AddressReportResponse1> WsAccurintServiceSoap.AddressReportAsync(AddressReportRequest request)
         {
-            return base.Channel.AddressReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AddressReport(request));
         }
         
         public System.Threading.Tasks.Task<AddressReportResponse1> AddressReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, AddressReportOption Options, AddressReportBy ReportBy)
@@ -470,7 +470,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<AddressRiskSearchResponse> WsAccurintServiceSoap.AddressRiskSearchAsync(AddressRiskSearchRequest request)
         {
-            return base.Channel.AddressRiskSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AddressRiskSearch(request));
         }
         
         public System.Threading.Tasks.Task<AddressRiskSearchResponse> AddressRiskSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, AddrRiskSearchOption Options, AddrRiskSearchBy SearchBy)
@@ -505,7 +505,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<AddressSearchResponse1> WsAccurintServiceSoap.AddressSearchAsync(AddressSearchRequest request)
         {
-            return base.Channel.AddressSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AddressSearch(request));
         }
         
         public System.Threading.Tasks.Task<AddressSearchResponse1> AddressSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, AddressSearchOptions Options, AddressSearchBy SearchBy)
@@ -540,7 +540,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<AdvancedSexualOffenderSearchResponse1> WsAccurintServiceSoap.AdvancedSexualOffenderSearchAsync(AdvancedSexualOffenderSearchRequest request)
         {
-            return base.Channel.AdvancedSexualOffenderSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AdvancedSexualOffenderSearch(request));
         }
         
         public System.Threading.Tasks.Task<AdvancedSexualOffenderSearchResponse1> AdvancedSexualOffenderSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, OffenderSearchBy SearchBy, OffenderOption Options)
@@ -575,7 +575,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<AgeVerificationResponse1> WsAccurintServiceSoap.AgeVerificationAsync(AgeVerificationRequest request)
         {
-            return base.Channel.AgeVerificationAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AgeVerification(request));
         }
 
         public System.Threading.Tasks.Task<AgeVerificationResponse1> AgeVerificationAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, AgeVerificationSearchBy SearchBy, AgeVerificationOption Options)
@@ -610,7 +610,7 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<AlsoFoundIndicatorsResponse1> WsAccurintServiceSoap.AlsoFoundIndicatorsAsync(AlsoFoundIndicatorsRequest request)
         {
-            return base.Channel.AlsoFoundIndicatorsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AlsoFoundIndicators(request));
         }
         
         public System.Threading.Tasks.Task<AlsoFoundIndicatorsResponse1> AlsoFoundIndicatorsAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, AlsoFoundIndicatorsBy SearchBy, AlsoFoundIndicatorsOption Options)

@@ -573,6 +573,12 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     }
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
+    public enum PhoneFinderSearchType {
+        Basic,
+        ResidentPlus,
+    }
+    
+    [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class PhoneFinderTransactionSearchBy {
     }
     
@@ -598,6 +604,8 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class PhoneIdentityInfo {
+        public string UniqueId { get; set; }
+        public string SSN { get; set; }
         public Date FirstSeenWithPrimaryPhone { get; set; }
         public Date LastSeenWithPrimaryPhone { get; set; }
         public Address RecentAddress { get; set; }
@@ -790,5 +798,10 @@ namespace ZalsaRen.WebService.WsAccurintAsync {
     
     [XmlType(Namespace="http://webservices.melromex.com/WsAccurint")]
     public class UCCReportRecord {
+    }
+    
+    public partial class EnhancedBizReportContact {
+        public string ContactType { get; set; }
+        public string PhoneNumber { get; set; }
     }
 }

@@ -8,7 +8,7 @@ namespace ZalsaRen.WebService.WsNews {
         }
         
         public Task<TelbenoAdvanceReportResponse1> TelbenoAdvanceReportAsync(TelbenoAdvanceReportRequest request) {
-            return base.Channel.TelbenoAdvanceReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.TelbenoAdvanceReport(request));
         }
         
         public Task<TelbenoAdvanceReportResponse1> TelbenoAdvanceReportAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, TelbenoAdvanceReportOptions Options, TelbenoAdvanceReportBy ReportBy) {
@@ -20,7 +20,7 @@ namespace ZalsaRen.WebService.WsNews {
         }
         
         public Task<TelbenoAdvanceSearchResponse1> TelbenoAdvanceSearchAsync(TelbenoAdvanceSearchRequest request) {
-            return base.Channel.TelbenoAdvanceSearchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.TelbenoAdvanceSearch(request));
         }
         
         public Task<TelbenoAdvanceSearchResponse1> TelbenoAdvanceSearchAsync(User User, string[] RemoteLocations, ServiceLocation[] ServiceLocations, TelbenoAdvanceSearchOptions Options, TelbenoAdvanceSearchBy SearchBy) {

@@ -25,6 +25,8 @@ namespace BackEnd.Tests
             public static readonly ManualResetEvent Forwarded = new ManualResetEvent(false);
             public static string[] ForwardedArguments;
             public static bool ForwardedAsNewInstance = true;
+            public static bool ForwardedOnApplicationThread;
+            private static Thread applicationThread;
             public static Control Invoker;
 
             public TestApp()
@@ -33,6 +35,7 @@ namespace BackEnd.Tests
                 {
                     if (e.NewInstance)
                     {
+                        applicationThread = Thread.CurrentThread;
                         Invoker = new Control();
                         IntPtr handle = Invoker.Handle;
                         Started.Set();
@@ -40,8 +43,54 @@ namespace BackEnd.Tests
                     }
                     ForwardedArguments = e.Arguments.Cast<string>().ToArray();
                     ForwardedAsNewInstance = e.NewInstance;
+                    ForwardedOnApplicationThread = Thread.CurrentThread == applicationThread;
                     Forwarded.Set();
                 };
+            }
+        }
+
+        /// <summary>An application whose first window (the main form) is closed before the second; the
+        /// last window to close ends the application as MelvinoFrame_Closed does.</summary>
+        public class ClosingApp : UserApplicationContext
+        {
+            public ClosingApp()
+            {
+                StartupArguments += (sender, e) =>
+                {
+                    var first = new UserForm { Text = "Graph1" };
+                    var second = new UserForm { Text = "Graph2" };
+                    EventHandler closed = (s, a) =>
+                    {
+                        if (UserApplicationContext.Forms.Count == 1)
+                            UserApplicationContext.Current.ExitThread();
+                    };
+                    first.Closed += closed;
+                    second.Closed += closed;
+                    first.Shown += (s, a) =>
+                    {
+                        second.Show();
+                        first.BeginInvoke(new MethodInvoker(() => { first.Close(); second.BeginInvoke(new MethodInvoker(second.Close)); }));
+                    };
+                    e.Form = first;
+                };
+            }
+        }
+
+        public class ClosingInstance : MarshalByRefObject
+        {
+            public bool RunUntilLastWindowCloses()
+            {
+                var thread = new Thread(() => UserApplicationContext.Run(new[] { "first.rel" }, typeof(ClosingApp)));
+                thread.IsBackground = true;
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.Start();
+                bool ended = thread.Join(20000);
+                foreach (IChannel channel in ChannelServices.RegisteredChannels)
+                {
+                    ((TcpChannel)channel).StopListening(null);
+                    ChannelServices.UnregisterChannel(channel);
+                }
+                return ended;
             }
         }
 
@@ -59,10 +108,11 @@ namespace BackEnd.Tests
                 return TestApp.Started.WaitOne(20000);
             }
 
-            public string[] WaitForForwardedArguments(out bool asNewInstance)
+            public string[] WaitForForwardedArguments(out bool asNewInstance, out bool onApplicationThread)
             {
                 TestApp.Forwarded.WaitOne(20000);
                 asNewInstance = TestApp.ForwardedAsNewInstance;
+                onApplicationThread = TestApp.ForwardedOnApplicationThread;
                 return TestApp.ForwardedArguments;
             }
 
@@ -79,7 +129,8 @@ namespace BackEnd.Tests
             }
         }
 
-        // M21: a second start hands its command line to the running instance and returns.
+        // M21: a second start hands its command line to the running instance (on that instance's
+        // application thread) and returns.
         [Fact]
         public void SecondInstancePassesItsArgumentsToTheFirst()
         {
@@ -94,14 +145,33 @@ namespace BackEnd.Tests
                 Thread.Sleep(4000);
                 int exitCode = UserApplicationContext.Run(new[] { "setdata", "934319fd", "id=12" }, typeof(TestApp));
 
-                bool asNewInstance;
+                bool asNewInstance, onApplicationThread;
                 Assert.Equal(0, exitCode);
-                Assert.Equal(new[] { "setdata", "934319fd", "id=12" }, first.WaitForForwardedArguments(out asNewInstance));
+                Assert.Equal(new[] { "setdata", "934319fd", "id=12" }, first.WaitForForwardedArguments(out asNewInstance, out onApplicationThread));
                 Assert.False(asNewInstance);
+                // The new window for these arguments is built where the first instance's message loop runs.
+                Assert.True(onApplicationThread);
             }
             finally
             {
                 Assert.True(first.Exit(), "first instance did not exit");
+                AppDomain.Unload(domain);
+            }
+        }
+
+        // M5: the application ends when its last window closes, also when the first window (the
+        // context's main form) was closed before the others.
+        [Fact]
+        public void ApplicationEndsWhenTheLastWindowClosesAfterTheFirst()
+        {
+            AppDomain domain = AppDomain.CreateDomain("closing", null, new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(typeof(ClosingInstance).Assembly.Location) });
+            try
+            {
+                var instance = (ClosingInstance)domain.CreateInstanceAndUnwrap(typeof(ClosingInstance).Assembly.FullName, typeof(ClosingInstance).FullName);
+                Assert.True(instance.RunUntilLastWindowCloses(), "the application did not end");
+            }
+            finally
+            {
                 AppDomain.Unload(domain);
             }
         }

@@ -1,0 +1,158 @@
+// Stand-in for the web services (not available here): the records the stand-in server answers from,
+// read from its data file (standin-data.xml). Relations are id lists; the node map walks them.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Serialization;
+
+namespace Melromex.StandIn.WebServer
+{
+    [XmlRoot("StandInData")]
+    public class StandInData
+    {
+        public Account Account;
+        [XmlArrayItem("Person")] public List<PersonRecord> People = new List<PersonRecord>();
+        [XmlArrayItem("Address")] public List<AddressRecord> Addresses = new List<AddressRecord>();
+        [XmlArrayItem("Phone")] public List<PhoneRecord> Phones = new List<PhoneRecord>();
+        [XmlArrayItem("Vehicle")] public List<VehicleRecord> Vehicles = new List<VehicleRecord>();
+        [XmlArrayItem("Business")] public List<BusinessRecord> Businesses = new List<BusinessRecord>();
+        [XmlArrayItem("Crime")] public List<CrimeRecord> CriminalRecords = new List<CrimeRecord>();
+        [XmlArrayItem("SexOffense")] public List<SexOffenseRecord> SexOffenses = new List<SexOffenseRecord>();
+
+        public static StandInData Load(string path)
+        {
+            using (var stream = File.OpenRead(path))
+                return (StandInData)new XmlSerializer(typeof(StandInData)).Deserialize(stream);
+        }
+
+        public PersonRecord Person(string id) { return People.FirstOrDefault(p => p.Id == id); }
+        public AddressRecord Address(string id) { return Addresses.FirstOrDefault(a => a.Id == id); }
+
+        /// <summary>Splits an id list attribute ("a1 a2").</summary>
+        public static string[] Ids(string list)
+        {
+            return (list ?? "").Split(new[] { ' ', ',' }, StringSplitOptions.RemoveEmptyEntries);
+        }
+    }
+
+    public class Account
+    {
+        [XmlAttribute] public string User;
+        [XmlAttribute] public string Password;
+        [XmlAttribute] public int UserId;
+        [XmlAttribute] public string CompanyId;
+        [XmlAttribute] public string CompanyName;
+        [XmlAttribute] public string Email;
+        [XmlAttribute] public string MobilePhone;
+        // The account's one-time code is asked for (company MFA on, user registered).
+        [XmlAttribute] public bool Mfa;
+        [XmlElement("Token")] public List<Token> Tokens = new List<Token>();
+    }
+
+    public class Token
+    {
+        [XmlAttribute] public string Path;
+        [XmlAttribute] public string Text;
+        [XmlAttribute] public string Flag;
+    }
+
+    public class PersonRecord
+    {
+        [XmlAttribute] public string Id;
+        [XmlAttribute] public string First;
+        [XmlAttribute] public string Middle;
+        [XmlAttribute] public string Last;
+        [XmlAttribute] public string SSN;
+        [XmlAttribute] public string DOB;
+        [XmlAttribute] public bool Deceased;
+        [XmlAttribute] public string Addresses;
+        [XmlAttribute] public string Phones;
+        [XmlAttribute] public string Relatives;
+        [XmlAttribute] public string Associates;
+        [XmlAttribute] public string Vehicles;
+        [XmlAttribute] public string Businesses;
+        [XmlAttribute] public string Crimes;
+        [XmlAttribute] public string SexOffenses;
+
+        public string FullName { get { return string.Join(" ", new[] { First, Middle, Last }.Where(s => !string.IsNullOrEmpty(s))); } }
+
+        public int Age
+        {
+            get
+            {
+                DateTime dob;
+                if (!DateTime.TryParseExact(DOB ?? "", "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out dob)) return 0;
+                int age = DateTime.Today.Year - dob.Year;
+                return DateTime.Today < dob.AddYears(age) ? age - 1 : age;
+            }
+        }
+    }
+
+    public class AddressRecord
+    {
+        [XmlAttribute] public string Id;
+        [XmlAttribute] public string Street;
+        [XmlAttribute] public string City;
+        [XmlAttribute] public string State;
+        [XmlAttribute] public string Zip;
+        [XmlAttribute] public string County;
+
+        public string Label { get { return Street + ", " + City + ", " + State + " " + Zip; } }
+    }
+
+    public class PhoneRecord
+    {
+        [XmlAttribute] public string Number;
+    }
+
+    public class VehicleRecord
+    {
+        [XmlAttribute] public string Id;
+        [XmlAttribute] public string Vin;
+        [XmlAttribute] public string Make;
+        [XmlAttribute] public string Model;
+        [XmlAttribute] public string Year;
+        [XmlAttribute] public string Color;
+        [XmlAttribute] public string State;
+        [XmlAttribute] public string Tag;
+    }
+
+    public class BusinessRecord
+    {
+        [XmlAttribute] public string Id;
+        [XmlAttribute] public string Name;
+        [XmlAttribute] public string FEIN;
+        [XmlAttribute] public string CorporationNumber;
+        [XmlAttribute] public string State;
+        [XmlAttribute] public string Address;
+    }
+
+    public class CrimeRecord
+    {
+        [XmlAttribute] public string Id;
+        [XmlAttribute] public string Offense;
+        [XmlAttribute] public string CaseNumber;
+        [XmlAttribute] public string Court;
+        [XmlAttribute] public string ArrestDate;
+        [XmlAttribute] public string Disposition;
+        [XmlAttribute] public string DispositionDate;
+        [XmlAttribute] public string Level;
+        [XmlAttribute] public string Statute;
+        [XmlAttribute] public string State;
+        // Department of corrections record (the person served a sentence).
+        [XmlAttribute] public bool Corrections;
+    }
+
+    public class SexOffenseRecord
+    {
+        [XmlAttribute] public string Id;
+        [XmlAttribute] public string Description;
+        [XmlAttribute] public string OffenseDate;
+        [XmlAttribute] public string ConvictionDate;
+        [XmlAttribute] public string SORNumber;
+        [XmlAttribute] public string State;
+        [XmlAttribute] public string RegistrationAddress;
+        [XmlAttribute] public bool VictimIsMinor;
+    }
+}
