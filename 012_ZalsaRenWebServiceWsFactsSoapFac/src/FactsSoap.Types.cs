@@ -39,6 +39,7 @@ namespace ZalsaRen.WebService.WsFactsSoap.FactsSoap {
         public string Zip4 { get; set; }
         public string Zip5 { get; set; }
         public string StreetAddress1 { get; set; }
+        public string StreetAddress2 { get; set; }
         public string StreetName { get; set; }
         public string StreetNumber { get; set; }
         public string StreetPostDirection { get; set; }
@@ -402,7 +403,7 @@ namespace ZalsaRen.WebService.WsFactsSoap.FactsSoap {
 
     [XmlType(Namespace="http://webservices.melromex.com/WsFacts")]
     public class WsException {
-        public string Code { get; set; }
+        public int Code { get; set; }
         public string Message { get; set; }
     }
 

@@ -7,7 +7,10 @@ namespace ZalsaRen.WebService.WsGalvizaReport {
 
     [XmlType(Namespace="http://webservices.melromex.com/WsGalvizaReport")]
     public enum GalvizaResultFormat {
-        html
+        html,
+        text,
+        word,
+        pdf
     }
 
     [XmlType(Namespace="http://webservices.melromex.com/WsGalvizaReport")]
@@ -69,6 +72,10 @@ namespace ZalsaRen.WebService.WsGalvizaReport {
         public Date DOB { get; set; }
         public string DriverLicenseNumber { get; set; }
         public string Gender { get; set; }
+        public bool HasCriminalConviction { get; set; }
+        public bool HasCriminalConvictionSpecified { get; set; }
+        public bool IsSexualOffender { get; set; }
+        public bool IsSexualOffenderSpecified { get; set; }
         public Name Name { get; set; }
         public string SSN { get; set; }
         public string UniqueId { get; set; }
@@ -318,6 +325,8 @@ namespace ZalsaRen.WebService.WsGalvizaReport {
 
     [XmlType(Namespace="http://webservices.melromex.com/WsGalvizaReport")]
     public class Address {
+        public string StreetAddress1 { get; set; }
+        public string StreetAddress2 { get; set; }
         public string StreetNumber { get; set; }
         public string StreetPreDirection { get; set; }
         public string StreetName { get; set; }
@@ -330,14 +339,31 @@ namespace ZalsaRen.WebService.WsGalvizaReport {
         public string PostalCode { get; set; }
         public string County { get; set; }
         public string StateCityZip { get; set; }
+        public string Zip4 { get; set; }
+        public string Zip5 { get; set; }
     }
 
     [XmlType(Namespace="http://webservices.melromex.com/WsGalvizaReport")]
     public class AddressReportBy {
+        public Address Address { get; set; }
     }
 
     [XmlType(Namespace="http://webservices.melromex.com/WsGalvizaReport")]
     public class AddressReportOption {
+        public bool IncludeResidentialPhones { get; set; }
+        public bool IncludeBusinessPhones { get; set; }
+        public bool IncludeProperties { get; set; }
+        public bool IncludeBusinesses { get; set; }
+        public bool IncludeNeighbors { get; set; }
+        public bool IncludeDriversLicenses { get; set; }
+        public bool IncludeHuntingFishings { get; set; }
+        public bool IncludeSexualOffenses { get; set; }
+        public bool IncludeCriminalRecords { get; set; }
+        public bool IncludeMotorVehicles { get; set; }
+        public bool IncludeBankruptcies { get; set; }
+        public bool IncludeLiensJudgments { get; set; }
+        public bool IncludeCensusData { get; set; }
+        public bool IncludeConcealedWeapons { get; set; }
     }
 
     [MessageContract(WrapperName="GalvizaAddressReportResponse")]
@@ -758,9 +784,39 @@ namespace ZalsaRen.WebService.WsGalvizaReport {
 
     [XmlType(Namespace="http://webservices.melromex.com/WsGalvizaReport")]
     public class TopBusinessReportBy {
+        public BusinessIdentity BusinessIds { get; set; }
+    }
+
+    [XmlType(Namespace="http://webservices.melromex.com/WsGalvizaReport")]
+    public class BusinessIdentity {
+        public long DotID { get; set; }
+        public long EmpID { get; set; }
+        public long POWID { get; set; }
+        public long ProxID { get; set; }
+        public long SeleID { get; set; }
+        public long OrgID { get; set; }
+        public long UltID { get; set; }
     }
 
     [XmlType(Namespace="http://webservices.melromex.com/WsGalvizaReport")]
     public class TopBusinessReportOption {
+        public bool IncludeAircrafts { get; set; }
+        public bool IncludeWatercrafts { get; set; }
+        public bool IncludeFinances { get; set; }
+        public bool IncludeNameVariations { get; set; }
+        public bool IncludeParents { get; set; }
+        public bool IncludeBankruptcies { get; set; }
+        public bool IncludeLiensJudgments { get; set; }
+        public bool IncludeIncorporation { get; set; }
+        public bool IncludeBusinessRegistrations { get; set; }
+        public bool IncludeUCCFilings { get; set; }
+        public bool IncludeDunBradStreet { get; set; }
+        public bool IncludeConnectedBusinesses { get; set; }
+        public bool IncludeContacts { get; set; }
+        public bool IncludeMotorVehicles { get; set; }
+        public bool IncludeProperties { get; set; }
+        public bool IncludeInternetDomains { get; set; }
+        public bool IncludeCompanyVerification { get; set; }
+        public bool IncludeSanctions { get; set; }
     }
 }

@@ -375,7 +375,7 @@ namespace Melromex.DataAccess
         }
 
         /// <summary>
-        /// Any status other than Active or InActive, including values added later, asks for both
+        /// Any status other than Active or Inactive, including values added later, asks for both
         /// active and inactive businesses.
         /// </summary>
         private WsAccurint.ActiveFilter GetBusinessActiveFilter(BusinessLinkReportOptions.BusinessStatusTypes type)

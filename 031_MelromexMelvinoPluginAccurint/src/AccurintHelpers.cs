@@ -4,7 +4,6 @@ using Melromex.Melvino.Api;
 using Melromex.Melvino.Control;
 using Melromex.DataAccess;
 using Melromex.Interfaces;
-using Melromex.Melvino.Forms;
 
 
 namespace Melromex.Melvino.Plugin.Accurint
@@ -28,7 +27,7 @@ namespace Melromex.Melvino.Plugin.Accurint
 
 				person.Age = r.Age;
 				person.AgeAtDeath = r.AgeAtDeath;
-				person.Deceased = r.Deceased == TriStateBoolean.True;
+				person.Deceased = r.Deceased == TriStateBoolean.Y;
 
 				// DOB and DOD stay unset when the record carries none.
 				if (r.DOB != null)

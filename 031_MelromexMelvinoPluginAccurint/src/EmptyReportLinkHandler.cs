@@ -5,7 +5,6 @@ using System.Net;
 
 using Melromex.Interfaces;
 using Melromex.WebService;
-using Melromex.WebService.ServiceModel;
 
 namespace Melromex.Melvino.Plugin.Accurint
 {

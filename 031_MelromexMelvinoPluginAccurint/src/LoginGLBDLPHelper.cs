@@ -3,7 +3,6 @@ using Melromex.Melvino.Plugin;
 using Melromex.Melvino.Plugin.Accurint;
 using Melromex.Melvino.Api;
 using Melromex.WebService;
-using Melromex.WebService.ServiceModel;
 
 
 namespace Melromex.Melvino.Plugin.Accurint
@@ -40,6 +39,8 @@ namespace Melromex.Melvino.Plugin.Accurint
 					{
 						// Enable change password menu
 						pluginContainer.SetPluginMainMenuItemEnabled(PluginDetails.PluginId, "Change Password", true);
+						// An empty value makes the session's reference number an auto-generated one.
+						Melromex.DataAccess.Coms.Singleton.ReferenceNumber = "";
 					}
 				}
 			}

@@ -23,10 +23,14 @@ using Melromex.DataAccess;
 using Melromex.WebService.SNM;
 using ZalsaRen.WebService.Utility;
 using ZalsaRen.WebService.WsAccurint;
+using Edge = Melromex.Melvino.Control.Edge;
+using Image = System.Drawing.Image;
+using UID = Melromex.InfoClasses.UID;
+using Vehicle = Melromex.InfoClasses.Vehicle;
 
 namespace Melromex.Melvino.Plugin.Accurint
 {
-	public partial class QueryHandler : IQueryHandlerEx
+	public partial class QueryHandler : IQueryHandlerEx, IMenuDescriptor
 	{
 		/// <summary>
 		/// Builds the single "Person" search category whose parameter names are the fields the

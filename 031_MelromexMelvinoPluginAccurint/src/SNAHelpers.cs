@@ -8,6 +8,8 @@ using Melromex.Melvino.Control;
 using Melromex.WebService.SNM;
 using Melromex.Utility;
 using System.Collections.Generic;
+using Edge = Melromex.WebService.SNM.Edge;
+using Category = Melromex.Melvino.Control.Category;
 
 namespace Melromex.Melvino.Plugin.Accurint
 {

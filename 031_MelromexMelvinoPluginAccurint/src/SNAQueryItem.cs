@@ -184,17 +184,17 @@ namespace Melromex.Melvino.Plugin.Accurint
 
 					snaUid.Category = PluginDetails.GetVertexCategory(vertexQueried.CategoryId);
 					snaUid.ID = vertexQueried.Id;
-					string addressGri = String.Empty;
+					string ssn = String.Empty;
 
 					// The name goes into the shared snaName field, so later map calls from this
-					// item send it too; the vertex GRI is passed as the address GRI.
+					// item send it too; the person's SSN goes into the SSN slot.
 					if (vertexQueried.CategoryId == 0) //Name
 					{
 						this.snaName.First = vertexQueried.GetProperty(PropertyName.FIRST);
 						this.snaName.Middle = vertexQueried.GetProperty(PropertyName.MIDDLE);
 						this.snaName.Last = vertexQueried.GetProperty(PropertyName.LAST);
 
-						addressGri = vertexQueried.GetProperty(PropertyName.GRI);
+						ssn = vertexQueried.GetProperty(PropertyName.SSN);
 					}
 					else if (vertexQueried.CategoryId == 1) //Address
 					{
@@ -216,7 +216,7 @@ namespace Melromex.Melvino.Plugin.Accurint
 							snaUid, 
 							false,
 							true,
-							addressGri,
+							ssn,
 							this.snaName,
 							WsSettings.ReferenceNumber,
 							WsSettings.GLBPurpose,

@@ -17,21 +17,10 @@ namespace Melromex.Reporting
 {
     /// <summary>
     /// The IReportHandler requests that nothing in this code base makes: they are declared to
-    /// complete the contract and refuse the call. AddressReport and TopBusinessReport are called
-    /// (vertex menu) but refuse until the report service proxy (013) has their option types' members.
+    /// complete the contract and refuse the call.
     /// </summary>
     public partial class SoapReportWrapper
     {
-        public string AddressReport(AddressReportOptions options, out IReportInfo info)
-        {
-            throw new NotSupportedException("AddressReport is not offered by this report handler.");
-        }
-
-        public string TopBusinessReport(TopBusinessInfo business, TopBusinessReportOptions reportOptions, out IReportInfo info, bool legacyReport)
-        {
-            throw new NotSupportedException("TopBusinessReport is not offered by this report handler.");
-        }
-
         public string EnhancedBusinessReport( string businessId, string companyname, string address, string city, string state, string zip, string phine, bool includeBusinessesAtAddress, bool includeDomains, bool includeContacts, bool includeCorporateFilings, bool includeProperties, bool includeBankruptcy, bool includeBusinessRegistrations, bool includeUccs, bool includeMotorVehicles, bool includeLienAndJudgements, bool includeAssociatedBusinesses, bool includeAlternativeIdentities, bool includeDunAndBradstreet, string reportFormat, IDictionary options, out IReportInfo info, bool legacyReport)
         {
             throw new NotSupportedException("EnhancedBusinessReport is not offered by this report handler.");

@@ -137,5 +137,77 @@ namespace Melromex.Reporting
             info = new DOCReportInfo(OffenderID, UniqueId, State, FirstName, MiddleName, LastName, IncludeImages, locations, DateTime.Now, WsSettings.UserName, null, url);
             return url;
         }
+
+        public string AddressReport(AddressReportOptions options, out IReportInfo info)
+        {
+            AddressReportBy by = new AddressReportBy
+            {
+                Address = new ZalsaRen.WebService.WsGalvizaReport.Address { StreetAddress1 = options.Address.FirstLine, City = options.Address.City, State = options.Address.State, Zip5 = options.Address.Zip }
+            };
+            AddressReportOption option = new AddressReportOption
+            {
+                IncludeResidentialPhones = options.IncludeResidentialPhones,
+                IncludeBusinessPhones = options.IncludeBusinessPhones,
+                IncludeProperties = options.IncludePropertyOwnership,
+                IncludeBusinesses = options.IncludeBusinessesAtAddress,
+                IncludeNeighbors = options.IncludeNeighborsAtAddress,
+                IncludeDriversLicenses = options.IncludeDriversLicenses,
+                IncludeHuntingFishings = options.IncludeHuntingFishingLicenses,
+                IncludeSexualOffenses = options.IncludeSexOffender,
+                IncludeCriminalRecords = options.IncludeCriminalRecords,
+                IncludeMotorVehicles = options.IncludeMotorVehicles,
+                IncludeBankruptcies = options.IncludeBankruptcy,
+                IncludeLiensJudgments = options.IncludeLiensAndJudgements,
+                IncludeCensusData = options.IncludeCensusData,
+                IncludeConcealedWeapons = options.IncludeConcealedWeaponPermits
+            };
+            string url = finish(getClient().AddressReport(getUser(options.ReportType), null, null, option, by));
+            info = new AddressReportInfo(options, DateTime.Now, WsSettings.UserName, url);
+            return url;
+        }
+
+        public string TopBusinessReport(TopBusinessInfo business, TopBusinessReportOptions reportOptions, out IReportInfo info, bool legacyReport)
+        {
+            BusinessIdInfo ids = business.BusinessIds;
+            TopBusinessReportBy by = new TopBusinessReportBy
+            {
+                BusinessIds = new BusinessIdentity { DotID = ids.DotId, EmpID = ids.EmpId, POWID = ids.PowId, ProxID = ids.ProxId, SeleID = ids.SeleId, OrgID = ids.OrgId, UltID = ids.UltId }
+            };
+            TopBusinessReportOption option = new TopBusinessReportOption
+            {
+                IncludeAircrafts = reportOptions.IncludeFaaAircraft,
+                IncludeWatercrafts = reportOptions.IncludeWatercraft,
+                IncludeFinances = reportOptions.IncludeIRS5500,
+                IncludeNameVariations = reportOptions.IncludeVariations,
+                IncludeParents = reportOptions.IncludeParentInformation,
+                IncludeBankruptcies = reportOptions.IncludeBankruptcies,
+                IncludeLiensJudgments = reportOptions.IncludeLiens,
+                IncludeIncorporation = reportOptions.IncludeCorporateFilings,
+                IncludeBusinessRegistrations = reportOptions.IncludeBusinessRegistrations,
+                IncludeUCCFilings = reportOptions.IncludeUccFilings,
+                IncludeDunBradStreet = reportOptions.IncludeDunAndBradstreet,
+                IncludeConnectedBusinesses = reportOptions.IncludeAssociatedBusinesses,
+                IncludeContacts = reportOptions.IncludeAssociatedPeople,
+                IncludeMotorVehicles = reportOptions.IncludeMotorVehicles,
+                IncludeProperties = reportOptions.IncludeProperties,
+                IncludeInternetDomains = reportOptions.IncludeInternetDomains,
+                IncludeCompanyVerification = reportOptions.IncludeBusinessPhoneMatches,
+                IncludeSanctions = reportOptions.IncludeSanctions
+            };
+            string url = finish(getClient().TopBusinessReport(getUser(reportOptions.ReportType), null, null, option, by));
+            info = new TopBusinessReportInfo(business, WsSettings.UserName, url);
+            return url;
+        }
+
+        private static ZalsaRen.WebService.WsGalvizaReport.User getUser(string reportType)
+        {
+            return new ZalsaRen.WebService.WsGalvizaReport.User
+            {
+                ReferenceCode = WsSettings.ReferenceNumber,
+                GLBPurpose = WsSettings.GLBPurpose,
+                DLPurpose = WsSettings.DLPurpose,
+                ResultFormat = string.IsNullOrEmpty(reportType) ? "html" : reportType
+            };
+        }
     }
 }

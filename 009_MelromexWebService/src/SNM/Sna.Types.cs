@@ -111,6 +111,7 @@ namespace Melromex.WebService.SNM {
 
     [XmlType(Namespace="http://webservices.melromex.com/Sna")]
     public class Image {
+        public byte[] Data { get; set; }
     }
 
     public class GetCategoriesCompletedEventArgs : AsyncCompletedEventArgs {

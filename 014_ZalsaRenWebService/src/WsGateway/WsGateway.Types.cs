@@ -68,6 +68,7 @@ namespace ZalsaRen.WebService.WsGateway {
 
     [XmlType(Namespace="http://webservices.melromex.com/WsGateway")]
     public class LocatePlusSearchBy {
+        public string PhoneNumber { get; set; }
     }
 
     [XmlType(Namespace="http://webservices.melromex.com/WsGateway")]
@@ -1167,10 +1168,10 @@ namespace ZalsaRen.WebService.WsGateway {
 
     [XmlType(Namespace="http://webservices.melromex.com/WsGateway")]
     public class Address {
-        public string StreetAddress { get; set; }
+        public string StreetAddress1 { get; set; }
         public string City { get; set; }
         public string State { get; set; }
-        public string Zip { get; set; }
+        public string Zip5 { get; set; }
     }
 
     [XmlType(Namespace="http://webservices.melromex.com/WsGateway")]
@@ -1690,7 +1691,7 @@ namespace ZalsaRen.WebService.WsGateway {
 
     [XmlType(Namespace="http://webservices.melromex.com/WsGateway")]
     public class LocatePlusPhoneRecord {
-        public string Phone { get; set; }
+        public string Phone10 { get; set; }
         public Name Name { get; set; }
         public string CompanyName { get; set; }
         public Address Address { get; set; }

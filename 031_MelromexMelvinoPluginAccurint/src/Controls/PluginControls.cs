@@ -5,7 +5,6 @@ using System.Data;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using Melromex.UserControls;
 using ZalsaRen.Common.Controls;
 using Melromex.InfoClasses ;
 

@@ -97,6 +97,7 @@ namespace BackEnd.Tests
             }))
             using (var host = new AddInHost())
             {
+                IReportLinkHandler installed = AccurintWebBrowserFrame.ReportLinkHandler;
                 ConfigManager.Singleton["galvizareport_soap"] = galviza.Url;
                 host.Start();
 
@@ -117,6 +118,7 @@ namespace BackEnd.Tests
                 var sourceViewer = Application.OpenForms.OfType<ReportViewerAddIn>().Single(f => f.Text == "Source Documents");
                 Assert.Equal(galviza.Url + "report/SourceDoc?id=SRC-1", sourceViewer.Url);
                 sourceViewer.Close();
+                AccurintWebBrowserFrame.ReportLinkHandler = installed;
             }
         }
     }

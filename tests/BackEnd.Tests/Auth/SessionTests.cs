@@ -9,11 +9,12 @@ using Melromex.WebService;
 using Xunit;
 using ZalsaRen.WebService.Utility.WsUtility;
 using ZalsaRen.WebService.WsSSOUtil;
+using ZalsaRen.WebService.WsDbHandler.WsDbHandler;
 
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// Single sign-on to the account pages and SSN-view logging (L1), each against its service on
+    /// Single sign-on to the account pages, SSN-view logging and the skipped-MFA note (L1), each against its service on
     /// 127.0.0.1.
     /// </summary>
     [Collection("Melromex.Utility singletons")]
@@ -80,6 +81,37 @@ namespace BackEnd.Tests
                 Assert.Equal("123-45-6789", loggedSsn);
                 Thread.Sleep(500);
                 Assert.Equal(1, calls);
+            }
+        }
+
+        [Fact]
+        public void SkippedMfa_IsNotedOnTheCompanyAccount()
+        {
+            var noted = new ManualResetEventSlim();
+            string company = null, user = null, type = null, note = null;
+            using (var db = new SoapListener(typeof(WsDbHandlerServiceSoap), (action, body) =>
+            {
+                company = SoapListener.Value(body, "company_id");
+                user = SoapListener.Value(body, "user_id");
+                type = SoapListener.Value(body, "note_type");
+                note = SoapListener.Value(body, "note_text");
+                noted.Set();
+                return new AccurintNotesInsertResponse { AccurintNotesInsertResult = true };
+            }))
+            {
+                ConfigManager.Singleton["dbhandler_soap"] = db.Url;
+                WsSettings.CompanyId = "1234";
+                WsSettings.UserId = 77;
+                WsSettings.UserName = "analyst";
+
+                WsLoggingService.Singleton.LogSkippedMFAAsync();
+
+                Assert.True(noted.Wait(TimeSpan.FromSeconds(30)), "the skipped MFA was not noted");
+                Assert.Equal("1234", company);
+                Assert.Equal("77", user);
+                Assert.Equal("SECURITY", type);
+                Assert.Contains("ChangeType=PIN Bypassed", note);
+                Assert.Contains("LoginUser=analyst", note);
             }
         }
     }

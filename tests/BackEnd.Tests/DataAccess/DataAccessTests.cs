@@ -45,6 +45,7 @@ namespace BackEnd.Tests
             }))
             {
                 ConfigManager.Singleton["accurint_soap"] = service.Url;
+                string reference = Melromex.WebService.WsSettings.ReferenceNumber;
                 Coms.Singleton.ReferenceNumber = "CASE-7";
 
                 BaseSearchCollection result = null;
@@ -55,7 +56,10 @@ namespace BackEnd.Tests
                     "BAKER", "ANNA", "", "", "", "", "", new DateInfo(), "", "", "", "", "", "",
                     new DateInfo(), new DateInfo(), "", null, null, null, null, false, false, false, false, false, false, null, 10);
 
-                Assert.True(done.WaitOne(20000));
+                bool answered = done.WaitOne(20000);
+                Melromex.WebService.WsSettings.ReferenceNumber = reference;
+
+                Assert.True(answered);
                 Assert.Equal(0, status);
                 var record = Assert.IsType<PersonSearchRecord>(Assert.Single(result));
                 Assert.Equal("BAKER", record.Person.Name.Last);

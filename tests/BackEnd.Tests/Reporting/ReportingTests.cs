@@ -76,6 +76,29 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void AddressAndBusinessReportsSendTheVertexKeysAndChosenSections()
+        {
+            using (var server = new ReportServiceStandIn())
+            {
+                string[] result = ReportingDomain.Run(server.BaseUrl, "address+business");
+
+                Assert.Equal(server.BaseUrl + "report/AddressReport?SESSION_ID=s1&id=7", result[0]);
+                Assert.Equal(server.BaseUrl + "report/TopBusinessReport?SESSION_ID=s1&id=7", result[1]);
+                XElement address = server.Requests[0], business = server.Requests[1];
+                Assert.Equal("1 MAIN ST", Field(address, "StreetAddress1"));
+                Assert.Equal("BOCA RATON", Field(address, "City"));
+                Assert.Equal("FL", Field(address, "State"));
+                Assert.Equal("33431", Field(address, "Zip5"));
+                Assert.Equal("text", Field(address, "ResultFormat"));
+                Assert.Equal("true", Field(address, "IncludeNeighbors"));
+                Assert.Equal("false", Field(address, "IncludeBusinessPhones"));
+                Assert.Equal("22", Field(business, "SeleID"));
+                Assert.Equal("77", Field(business, "UltID"));
+                Assert.Equal("true", Field(business, "IncludeContacts"));
+            }
+        }
+
+        [Fact]
         public void ReportOptionsAreKeptPerUserAndDistrixKeepsItsOwn()
         {
             using (var server = new ReportServiceStandIn())
@@ -147,6 +170,21 @@ namespace BackEnd.Tests
                     handler.VehicleReport2("", "", "", "VIN1", "", "PLATE1", "TX", true, new[] { "boca" }, out info);
                     handler.WatercraftReport2("", "", "", "", "", "", "", "WC1", "FL", "DOC9", "", out info);
                     return new string[0];
+                case "address+business":
+                    // as the plugin's address and business vertex menus call them, after the options dialogs
+                    var address = new AddressInfo { FirstLine = "1 MAIN ST", City = "BOCA RATON", State = "FL", Zip = "33431" };
+                    var addressOptions = new AddressReportOptionsViewModel(new OptionsWindow(), true, false, address);
+                    addressOptions.SelectedReportType = "text";
+                    addressOptions.OptionsState.IncludeNeighborsAtAddress = true;
+                    addressOptions.OptionsState.IncludeBusinessPhones = false;
+                    string addressUrl = handler.AddressReport(addressOptions.OptionsState, out info);
+                    var business = new TopBusinessInfo();
+                    business.BusinessIds.SeleId = 22;
+                    business.BusinessIds.UltId = 77;
+                    var businessOptions = new TopBusinessReportOptionsViewModel(new OptionsWindow(), true, false, business.BusinessIds, false);
+                    businessOptions.OptionsState.IncludeAssociatedPeople = true;
+                    string businessUrl = handler.TopBusinessReport(business, businessOptions.OptionsState, out info, false);
+                    return new[] { addressUrl, businessUrl };
                 case "options":
                     string user = "reporting-" + Guid.NewGuid().ToString("N");
                     ConfigManager.Singleton.LoadUserSettings(user);

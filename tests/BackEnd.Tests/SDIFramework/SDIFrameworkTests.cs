@@ -14,8 +14,9 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    // 035 UserApplicationContext keeps static state (Current, the single-instance mutex), so its
-    // tests live in one class and run one by one.
+    // 035 UserApplicationContext keeps static state (Current, the single-instance mutex, the list
+    // of open UserForms), so its tests live in one class and do not run beside the frame tests.
+    [Collection("Melromex.Utility singletons")]
     public class SDIFrameworkTests
     {
         /// <summary>The application type handed to UserApplicationContext.Run.</summary>
@@ -53,10 +54,22 @@ namespace BackEnd.Tests
         /// last window to close ends the application as MelvinoFrame_Closed does.</summary>
         public class ClosingApp : UserApplicationContext
         {
+            public static bool Rescued;
+
             public ClosingApp()
             {
                 StartupArguments += (sender, e) =>
                 {
+                    // Ends a loop that failed to end by itself, so a failing run does not hang.
+                    var rescue = new System.Windows.Forms.Timer { Interval = 10000 };
+                    rescue.Tick += (s, a) =>
+                    {
+                        rescue.Stop();
+                        Rescued = true;
+                        UserApplicationContext.Current.MainForm = null;
+                        Application.Exit();
+                    };
+                    rescue.Start();
                     var first = new UserForm { Text = "Graph1" };
                     var second = new UserForm { Text = "Graph2" };
                     EventHandler closed = (s, a) =>
@@ -84,7 +97,7 @@ namespace BackEnd.Tests
                 thread.IsBackground = true;
                 thread.SetApartmentState(ApartmentState.STA);
                 thread.Start();
-                bool ended = thread.Join(20000);
+                bool ended = thread.Join(30000) && !ClosingApp.Rescued;
                 foreach (IChannel channel in ChannelServices.RegisteredChannels)
                 {
                     ((TcpChannel)channel).StopListening(null);

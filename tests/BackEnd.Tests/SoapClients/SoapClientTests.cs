@@ -45,6 +45,18 @@ namespace BackEnd.Tests
             }
         }
 
+        // Task-returning calls (022's news and publication searches) must read the service's reply under Mono's WCF.
+        [Theory]
+        [InlineData("WsNewsEx", "<TelbenoAdvanceSearchResponseEx xmlns=\"http://webservices.melromex.com/WsPrism\"><Response><Header><TransactionId>t1</TransactionId></Header></Response></TelbenoAdvanceSearchResponseEx>")]
+        [InlineData("WsPublicationsEx", "<SECFilingsResponseEx xmlns=\"http://webservices.melromex.com/WsPublications\"><response><Header><TransactionId>t1</TransactionId></Header></response></SECFilingsResponseEx>")]
+        public void TaskCallsReadTheServiceReply(string client, string reply)
+        {
+            using (var server = new SoapStandIn { Reply = reply })
+            {
+                Assert.Equal("answered t1", SoapClientDomain.Call(server.BaseUrl, client));
+            }
+        }
+
         [Fact]
         public void SignInCookiesGoWithLaterCallsToTheirHost()
         {
@@ -114,6 +126,7 @@ namespace BackEnd.Tests
         {
             try
             {
+                string answer = "";
                 switch (client)
                 {
                     case "ws_accurintAccessEx+cookie":
@@ -141,13 +154,13 @@ namespace BackEnd.Tests
                         new ZalsaRen.WebService.WsGateway.WsGatewayEx().NewsAuthenticate(new ZalsaRen.WebService.WsGateway.User(), null, null, new ZalsaRen.WebService.WsGateway.NewsOptions());
                         break;
                     case "WsNewsEx":
-                        new ZalsaRen.WebService.WsNewsEx().TelbenoAdvanceSearchAsync(new ZalsaRen.WebService.WsNews.User(), null, null, new ZalsaRen.WebService.WsNews.TelbenoAdvanceSearchOptions(), new ZalsaRen.WebService.WsNews.TelbenoAdvanceSearchBy()).GetAwaiter().GetResult();
+                        answer = " " + new ZalsaRen.WebService.WsNewsEx().TelbenoAdvanceSearchAsync(new ZalsaRen.WebService.WsNews.User(), null, null, new ZalsaRen.WebService.WsNews.TelbenoAdvanceSearchOptions(), new ZalsaRen.WebService.WsNews.TelbenoAdvanceSearchBy()).GetAwaiter().GetResult().Response.Header.TransactionId;
                         break;
                     case "WsImageAccessEx":
                         new ZalsaRen.WebService.WsImageAccess.WsImageAccessEx().GetMultipleTokensEx("", "", "1", "", "", false, "", 0, 0, new ZalsaRen.WebService.WsImageAccess.Name(), "", "", null, out _);
                         break;
                     case "WsPublicationsEx":
-                        new ZalsaRen.WebService.WsPublications.WsPublicationsEx(true).SECFilingsAsync(new ZalsaRen.WebService.WsPublications.User(), null, null, new ZalsaRen.WebService.WsPublications.SECFilingsOptions(), new ZalsaRen.WebService.WsPublications.SECFilingsSearchBy()).GetAwaiter().GetResult();
+                        answer = " " + new ZalsaRen.WebService.WsPublications.WsPublicationsEx(true).SECFilingsAsync(new ZalsaRen.WebService.WsPublications.User(), null, null, new ZalsaRen.WebService.WsPublications.SECFilingsOptions(), new ZalsaRen.WebService.WsPublications.SECFilingsSearchBy()).GetAwaiter().GetResult().response.Header.TransactionId;
                         break;
                     case "WsRemoteNsEx":
                         new ZalsaRen.WebService.WsRemoteNS.WsRemoteNsEx().FindAllowedLocationList("user", "1", "accurint");
@@ -156,7 +169,7 @@ namespace BackEnd.Tests
                         new ZalsaRen.WebService.Utility.WsUtility.WsUtilityEx().PIITrack(2, "1", "user", "", "123456789", "", out _, out _);
                         break;
                 }
-                return "answered";
+                return "answered" + answer;
             }
             catch (FaultException ex)
             {
@@ -170,7 +183,8 @@ namespace BackEnd.Tests
     }
 
     /// <summary>
-    /// HttpListener on a free 127.0.0.1 port that records each request and answers with a SOAP fault.
+    /// HttpListener on a free 127.0.0.1 port that records each request and answers with a SOAP fault,
+    /// or with Reply as the SOAP body when it is set.
     /// </summary>
     public class SoapStandIn : IDisposable
     {
@@ -184,6 +198,7 @@ namespace BackEnd.Tests
         private readonly HttpListener listener = new HttpListener();
         public readonly List<Request> Requests = new List<Request>();
         public readonly string BaseUrl;
+        public string Reply;
 
         public SoapStandIn()
         {
@@ -208,8 +223,8 @@ namespace BackEnd.Tests
                         reader.ReadToEnd();
                     lock (Requests)
                         Requests.Add(new Request { Path = context.Request.RawUrl, SoapAction = context.Request.Headers["SOAPAction"], Cookie = context.Request.Headers["Cookie"] });
-                    byte[] fault = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><s:Fault><faultcode>s:Server</faultcode><faultstring>stand-in</faultstring></s:Fault></s:Body></s:Envelope>");
-                    context.Response.StatusCode = 500;
+                    byte[] fault = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + (Reply ?? "<s:Fault><faultcode>s:Server</faultcode><faultstring>stand-in</faultstring></s:Fault>") + "</s:Body></s:Envelope>");
+                    context.Response.StatusCode = Reply == null ? 500 : 200;
                     context.Response.ContentType = "text/xml; charset=utf-8";
                     context.Response.OutputStream.Write(fault, 0, fault.Length);
                     context.Response.Close();

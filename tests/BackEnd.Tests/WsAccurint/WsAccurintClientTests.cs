@@ -1,9 +1,9 @@
-using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using Melromex.Utility;
 using Xunit;
 using ZalsaRen.WebService.WsAccurint;
 
@@ -11,11 +11,9 @@ namespace BackEnd.Tests
 {
     /// <summary>
     /// WsAccurint searches made as 022 and 031 make them: the Ex clients take their address from the
-    /// accurint_soap setting, post the operation there and unwrap the SOAP answer. Under Mono two
-    /// application domains made at once with different config files can read each other's file, so
-    /// the classes that make such domains share one collection.
+    /// accurint_soap setting, post the operation there and unwrap the SOAP answer.
     /// </summary>
-    [Collection("SoapClientDomains")]
+    [Collection("Melromex.Utility singletons")]
     public class WsAccurintClientTests
     {
         string path, action, body;
@@ -23,11 +21,16 @@ namespace BackEnd.Tests
         [Fact]
         public void EnhancedPersonSearchReachesTheConfiguredAddressAndReadsTheAnswer()
         {
-            string result = Call("WsAccurint.WsAccurintServiceSoap", "EnhancedPersonSearch",
+            using (Serve("EnhancedPersonSearch",
                 "<Header><Status>0</Status><TransactionId>T-42</TransactionId></Header><SubjectTotalCount>1</SubjectTotalCount>" +
-                "<Records><Record><UniqueId>900100</UniqueId><Name><First>ANNA</First><Last>BAKER</Last></Name></Record></Records>");
+                "<Records><Record><UniqueId>900100</UniqueId><Name><First>ANNA</First><Last>BAKER</Last></Name></Record></Records>"))
+            using (var client = new WsAccurintEx(true))
+            {
+                var searchBy = new EnhancedPersonSearchBy { Name = new Name { Last = "SMITH" } };
+                EnhancedPersonSearchResponse response = client.EnhancedPersonSearch(new User(), null, null, null, new EnhancedPersonSearchOptions(), searchBy);
 
-            Assert.Equal("T-42 1 900100 BAKER", result);
+                Assert.Equal("T-42 1 900100 BAKER", response.Header.TransactionId + " " + response.SubjectTotalCount + " " + response.Records[0].UniqueId + " " + response.Records[0].Name.Last);
+            }
             Assert.Equal("/WsAccurint/?internal", path);
             Assert.Contains("WsAccurint/EnhancedPersonSearch", action);
             Assert.Contains("SMITH", body);
@@ -36,13 +39,21 @@ namespace BackEnd.Tests
         [Fact]
         public void PhoneFinderSearchTaskReadsTheAnswer()
         {
-            string result = Call("WsAccurintAsync.WsAccurintServiceSoap", "PhoneFinderSearch", "<Header><TransactionId>T-7</TransactionId></Header>");
+            using (Serve("PhoneFinderSearch", "<Header><TransactionId>T-7</TransactionId></Header>"))
+            using (var client = new ZalsaRen.WebService.WsAccurintAsync.WsAccurintAsyncEx(true))
+            {
+                var response = client.PhoneFinderSearchAsync(new ZalsaRen.WebService.WsAccurintAsync.User(), null, null,
+                    new ZalsaRen.WebService.WsAccurintAsync.PhoneFinderSearchBy(), new ZalsaRen.WebService.WsAccurintAsync.PhoneFinderSearchOption()).GetAwaiter().GetResult();
 
-            Assert.Equal("T-7", result);
+                Assert.Equal("T-7", response.response.Header.TransactionId);
+            }
             Assert.Contains("WsAccurint/PhoneFinderSearch", action);
         }
 
-        string Call(string contract, string operation, string response)
+        /// <summary>
+        /// Answers one request on a free 127.0.0.1 port, which accurint_soap then names.
+        /// </summary>
+        HttpListener Serve(string operation, string response)
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -67,51 +78,8 @@ namespace BackEnd.Tests
                 context.Response.Close();
             }) { IsBackground = true }.Start();
 
-            string config = Path.GetTempFileName();
-            File.WriteAllText(config, "<configuration><appSettings><add key=\"accurint_soap\" value=\"" + baseUrl + "WsAccurint\"/></appSettings>" +
-                "<system.serviceModel><client><endpoint address=\"http://127.0.0.1:9/\" binding=\"basicHttpBinding\" contract=\"" + contract + "\"/></client></system.serviceModel></configuration>");
-            AppDomain domain = AppDomain.CreateDomain("wsaccurint-client", null, new AppDomainSetup
-            {
-                ApplicationBase = Path.GetDirectoryName(new Uri(typeof(WsAccurintClientTests).Assembly.CodeBase).LocalPath),
-                ConfigurationFile = config,
-            });
-            try
-            {
-                var caller = (WsAccurintCaller)domain.CreateInstanceAndUnwrap(typeof(WsAccurintCaller).Assembly.FullName, typeof(WsAccurintCaller).FullName);
-                return operation == "EnhancedPersonSearch" ? caller.EnhancedPersonSearch() : caller.PhoneFinderSearch();
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-                File.Delete(config);
-                listener.Close();
-            }
-        }
-    }
-
-    /// <summary>
-    /// Runs the calls in the domain whose config file holds the setting and the WCF client endpoint.
-    /// </summary>
-    public class WsAccurintCaller : MarshalByRefObject
-    {
-        public string EnhancedPersonSearch()
-        {
-            using (var client = new WsAccurintEx(true))
-            {
-                var searchBy = new EnhancedPersonSearchBy { Name = new Name { Last = "SMITH" } };
-                EnhancedPersonSearchResponse response = client.EnhancedPersonSearch(new User(), null, null, null, new EnhancedPersonSearchOptions(), searchBy);
-                return response.Header.TransactionId + " " + response.SubjectTotalCount + " " + response.Records[0].UniqueId + " " + response.Records[0].Name.Last;
-            }
-        }
-
-        public string PhoneFinderSearch()
-        {
-            using (var client = new ZalsaRen.WebService.WsAccurintAsync.WsAccurintAsyncEx(true))
-            {
-                var response = client.PhoneFinderSearchAsync(new ZalsaRen.WebService.WsAccurintAsync.User(), null, null,
-                    new ZalsaRen.WebService.WsAccurintAsync.PhoneFinderSearchBy(), new ZalsaRen.WebService.WsAccurintAsync.PhoneFinderSearchOption()).GetAwaiter().GetResult();
-                return response.response.Header.TransactionId;
-            }
+            ConfigManager.Singleton["accurint_soap"] = baseUrl + "WsAccurint";
+            return listener;
         }
     }
 }
