@@ -20,8 +20,13 @@ namespace Melromex.Reporting
     /// from the browser control's BeforeNavigate2 event. Where the platform has no browser control
     /// (Mono), the control shows nothing and raises no navigation events.
     /// </summary>
-    public class WebBrowserEx : WebBrowser
+    public class WebBrowserEx : WebBrowser, System.ComponentModel.ISupportInitialize
     {
+        // The designers that host it (the login wizard's purpose pages) begin and end its initialisation
+        // as they did for the ActiveX browser it replaces; there is nothing to defer.
+        public void BeginInit() { }
+        public void EndInit() { }
+
         private AxHost.ConnectionPointCookie cookie;
         private EventSink sink;
 
