@@ -429,9 +429,8 @@ namespace Melromex.Melvino.Plugin.Accurint
                     catch (Exception err)
                     {
                         // The message box and Close must run on the UI thread, so they are
-                        // marshalled through the frame. This dereferences addInManager, which is
-                        // null when the frame lacks the add-in events interface.
-                        addInManager.Frame.Invoke(new MethodInvoker(() =>
+                        // marshalled through the viewer (addInManager is null in Melvino).
+                        reportViewer.Invoke(new MethodInvoker(() =>
                         {
                             MessageBox.Show(pluginContainer.MelvinoFrame, err.Message, "Report Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             reportViewer.Close();

@@ -126,7 +126,6 @@ namespace Melromex.Melvino.Plugin.Accurint
 		private void threadTimer_Elapsed(object unused)
 		{
 			workTimer_Elapsed(null, null);
-			System.Windows.Forms.Application.DoEvents();
 		}
 
 		/// <summary>

@@ -56,6 +56,8 @@ namespace Melromex.Reporting
 
             addressLabel.Dock = DockStyle.Top;
             addressLabel.AutoEllipsis = true;
+            // An address's '&' is text, not a mnemonic prefix.
+            addressLabel.UseMnemonic = false;
             addressLabel.Height = 18;
 
             circularIndeterminateProgress1.Style = ProgressBarStyle.Marquee;

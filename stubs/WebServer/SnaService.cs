@@ -74,12 +74,12 @@ namespace Melromex.StandIn.WebServer
                     foreach (PersonRecord p in data.People.Where(p => StandInData.Ids(p.Vehicles).Contains(id))) map.Link(map.Person(p), car, VehicleEdge);
                     break;
                 case "corp":
-                    BusinessRecord business = data.Businesses.FirstOrDefault(b => b.Id == id);
+                    BusinessRecord business = data.Businesses.FirstOrDefault(b => b.BusinessIds == id);
                     if (business == null) break;
                     UID corp = map.Business(business);
                     AddressRecord office = data.Address(business.Address);
                     if (office != null) map.Link(corp, map.Address(office), AddressEdge);
-                    foreach (PersonRecord p in data.People.Where(p => StandInData.Ids(p.Businesses).Contains(id))) map.Link(map.Person(p), corp, CorporateEdge);
+                    foreach (PersonRecord p in data.People.Where(p => StandInData.Ids(p.Businesses).Contains(business.Id))) map.Link(map.Person(p), corp, CorporateEdge);
                     break;
                 case "crimrec":
                     foreach (PersonRecord p in data.People.Where(p => StandInData.Ids(p.Crimes).Contains(id)))
@@ -153,7 +153,7 @@ namespace Melromex.StandIn.WebServer
 
             public UID Business(BusinessRecord b)
             {
-                return Node("corp", b.Id, uid => new Corporation { UID = uid, Label = Label(b.Name), FEIN = b.FEIN, CorporationNumber = b.CorporationNumber, State = b.State });
+                return Node("corp", b.BusinessIds, uid => new Corporation { UID = uid, Label = Label(b.Name), FEIN = b.FEIN, CorporationNumber = b.CorporationNumber, State = b.State });
             }
 
             public UID Crime(CrimeRecord c, PersonRecord p)

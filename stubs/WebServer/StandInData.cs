@@ -121,6 +121,8 @@ namespace Melromex.StandIn.WebServer
     public class BusinessRecord
     {
         [XmlAttribute] public string Id;
+        // The business identifiers ("dotid:..,empid:..") that are its id in the node map.
+        [XmlAttribute] public string BusinessIds;
         [XmlAttribute] public string Name;
         [XmlAttribute] public string FEIN;
         [XmlAttribute] public string CorporationNumber;

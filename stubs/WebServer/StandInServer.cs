@@ -24,7 +24,7 @@ namespace Melromex.StandIn.WebServer
         // "Service/Operation" -> handler that turns the request message object into the reply message object.
         private readonly Dictionary<string, Func<object, object>> soapHandlers = new Dictionary<string, Func<object, object>>(StringComparer.OrdinalIgnoreCase);
         // Path (without query) -> page writer, for GET/POST pages that are not SOAP.
-        private readonly Dictionary<string, Func<HttpListenerRequest, string>> pages = new Dictionary<string, Func<HttpListenerRequest, string>>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, Func<HttpListenerContext, string>> pages = new Dictionary<string, Func<HttpListenerContext, string>>(StringComparer.OrdinalIgnoreCase);
 
         public StandInData Data { get; }
         public string BaseUrl { get; }
@@ -51,6 +51,12 @@ namespace Melromex.StandIn.WebServer
         }
 
         public void AddPage(string path, Func<HttpListenerRequest, string> page)
+        {
+            pages[path] = context => page(context.Request);
+        }
+
+        /// <summary>A page that also sets the response's status or headers; a null body sends none.</summary>
+        public void AddResponsePage(string path, Func<HttpListenerContext, string> page)
         {
             pages[path] = page;
         }
@@ -95,13 +101,16 @@ namespace Melromex.StandIn.WebServer
 
         private void AnswerPage(HttpListenerContext context)
         {
-            Func<HttpListenerRequest, string> page;
+            Func<HttpListenerContext, string> page;
             if (!pages.TryGetValue(context.Request.Url.AbsolutePath, out page))
             {
                 context.Response.StatusCode = 404;
                 return;
             }
-            Write(context.Response, "text/html; charset=utf-8", page(context.Request));
+            Console.WriteLine(DateTime.Now.ToString("HH:mm:ss") + " " + context.Request.HttpMethod + " " + context.Request.Url.PathAndQuery);
+            string body = page(context);
+            if (body != null)
+                Write(context.Response, "text/html; charset=utf-8", body);
         }
 
         /// <summary>

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Windows.Forms.Integration;
@@ -19,6 +21,8 @@ namespace Melromex.Reporting.WPF
         private Control host;
         private OptionsView view;
         private ReportOptionsViewModel viewModel;
+        // Set when the view could not be hosted (no WPF on this platform, e.g. Mono).
+        private bool viewMissing;
 
         public OptionsWindow()
         {
@@ -37,7 +41,14 @@ namespace Melromex.Reporting.WPF
             set
             {
                 view = value;
-                showView();
+                try
+                {
+                    showView();
+                }
+                catch (FileNotFoundException)
+                {
+                    viewMissing = true;
+                }
             }
         }
 
@@ -50,6 +61,22 @@ namespace Melromex.Reporting.WPF
                 if (host != null)
                     bindView();
             }
+        }
+
+        /// <summary>
+        /// Without its view the dialog has no choices to offer: it asks whether to go on with the options the view
+        /// model holds (the user's saved ones) and ends as OK (which saves them) or Cancel would.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (!viewMissing)
+                return;
+            if (MessageBox.Show(this, "The report options cannot be shown on this system. Run the report with your saved options?", Text,
+                    MessageBoxButtons.OKCancel, MessageBoxIcon.Information) == DialogResult.OK)
+                viewModel.OkClickedCommand.Execute(null);
+            else
+                viewModel.CancelClickedCommand.Execute(null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

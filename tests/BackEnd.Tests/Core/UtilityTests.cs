@@ -71,12 +71,30 @@ namespace BackEnd.Tests
         public void ProxyPasswordIsStoredEncipheredAndReadBackPlain()
         {
             ConfigManager config = ConfigManager.Singleton;
-            config.ProxyPassword = "s3cret!";
+            // Setting the password writes every setting override to configuration.xml, which later
+            // ConfigManagers (the client domains of SoapClientTests) read: put the file and keys back after.
+            string file = (string)typeof(ConfigManager)
+                .GetMethod("GetOverrideConfigFileName", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(config, null);
+            byte[] saved = File.Exists(file) ? File.ReadAllBytes(file) : null;
+            string enciphered = config["proxy_password_enciphered"], password = config["proxy_password"];
+            try
+            {
+                config.ProxyPassword = "s3cret!";
 
-            Assert.Equal("true", config["proxy_password_enciphered"]);
-            Assert.NotEqual("s3cret!", config["proxy_password"]);
-            Assert.Equal("s3cret!", EncryptDecrypt.Decrypt(config["proxy_password"], "static"));
-            Assert.Equal("s3cret!", config.ProxyPassword);
+                Assert.Equal("true", config["proxy_password_enciphered"]);
+                Assert.NotEqual("s3cret!", config["proxy_password"]);
+                Assert.Equal("s3cret!", EncryptDecrypt.Decrypt(config["proxy_password"], "static"));
+                Assert.Equal("s3cret!", config.ProxyPassword);
+            }
+            finally
+            {
+                config["proxy_password_enciphered"] = enciphered;
+                config["proxy_password"] = password;
+                if (saved == null)
+                    File.Delete(file);
+                else
+                    File.WriteAllBytes(file, saved);
+            }
         }
 
         [Fact]

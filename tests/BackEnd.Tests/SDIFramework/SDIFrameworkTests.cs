@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using Melromex.SDIFramework;
+using Microsoft.Win32;
 using Melromex.SDIFramework.ThirdPartyDevExpress;
 using MoreWindowsDialog = Melromex.SDIFramework.UI.MoreWindowsDialog;
 using UserForm = Melromex.SDIFramework.UI.UserForm;
@@ -17,8 +18,25 @@ namespace BackEnd.Tests
     // 035 UserApplicationContext keeps static state (Current, the single-instance mutex, the list
     // of open UserForms), so its tests live in one class and do not run beside the frame tests.
     [Collection("Melromex.Utility singletons")]
-    public class SDIFrameworkTests
+    public class SDIFrameworkTests : IDisposable
     {
+        // UserApplicationContext.Run keeps the running instance's address under this registry key
+        // (a file under ~/.mono/registry on Mono); a key that the test made is removed after it.
+        private static readonly string InstanceKey = "Software\\" + Application.CompanyName + "\\" + Application.ProductName;
+        private readonly bool keyExisted;
+
+        public SDIFrameworkTests()
+        {
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(InstanceKey))
+                keyExisted = key != null;
+        }
+
+        public void Dispose()
+        {
+            if (!keyExisted)
+                Registry.CurrentUser.DeleteSubKeyTree(InstanceKey, false);
+        }
+
         /// <summary>The application type handed to UserApplicationContext.Run.</summary>
         public class TestApp : UserApplicationContext
         {
