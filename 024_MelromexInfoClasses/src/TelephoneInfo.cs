@@ -21,10 +21,14 @@ namespace Melromex.InfoClasses
 		{
 		}
 
+		/// <summary>
+		/// A phone record known by its number alone: the number is also its id.
+		/// </summary>
 		public TelephoneInfo(string phone10)
 			: this()
 		{
 			Phone10 = phone10;
+			UID.ID = Phone10;
 		}
 
 		public TelephoneInfo(SerializationInfo info, StreamingContext context)

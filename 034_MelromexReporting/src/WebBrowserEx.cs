@@ -18,7 +18,7 @@ namespace Melromex.Reporting
     /// <summary>
     /// WebBrowser that also reports the post data of each navigation (NavigatingExtended), taken
     /// from the browser control's BeforeNavigate2 event. Where the platform has no browser control
-    /// (Mono), the control shows nothing and raises no navigation events.
+    /// (Mono), pages are shown by the plain page view, whose form posts raise NavigatingExtended.
     /// </summary>
     public class WebBrowserEx : WebBrowser, System.ComponentModel.ISupportInitialize
     {
@@ -29,6 +29,25 @@ namespace Melromex.Reporting
 
         private AxHost.ConnectionPointCookie cookie;
         private EventSink sink;
+        private PlainPage plainPage;
+
+        /// <summary>
+        /// Loads the page; where the platform has no page engine (Mono) the plain page view shows it.
+        /// </summary>
+        public new void Navigate(string urlString)
+        {
+            if (!PlainPage.NoPageEngine)
+            {
+                base.Navigate(urlString);
+                return;
+            }
+            if (plainPage == null)
+            {
+                plainPage = new PlainPage((url, postData) => { bool cancel = false; onBeforeNavigate2(url, postData, ref cancel); return cancel; });
+                Controls.Add(plainPage);
+            }
+            plainPage.Show(urlString, null);
+        }
 
         public event EventHandler<WebBrowserNavigatingExtendedEventArgs> NavigatingExtended;
 

@@ -228,6 +228,10 @@ namespace Melromex.Melvino.Plugin.Accurint.Forms
                     {
 						this.wizard.SelectedPage = this.glbPage;
 					}
+					// These jumps do not pass through wizard_WizardPageChanging, which loads the
+					// purpose page, so the GLB page is loaded here.
+					if (this.wizard.SelectedPage == this.glbPage && this.axWebBrowserGlb.Url == null)
+						this.axWebBrowserGlb.Navigate(ConfigManager.Singleton["glb_purpose"]);
 					break;
 				case AuthenticationStatus.Expired:
 					// keep user name set
