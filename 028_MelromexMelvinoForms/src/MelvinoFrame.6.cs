@@ -497,7 +497,9 @@ namespace Melromex.Melvino.Forms
             }
             PopulateAutomaticMenuItems(visibilityCollection, contextMenu);
             BuildPluginVertexMenu(contextMenu);
-            contextMenu.Show(this, PointToClient(Cursor.Position));
+            // Shown once the other VertexContextMenu subscribers (the plugins) have taken the vertex.
+            Point position = PointToClient(Cursor.Position);
+            BeginInvoke(new MethodInvoker(() => contextMenu.Show(this, position)));
         }
 
         /// <summary>

@@ -19,6 +19,8 @@ namespace Melromex.StandIn.WebServer
         private readonly StandInServer server;
         private readonly Dictionary<string, string> pages = new Dictionary<string, string>();
         private int lastPage;
+        // Assertions granted and not yet posted back.
+        private readonly HashSet<string> tokens = new HashSet<string>();
         // The report pages' session (new each time the server starts); a page asked for under another session id
         // answers with the sign-in page.
         private readonly string session = NewSession();
@@ -45,6 +47,7 @@ namespace Melromex.StandIn.WebServer
 
             server.AddContract("WsSSOUtil", typeof(WsSSOUtilServiceSoap));
             server.AddOperation("WsSSOUtil", "GrantAccess", r => GrantAccess((GrantAccessRequest)r));
+            server.AddResponsePage("/WsSSOUtil/PostAssertion", PostAssertion);
         }
 
         private static string NewSession() { return Guid.NewGuid().ToString("N").Substring(0, 12); }
@@ -78,8 +81,35 @@ namespace Melromex.StandIn.WebServer
             Console.WriteLine("  single sign-on for '" + request.UserName + "': " + (known ? "granted" : "refused"));
             if (!known)
                 throw new FaultException("Access is not granted.");
-            string token = Convert.ToBase64String(Encoding.UTF8.GetBytes(request.UserName + ":" + session));
+            string token = Guid.NewGuid().ToString("N");
+            lock (tokens)
+                tokens.Add(token);
             return new GrantAccessResponse { GrantAccessResult = "<form method=\"post\"><input type=\"hidden\" name=\"SAMLResponse\" value=\"" + token + "\"/></form>" };
+        }
+
+        /// <summary>
+        /// A granted assertion, posted back, is answered by a redirect to the account pages whose address carries
+        /// the report pages' session (and the user and company ids).
+        /// </summary>
+        private string PostAssertion(HttpListenerContext context)
+        {
+            string form;
+            using (var reader = new System.IO.StreamReader(context.Request.InputStream))
+                form = reader.ReadToEnd();
+            string token = Uri.UnescapeDataString(form.StartsWith("SAMLResponse=") ? form.Substring("SAMLResponse=".Length) : "");
+            bool granted;
+            lock (tokens)
+                granted = tokens.Remove(token);
+            Console.WriteLine("  assertion " + (granted ? "accepted" : "refused"));
+            if (!granted)
+            {
+                context.Response.StatusCode = 403;
+                return "<html><body>The assertion is not valid.</body></html>";
+            }
+            context.Response.StatusCode = 302;
+            context.Response.RedirectLocation = server.BaseUrl + "account/main?app=accurint_plus&SESSION_ID=" + session + "&SM_USER_ID=" + Data.Account.UserId
+                + "&SM_COMPANY_ID=" + Data.Account.CompanyId;
+            return null;
         }
 
         private static void RequireGlb(string glb) { Permissions.RequireGlb(glb); }
@@ -245,10 +275,8 @@ namespace Melromex.StandIn.WebServer
 
         private static void Fields(StringBuilder b, params string[] pairs)
         {
-            b.Append("<table>");
             for (int i = 0; i + 1 < pairs.Length; i += 2)
-                b.Append("<tr><th>").Append(Enc(pairs[i])).Append("</th><td>").Append(Enc(pairs[i + 1])).Append("</td></tr>");
-            b.Append("</table>");
+                b.Append("<p>").Append(Enc(pairs[i])).Append(": ").Append(Enc(pairs[i + 1])).Append("</p>");
         }
 
         private static void Section(StringBuilder b, string title, IEnumerable<string> lines)

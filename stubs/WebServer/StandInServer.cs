@@ -36,6 +36,7 @@ namespace Melromex.StandIn.WebServer
             new AccountService(this).Register();
             new SearchService(this).Register();
             new SnaService(this).Register();
+            new ReportService(this).Register();
             PurposePages.Register(this);
             listener.Prefixes.Add(BaseUrl);
         }
