@@ -588,7 +588,8 @@ namespace DevExpress.XtraBars
                     strip.Dock = strip.Stretch ? DockStyle.Fill : DockStyle.None;
                     if (!strip.Stretch) strip.AutoSize = true;
                     row.Controls.Add(strip);
-                    row.Height = Math.Max(row.Height, strip.PreferredSize.Height);
+                    // An empty status bar keeps the height of a line of text, so a caption set later shows.
+                    row.Height = Math.Max(row.Height, Math.Max(strip.PreferredSize.Height, strip.Font.Height + 8));
                 }
                 DockStyle dock = side == BarDockStyle.Top ? DockStyle.Top : DockStyle.Bottom;
                 BarDockControl host = DockControls.Find(d => d.Dock == dock);
