@@ -552,7 +552,9 @@ namespace Melromex.Melvino.Control
 				if (item.selected || item == hover)
 					using (SolidBrush brush = new SolidBrush(fill))
 						g.FillRectangle(brush, r);
-				g.DrawImage(icon, r);
+				// An image with a badge row is taller than wide: fit it into the square, keeping its proportions.
+				float fit = Math.Min(r.Width / icon.Width, r.Height / icon.Height);
+				g.DrawImage(icon, r.X + (r.Width - icon.Width * fit) / 2, r.Y + (r.Height - icon.Height * fit) / 2, icon.Width * fit, icon.Height * fit);
 			}
 			else
 			{

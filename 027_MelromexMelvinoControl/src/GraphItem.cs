@@ -102,7 +102,7 @@ namespace Melromex.Melvino.Control
 		/// <summary>
 		/// Shown in the graph: visible, its category visible and not merged into a subgraph.
 		/// </summary>
-		internal bool Displayed
+		public bool Displayed
 		{
 			get { return visible && parent == null && (CategoryData == null || CategoryData.visible); }
 		}

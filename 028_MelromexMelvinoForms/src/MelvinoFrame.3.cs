@@ -598,7 +598,7 @@ namespace Melromex.Melvino.Forms
                     // from the graph and from the list.
                     if (!(node is Subgraph))
                     {
-                        graphLinkAnalysis1.MelvinoControl.RemoveVertex(node);
+                        melvinoPluginContainer.RemoveVertex(node);
                         vertexListView.Remove(node as UniqueId);
                     }
                 }

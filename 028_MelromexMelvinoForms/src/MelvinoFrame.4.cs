@@ -277,8 +277,8 @@ namespace Melromex.Melvino.Forms
       // Remove vertex from node list
       vertexListView.Remove(vertex);
 
-      // Remove from graphic
-      vertex.Remove();
+      // Remove from graphic; the plugins are told through the container
+      melvinoPluginContainer.RemoveVertex(vertex);
 
       // Clear selection
       propertyGrid1.SelectedObject = null;

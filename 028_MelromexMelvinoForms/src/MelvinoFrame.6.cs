@@ -61,11 +61,13 @@ namespace Melromex.Melvino.Forms
         }
 
         /// <summary>
-        /// Stop: every plugin aborts its running queries.
+        /// Stop: every plugin aborts its running queries. Aborted queries report no end, so the
+        /// processing count (progress bar) is ended here.
         /// </summary>
         public void Stop()
         {
             AbortProcessing?.Invoke(this, EventArgs.Empty);
+            FinalProcessingEnded(this, EventArgs.Empty);
         }
 
         private void selectAllVertices(object select)

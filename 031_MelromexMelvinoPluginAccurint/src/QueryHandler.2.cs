@@ -62,8 +62,9 @@ namespace Melromex.Melvino.Plugin.Accurint
 			SetVertexProperties( vertex, item );
 			if( added && category == (int)PluginCategoryTypes.Person )
 			{
-				SetPersonIcon( vertex );
+				// The picture is asked for while the vertex has no centre image yet.
 				SetPersonImage( vertex );
+				SetPersonIcon( vertex );
 			}
 			return vertex;
 		}

@@ -208,13 +208,12 @@ namespace Melromex.Melvino.Plugin.Accurint
 				{
 					if (item is PersonInfo || item is SSInfo)
 					{
-						// A person with a blank id is re-keyed as an SSN search using its SSN, so
-						// the follow-up query still has a key; the cast assumes the item is a
-						// PersonInfo, so a blank-id SSInfo would throw here.
+						// A person or SSN with a blank id is re-keyed as an SSN search using its
+						// SSN, so the follow-up query still has a key.
 						if( item.UID.ID.Trim() == "" )
 						{
 							item.UID.Category.Type = (int)PluginCategoryTypes.SSNSearch;
-							item.UID.ID = ((PersonInfo)item).SSN.SSN;
+							item.UID.ID = item is SSInfo ? ((SSInfo)item).SSN : ((PersonInfo)item).SSN.SSN;
 						}
 						Query( new UniqueId( PluginDetails.PluginId, item.Type, item.UID.ID ), true );
 					}

@@ -120,6 +120,11 @@ namespace Melromex.Melvino.Plugin.Accurint
 			{
 				Trace.WriteLine(ex);
 			}
+			finally
+			{
+				// The item leaves the manager's running queries.
+				FireQueryComplete();
+			}
 		}
 
 		private delegate void RefreshImageHandler(Vertex vertex, System.Drawing.Image vertexImage);

@@ -71,7 +71,7 @@ namespace Melromex.Melvino.UserControls
             listItem.Tag = item;
             listItem.Text = item.GetLabel(true);
             listItem.SubItems[1].Text = item.CategoryLabel;
-            SetVertexVisibility(item, item.Visible);
+            SetVertexVisibility(item, item.Displayed);
         }
 
         public void Remove(GraphItem item)

@@ -22,6 +22,9 @@ namespace Melromex.Reporting
         private string action;
         private Uri page;
 
+        /// <summary>The HTML of the page shown.</summary>
+        public string Html { get; private set; }
+
         public static bool NoPageEngine
         {
             get { return Type.GetType("Mono.Runtime") != null; }
@@ -58,6 +61,7 @@ namespace Melromex.Reporting
                 html = WebUtility.HtmlEncode(ex.Message);
             }
             page = new Uri(url);
+            Html = html;
             Build(html);
         }
 

@@ -18,7 +18,8 @@ namespace Melromex.Reporting
     /// <summary>
     /// WebBrowser that also reports the post data of each navigation (NavigatingExtended), taken
     /// from the browser control's BeforeNavigate2 event. Where the platform has no browser control
-    /// (Mono), pages are shown by the plain page view, whose form posts raise NavigatingExtended.
+    /// (Mono), pages are shown by the plain page view, whose form posts raise NavigatingExtended; a page
+    /// it has loaded raises Navigated, as the browser control does.
     /// </summary>
     public class WebBrowserEx : WebBrowser, System.ComponentModel.ISupportInitialize
     {
@@ -47,6 +48,16 @@ namespace Melromex.Reporting
                 Controls.Add(plainPage);
             }
             plainPage.Show(urlString, null);
+            OnNavigated(new WebBrowserNavigatedEventArgs(new Uri(urlString)));
+        }
+
+        /// <summary>
+        /// The page's HTML; where the plain page view shows pages, the one it shows.
+        /// </summary>
+        public new string DocumentText
+        {
+            get { return plainPage == null ? base.DocumentText : plainPage.Html; }
+            set { base.DocumentText = value; }
         }
 
         public event EventHandler<WebBrowserNavigatingExtendedEventArgs> NavigatingExtended;

@@ -318,6 +318,12 @@ namespace Melromex.SDIFramework
 		{
 			public SingletonCommunicatorControl Control { get; set; }
 
+			// Lives as long as the instance; with the default lease a later start would find no service.
+			public override object InitializeLifetimeService()
+			{
+				return null;
+			}
+
 			public int ProcessRun(string[] args, Type userApplicationType)
 			{
                 if (Control.InvokeRequired)

@@ -21,9 +21,11 @@ namespace Melromex.StandIn.WebServer
         private int lastPage;
         // Assertions granted and not yet posted back.
         private readonly HashSet<string> tokens = new HashSet<string>();
-        // The report pages' session (new each time the server starts); a page asked for under another session id
-        // answers with the sign-in page.
-        private readonly string session = NewSession();
+        // The report pages' session (new each time the server starts and at each single sign-on); a page asked for
+        // under another session id, or once the session has been idle for the account's SessionIdleSeconds, answers
+        // with the sign-in page. Report addresses are given under it as it stands.
+        private string session = NewSession();
+        private DateTime lastShown = DateTime.Now;
 
         public ReportService(StandInServer server)
         {
@@ -68,9 +70,21 @@ namespace Melromex.StandIn.WebServer
             string html;
             lock (pages)
                 pages.TryGetValue(request.QueryString["id"] ?? "", out html);
-            if (request.QueryString["SESSION_ID"] != session)
+            if (!Live(request.QueryString["SESSION_ID"]))
                 return "<html><head><title>Sign in</title></head><body><form action=\"login.tpl\" method=\"post\">Your session has ended. Please sign in again.</form></body></html>";
             return html ?? "<html><body>No such report.</body></html>";
+        }
+
+        private bool Live(string id)
+        {
+            lock (pages)
+            {
+                int idle = Data.Account.SessionIdleSeconds;
+                if (id != session || (idle > 0 && DateTime.Now - lastShown > TimeSpan.FromSeconds(idle)))
+                    return false;
+                lastShown = DateTime.Now;
+                return true;
+            }
         }
 
         /// <summary>The signed assertion page for the user; its first value="..." carries the token.</summary>
@@ -105,6 +119,11 @@ namespace Melromex.StandIn.WebServer
             {
                 context.Response.StatusCode = 403;
                 return "<html><body>The assertion is not valid.</body></html>";
+            }
+            lock (pages)
+            {
+                session = NewSession();
+                lastShown = DateTime.Now;
             }
             context.Response.StatusCode = 302;
             context.Response.RedirectLocation = server.BaseUrl + "account/main?app=accurint_plus&SESSION_ID=" + session + "&SM_USER_ID=" + Data.Account.UserId
@@ -163,17 +182,32 @@ namespace Melromex.StandIn.WebServer
             return Publish("Vehicle Report", b);
         }
 
-        // The data file holds no watercraft or aircraft: the report says that nothing matches.
+        /// <summary>The vessel of the key; a state of origin, hull number (hull id or documentation number) or vessel name given must be its own.</summary>
         private string Watercraft(WaterCraftReport2Request r)
         {
             RequireGlb(r.GlbPurpose);
-            return Publish("Watercraft Report", new StringBuilder("<p>No watercraft matches key ").Append(Enc(r.WatercraftKey)).Append(".</p>"));
+            WatercraftRecord w = Data.Watercraft.FirstOrDefault(x => x.Id == r.WatercraftKey && Given(r.StateOfOrigin, x.State)
+                && (Given(r.HullNumber, x.HullNumber) || Given(r.HullNumber, x.OfficialNumber)) && Given(r.VesselName, x.VesselName));
+            var b = new StringBuilder();
+            if (w == null)
+                return Publish("Watercraft Report", b.Append("<p>No watercraft matches key ").Append(Enc(r.WatercraftKey)).Append(".</p>"));
+            Fields(b, "Vessel name", w.VesselName, "Hull number", w.HullNumber, "Documentation number", w.OfficialNumber, "State of registration", w.State,
+                "Year", w.Year, "Make", w.Make, "Model", w.Model, "Length (ft)", w.Length, "Hull type", w.HullType, "Use", w.Use);
+            Section(b, "Owners", Data.People.Where(p => Ids(p.Watercraft).Contains(w.Id)).Select(p => p.FullName));
+            return Publish("Watercraft Report: " + w.VesselName, b);
         }
 
         private string Aircraft(FAAAircraftReportRequest r)
         {
             RequireGlb(r.GlbPurpose);
-            return Publish("Aircraft Report", new StringBuilder("<p>No aircraft matches id ").Append(Enc(r.CraftID)).Append(".</p>"));
+            AircraftRecord a = Data.Aircraft.FirstOrDefault(x => x.Id == r.CraftID);
+            var b = new StringBuilder();
+            if (a == null)
+                return Publish("Aircraft Report", b.Append("<p>No aircraft matches id ").Append(Enc(r.CraftID)).Append(".</p>"));
+            Fields(b, "N-number", a.NNumber, "Serial number", a.SerialNumber, "Manufacturer", a.Manufacturer, "Model", a.Model, "Year", a.Year,
+                "Category", a.Category, "Type", a.Type, "Engines", a.Engines, "Seats", a.Seats, "Certification", a.Certification);
+            Section(b, "Registrants", Data.People.Where(p => Ids(p.Aircraft).Contains(a.Id)).Select(p => p.FullName));
+            return Publish("Aircraft Report: " + a.NNumber, b);
         }
 
         private string SexOffender(SexOffenderReportRequest r)
@@ -265,6 +299,7 @@ namespace Melromex.StandIn.WebServer
         private static string VehicleLine(VehicleRecord v) { return v.Year + " " + v.Make + " " + v.Model + ", VIN " + v.Vin + ", plate " + v.Tag + " (" + v.State + ")"; }
         private static string CrimeLine(CrimeRecord c) { return c.Offense + ", case " + c.CaseNumber + ", " + c.Disposition; }
         private static string[] Ids(string list) { return StandInData.Ids(list); }
+        private static bool Given(string asked, string value) { return string.IsNullOrEmpty(asked) || Same(asked, value); }
         private static bool Same(string a, string b) { return string.Equals((a ?? "").Trim(), (b ?? "").Trim(), StringComparison.OrdinalIgnoreCase); }
         private static string Enc(string s) { return WebUtility.HtmlEncode(s ?? ""); }
 

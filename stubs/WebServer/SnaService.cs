@@ -2,6 +2,7 @@
 // node, every record the data file relates to it, and one edge per relation.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Melromex.WebService.SNM;
 
@@ -11,8 +12,9 @@ namespace Melromex.StandIn.WebServer
     {
         private const string Service = "Sna";
         // Edge kinds as the plugin numbers them (relative, associate, SSN, corporate, vehicle, address,
-        // telephone, criminal record, sex offense).
-        private const int RelativeEdge = 1, AssociateEdge = 2, SsnEdge = 3, CorporateEdge = 4, VehicleEdge = 5, AddressEdge = 6, TelephoneEdge = 13, CrimeEdge = 18, SexOffenseEdge = 19;
+        // telephone, watercraft, aircraft, criminal record, sex offense).
+        private const int RelativeEdge = 1, AssociateEdge = 2, SsnEdge = 3, CorporateEdge = 4, VehicleEdge = 5, AddressEdge = 6, TelephoneEdge = 13,
+            WatercraftEdge = 16, AircraftEdge = 17, CrimeEdge = 18, SexOffenseEdge = 19;
         private readonly StandInServer server;
 
         public SnaService(StandInServer server)
@@ -25,8 +27,18 @@ namespace Melromex.StandIn.WebServer
             server.AddContract(Service, typeof(SnaServiceSoap));
             server.AddOperation(Service, "GetNodeMap", r => NodeMap((GetNodeMapRequest)r));
             server.AddOperation(Service, "GetMap", r => Map((GetMapRequest)r));
-            // The data file holds no pictures: the image map is empty.
-            server.AddOperation(Service, "GetImageMap", r => new GetImageMapResponse { Images = new Image[0] });
+            server.AddOperation(Service, "GetImageMap", r => ImageMap((GetImageMapRequest)r));
+        }
+
+        /// <summary>The picture of the person asked for (by id, else by SSN); no image when the data file names none.</summary>
+        private GetImageMapResponse ImageMap(GetImageMapRequest request)
+        {
+            string id = request.UID == null ? null : request.UID.ID;
+            PersonRecord person = server.Data.Person(id) ?? (string.IsNullOrEmpty(request.SSN) ? null : server.Data.People.FirstOrDefault(p => p.SSN == request.SSN));
+            Console.WriteLine("  picture of " + id + ": " + (person == null ? "" : person.Picture));
+            if (person == null || string.IsNullOrEmpty(person.Picture))
+                return new GetImageMapResponse { Images = new Image[0] };
+            return new GetImageMapResponse { Images = new[] { new Image { Data = File.ReadAllBytes(Path.Combine(server.Data.Folder, person.Picture)) } } };
         }
 
         private GetNodeMapResponse NodeMap(GetNodeMapRequest request)
@@ -178,6 +190,25 @@ namespace Melromex.StandIn.WebServer
                 });
             }
 
+            public UID Watercraft(WatercraftRecord w)
+            {
+                return Node("wcft", w.Id, uid => new Watercraft
+                {
+                    UID = uid, Label = Label(w.VesselName), VesselName = w.VesselName, HullNumber = w.HullNumber, VesselId = w.OfficialNumber,
+                    ModelYear = w.Year, Make = w.Make, Model = w.Model, Length = w.Length, HullType = w.HullType, Use = w.Use
+                });
+            }
+
+            public UID Aircraft(AircraftRecord a)
+            {
+                return Node("acft", a.Id, uid => new Aircraft
+                {
+                    UID = uid, Label = Label(a.NNumber + " " + a.Manufacturer + " " + a.Model), SerialNumber = a.SerialNumber, ManufacturerName = a.Manufacturer,
+                    ModelName = a.Model, ManufactureYear = a.Year, Category = a.Category, AircraftType = a.Type, Engines = a.Engines, Seats = a.Seats,
+                    Certification = a.Certification
+                });
+            }
+
             /// <summary>The person and every record the data file relates to it; vehicles only under a DPPA purpose.</summary>
             public void PersonWithRelations(PersonRecord p)
             {
@@ -192,6 +223,8 @@ namespace Melromex.StandIn.WebServer
                 foreach (BusinessRecord b in StandInData.Ids(p.Businesses).Select(id => data.Businesses.FirstOrDefault(b => b.Id == id)).Where(b => b != null)) Link(me, Business(b), CorporateEdge);
                 foreach (CrimeRecord c in StandInData.Ids(p.Crimes).Select(id => data.CriminalRecords.FirstOrDefault(c => c.Id == id)).Where(c => c != null)) Link(me, Crime(c, p), CrimeEdge);
                 foreach (SexOffenseRecord s in StandInData.Ids(p.SexOffenses).Select(id => data.SexOffenses.FirstOrDefault(s => s.Id == id)).Where(s => s != null)) Link(me, SexOffense(s, p), SexOffenseEdge);
+                foreach (WatercraftRecord w in StandInData.Ids(p.Watercraft).Select(id => data.Watercraft.FirstOrDefault(w => w.Id == id)).Where(w => w != null)) Link(me, Watercraft(w), WatercraftEdge);
+                foreach (AircraftRecord a in StandInData.Ids(p.Aircraft).Select(id => data.Aircraft.FirstOrDefault(a => a.Id == id)).Where(a => a != null)) Link(me, Aircraft(a), AircraftEdge);
             }
 
             private T[] All<T>() { return nodes.Values.OfType<T>().ToArray(); }
@@ -203,7 +236,8 @@ namespace Melromex.StandIn.WebServer
                     Nodes = new SNANodes
                     {
                         People = All<Person>(), Addresses = All<SNAAddress>(), SSNs = All<SSN>(), Phones = All<Phone>(), Vehicles = All<Vehicle>(),
-                        Corporations = All<Corporation>(), CriminalOffenses = All<CriminalOffense>(), SexualOffenses = All<SexualOffense>()
+                        Corporations = All<Corporation>(), CriminalOffenses = All<CriminalOffense>(), SexualOffenses = All<SexualOffense>(),
+                        Watercrafts = All<Watercraft>(), Aircrafts = All<Aircraft>()
                     },
                     Edges = edges.ToArray()
                 };

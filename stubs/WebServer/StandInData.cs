@@ -19,11 +19,19 @@ namespace Melromex.StandIn.WebServer
         [XmlArrayItem("Business")] public List<BusinessRecord> Businesses = new List<BusinessRecord>();
         [XmlArrayItem("Crime")] public List<CrimeRecord> CriminalRecords = new List<CrimeRecord>();
         [XmlArrayItem("SexOffense")] public List<SexOffenseRecord> SexOffenses = new List<SexOffenseRecord>();
+        [XmlArrayItem("Watercraft")] public List<WatercraftRecord> Watercraft = new List<WatercraftRecord>();
+        [XmlArrayItem("Aircraft")] public List<AircraftRecord> Aircraft = new List<AircraftRecord>();
+
+        // The data file's folder: picture files are named relative to it.
+        [XmlIgnore] public string Folder;
 
         public static StandInData Load(string path)
         {
+            StandInData data;
             using (var stream = File.OpenRead(path))
-                return (StandInData)new XmlSerializer(typeof(StandInData)).Deserialize(stream);
+                data = (StandInData)new XmlSerializer(typeof(StandInData)).Deserialize(stream);
+            data.Folder = Path.GetDirectoryName(Path.GetFullPath(path));
+            return data;
         }
 
         public PersonRecord Person(string id) { return People.FirstOrDefault(p => p.Id == id); }
@@ -47,6 +55,8 @@ namespace Melromex.StandIn.WebServer
         [XmlAttribute] public string MobilePhone;
         // The account's one-time code is asked for (company MFA on, user registered).
         [XmlAttribute] public bool Mfa;
+        // The report pages' session ends after this many seconds without a page shown (0: it does not end).
+        [XmlAttribute] public int SessionIdleSeconds;
         [XmlElement("Token")] public List<Token> Tokens = new List<Token>();
     }
 
@@ -66,6 +76,8 @@ namespace Melromex.StandIn.WebServer
         [XmlAttribute] public string SSN;
         [XmlAttribute] public string DOB;
         [XmlAttribute] public bool Deceased;
+        // The person's picture, a file beside the data file (none when absent).
+        [XmlAttribute] public string Picture;
         [XmlAttribute] public string Addresses;
         [XmlAttribute] public string Phones;
         [XmlAttribute] public string Relatives;
@@ -74,6 +86,8 @@ namespace Melromex.StandIn.WebServer
         [XmlAttribute] public string Businesses;
         [XmlAttribute] public string Crimes;
         [XmlAttribute] public string SexOffenses;
+        [XmlAttribute] public string Watercraft;
+        [XmlAttribute] public string Aircraft;
 
         public string FullName { get { return string.Join(" ", new[] { First, Middle, Last }.Where(s => !string.IsNullOrEmpty(s))); } }
 
@@ -156,5 +170,38 @@ namespace Melromex.StandIn.WebServer
         [XmlAttribute] public string State;
         [XmlAttribute] public string RegistrationAddress;
         [XmlAttribute] public bool VictimIsMinor;
+    }
+
+    public class WatercraftRecord
+    {
+        // The watercraft key (its id in the node map and in the report request).
+        [XmlAttribute] public string Id;
+        [XmlAttribute] public string VesselName;
+        [XmlAttribute] public string HullNumber;
+        // Coast Guard documentation number (the node map's vessel id).
+        [XmlAttribute] public string OfficialNumber;
+        [XmlAttribute] public string State;
+        [XmlAttribute] public string Year;
+        [XmlAttribute] public string Make;
+        [XmlAttribute] public string Model;
+        [XmlAttribute] public string Length;
+        [XmlAttribute] public string HullType;
+        [XmlAttribute] public string Use;
+    }
+
+    public class AircraftRecord
+    {
+        // The craft id (its id in the node map and in the report request).
+        [XmlAttribute] public string Id;
+        [XmlAttribute] public string NNumber;
+        [XmlAttribute] public string SerialNumber;
+        [XmlAttribute] public string Manufacturer;
+        [XmlAttribute] public string Model;
+        [XmlAttribute] public string Year;
+        [XmlAttribute] public string Category;
+        [XmlAttribute] public string Type;
+        [XmlAttribute] public string Engines;
+        [XmlAttribute] public string Seats;
+        [XmlAttribute] public string Certification;
     }
 }

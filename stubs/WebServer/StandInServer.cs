@@ -28,6 +28,8 @@ namespace Melromex.StandIn.WebServer
 
         public StandInData Data { get; }
         public string BaseUrl { get; }
+        /// <summary>Milliseconds each SOAP answer waits, so that a running query can be seen and stopped.</summary>
+        public int Delay { get; set; }
 
         public StandInServer(StandInData data, int port)
         {
@@ -145,6 +147,7 @@ namespace Melromex.StandIn.WebServer
             }
             Console.WriteLine(DateTime.Now.ToString("HH:mm:ss") + " " + service + "/" + name);
             object reply;
+            Thread.Sleep(Delay);
             try
             {
                 reply = handler(request);

@@ -153,7 +153,33 @@ namespace BackEnd.Tests
             Assert.NotNull(Find((int)VertexDescriptorType.SSN, "900123401"));
             Assert.NotNull(Find((int)VertexDescriptorType.Vehicle, "V1"));
             string[] around = container.GetAdjacentVertexIterator(john).Cast<Vertex>().Select(v => v.CategoryId + ":" + v.Id).OrderBy(s => s).ToArray();
-            Assert.Equal(new[] { "0:100000000002", "0:100000000003", "1:V1", "2:A1", "2:A2", "6:" + BusinessB1, "7:5550111", "9:900123401" }, around);
+            Assert.Equal(new[] { "0:100000000002", "0:100000000003", "1:V1", "13:WC1", "2:A1", "2:A2", "6:" + BusinessB1, "7:5550111", "9:900123401" }, around);
+        }
+
+        [Fact]
+        public void Expand_AddressPhoneAndSsnStartHidden_TheirPaletteButtonsDrawAndListThemWithTheirLinks()
+        {
+            // The base plugin's categories, handed on as the assembly loader does beside the exe.
+            if (container.GetPlugin(PluginDetails.PluginId) == null)
+                container.GetType().GetMethod("assemblyLoader_PluginLoaded", Any).Invoke(container, new object[] { new Plugin() });
+            Assert.Equal(AuthenticationStatus.Authenticated, LogIn("standin", "2", "1"));
+            Vertex john = container.AddVertex(new UniqueId(PluginDetails.PluginId, 0, "100000000001"), "JOHN SAMPLE", "Person");
+            handler.QueryVertex(john);
+            WaitFor(() => Find((int)VertexDescriptorType.SSN, "900123401") != null || lastError != null);
+            Vertex[] kept = { Find((int)VertexDescriptorType.Address, "A1"), Find((int)VertexDescriptorType.Address, "A2"),
+                              Find((int)VertexDescriptorType.Telephone, "5550111"), Find((int)VertexDescriptorType.SSN, "900123401") };
+            ListView nodeView = (ListView)typeof(Melromex.Melvino.UserControls.VertexListView).GetField("listView", Any).GetValue(frame.GetType().GetField("vertexListView", Any).GetValue(frame));
+            Func<Vertex, bool> listed = v => nodeView.Items.Cast<ListViewItem>().Any(i => i.Tag == v);
+
+            // The base plugin's descriptors start these categories hidden: neither drawn nor listed in the Node View.
+            Assert.All(kept, v => Assert.False(v.Displayed || listed(v)));
+
+            Control palette = ((Control)frame.GetType().GetField("snaPalette1", Any).GetValue(frame)).Controls[0];
+            foreach (string label in new[] { "Address", "Telephone", "SSN" })
+                palette.Controls.OfType<CheckBox>().Single(b => b.Text == label).Checked = true;
+
+            Edge[] drawn = frame.MelvinoUserControl.GetEdgeIterator(Tristate.True).Cast<Edge>().ToArray();
+            Assert.All(kept, v => Assert.True(v.Displayed && listed(v) && drawn.Any(e => e.From.Equals(john) && e.To.Equals(v) || e.To.Equals(john) && e.From.Equals(v))));
         }
 
         [Fact]
@@ -186,6 +212,58 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void DroppedSearchResults_GoToThePluginAsSetData_AndPutThePersonsMapOnTheGraph()
+        {
+            Assert.Equal(AuthenticationStatus.Authenticated, LogIn("standin", "2", "1"));
+            // What another product drags: result rows whose UniqueID, or else SSNumber, is tagged with DragInfo.
+            var results = new Melromex.Interfaces.MelromexResultCollection
+            {
+                new Melromex.CollectionBaseClasses.BaseSearchRecord { UniqueId = "100000000005" },
+                new Melromex.TypedCollections.BusinessSearchRecord { Person = new PersonInfo { SSN = new SSInfo("900123401") } }
+            };
+            var drop = new DragEventArgs(new DataObject("Melromex.Interfaces.IMelromexResultCollection", results), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
+
+            frame.GetType().GetMethod("MelvinoFrame_DragEnter", Any).Invoke(frame, new object[] { frame, drop });
+            Assert.Equal(DragDropEffects.Copy, drop.Effect);
+            frame.GetType().GetMethod("MelvinoFrame_DragDrop", Any).Invoke(frame, new object[] { frame, drop });
+            WaitFor(() => Find((int)VertexDescriptorType.CriminalRecord, "C2") != null && Find(0, "100000000002") != null || lastError != null);
+
+            Assert.NotNull(Find(0, "100000000005"));
+            Assert.NotNull(Find(0, "100000000001"));                                 // the SSN's person
+        }
+
+        [Fact]
+        public void StoppedExpand_DeletedNeighbourAndClearedMap_LeaveTheVertexToBeExpandedAgain()
+        {
+            Assert.Equal(AuthenticationStatus.Authenticated, LogIn("standin", "2", "1"));
+            Vertex john = container.AddVertex(new UniqueId(PluginDetails.PluginId, 0, "100000000001"), "JOHN SAMPLE", "Person");
+            server.Delay = 1000;
+            handler.QueryVertex(john);
+            Application.DoEvents();
+            frame.Stop();
+            DateTime later = DateTime.Now.AddSeconds(2);
+            WaitFor(() => DateTime.Now > later);
+            Assert.Null(Find(0, "100000000002"));                                     // the stopped map never arrives
+            Assert.False(((Control)frame.GetType().GetField("progressBar1", Any).GetValue(frame)).Visible);
+            server.Delay = 0;
+
+            handler.QueryVertex(john);
+            WaitFor(() => Find(0, "100000000002") != null || lastError != null);
+            // The vertex menu's Delete on Mary: John, her neighbour, may be expanded again and brings her back.
+            Find(0, "100000000002").Select(true, false);
+            frame.GetType().GetMethod("menuItemRemoveNode_Click", Any).Invoke(frame, new object[] { null, EventArgs.Empty });
+            Assert.Null(Find(0, "100000000002"));
+            handler.QueryVertex(john);
+            WaitFor(() => Find(0, "100000000002") != null || lastError != null);
+
+            frame.Clear();
+            john = container.AddVertex(new UniqueId(PluginDetails.PluginId, 0, "100000000001"), "JOHN SAMPLE", "Person");
+            handler.QueryVertex(john);
+            WaitFor(() => Find(0, "100000000002") != null || lastError != null);
+            Assert.Null(lastError);
+        }
+
+        [Fact]
         public void WrongPassword_IsRefused()
         {
             Assert.Equal(AuthenticationStatus.Err_InvalidUserOrPassword, LogIn("guess", "2", "1"));
@@ -204,6 +282,28 @@ namespace BackEnd.Tests
 
             Assert.NotNull(Find(0, "100000000002"));
             Assert.Null(Find((int)VertexDescriptorType.Vehicle, "V1"));
+        }
+
+        [Fact]
+        public void TickedAndExpandedPeople_ShowTheirPictures_WithTheirBadgesBeneath()
+        {
+            Assert.Equal(AuthenticationStatus.Authenticated, LogIn("standin", "2", "1"));
+            var johnPicture = new System.Drawing.Bitmap(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "john.png"));
+            var robertPicture = new System.Drawing.Bitmap(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "robert.png"));
+            Func<Vertex, System.Drawing.Bitmap> image = v => v == null ? null : v.GetImage(ImagePosition.Center, true);
+            // The picture on top (same width, same pixels), a badge row beneath it when the person has a badge.
+            Func<Vertex, System.Drawing.Bitmap, bool, bool> shows = (v, picture, badges) => image(v) != null && image(v).Width == picture.Width
+                && image(v).Height > picture.Height == badges && image(v).GetPixel(16, 20) == picture.GetPixel(16, 20);
+
+            Search("JOHN", "SAMPLE");
+            WaitFor(() => Results.Count > 0 || lastError != null);
+            Vertex john = Tick("100000000001");
+            WaitFor(() => shows(john, johnPicture, false));
+
+            // Expanded: John's "searched" badge; Robert (criminal history, corrections) comes with his picture and badges.
+            handler.QueryVertex(john);
+            WaitFor(() => shows(john, johnPicture, true) && shows(Find(0, "100000000003"), robertPicture, true));
+            Assert.Equal(30, image(Find(0, "100000000002")).Width);                  // Mary has no picture: the person icon
         }
     }
 }

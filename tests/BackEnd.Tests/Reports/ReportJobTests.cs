@@ -117,6 +117,43 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void WatercraftReport_SendsTheVertexKeyStateAndDocumentNumberInTheirOwnFields()
+        {
+            Vertex boat = container.AddVertex(new UniqueId(PluginDetails.PluginId, (int)CategoryType.WaterCraft, "WC1"), "LAZY DAYS",
+                PluginDetails.GetVertexCategoryLabel((int)CategoryType.WaterCraft));
+            boat.SetProperty((int)WatercraftProperty.documentation_number, "1234567");
+            boat.SetProperty((int)WatercraftProperty.registration_state, "IL");
+            typeof(Menus).GetMethod("pluginContainer_VertexContextMenu", Any).Invoke(menus, new object[] { container, new VertexEventArgs(0, 0, boat) });
+            menus.GetVertexMenuItems(boat)[0].PerformClick();
+
+            ReportViewerAddIn viewer = Application.OpenForms.OfType<ReportViewerAddIn>().Single();
+            WaitFor(() => !viewer.Loading && viewer.Html.Length > 0);
+            // the stand-in finds the vessel only when key, state of origin and hull number are its own
+            Assert.Contains("Vessel name: LAZY DAYS", viewer.Html);
+            Assert.Contains("JOHN Q SAMPLE", viewer.Html);
+        }
+
+        [Fact]
+        public void ReportPage_OfAnEndedSession_IsRenewedBySingleSignOnAndReloaded()
+        {
+            ConfigManager.Singleton["saml_soap"] = server.BaseUrl + "WsSSOUtil/";
+            server.Data.Account.SessionIdleSeconds = 2;
+            DateTime idle = DateTime.Now.AddSeconds(3);
+            WaitFor(() => DateTime.Now > idle);
+            Vertex car = container.AddVertex(new UniqueId(PluginDetails.PluginId, (int)CategoryType.Vehicle, "V1"), "2003 HONDA ACCORD",
+                PluginDetails.GetVertexCategoryLabel((int)CategoryType.Vehicle));
+            car.SetProperty((int)VehicleProperty.vin, "1HGCM82633A000001");
+            typeof(Menus).GetMethod("pluginContainer_VertexContextMenu", Any).Invoke(menus, new object[] { container, new VertexEventArgs(0, 0, car) });
+            menus.GetVertexMenuItems(car)[0].PerformClick();
+
+            ReportViewerAddIn viewer = Application.OpenForms.OfType<ReportViewerAddIn>().Single();
+            WaitFor(() => !viewer.Loading && viewer.Html.Contains("1HGCM82633A000001"));
+            // the page the service answered was the sign-in page; the viewer reloaded it under the renewed session
+            Assert.NotEqual(viewer.ReportInfo.Url, viewer.Url);
+            Assert.Contains("SESSION_ID=" + WsSettings.AccurintSessionId + "&", viewer.Url);
+        }
+
+        [Fact]
         public void PersonReport_WhereTheOptionsViewCannotShow_RunsWithTheUsersSavedOptions()
         {
             ConfigManager.Singleton.LoadUserSettings("reports-" + Guid.NewGuid().ToString("N"));
