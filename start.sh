@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts the web-service stand-in (stubs/WebServer) on 127.0.0.1:8731, then Melvino Desktop.
-# Build first: xvfb-run -a dotnet test BackEnd.sln (or dotnet build BackEnd.sln). Arguments go to the program.
+# Build first: dotnet build BackEnd.sln (the README's test command does it). Arguments go to the program.
 cd "$(dirname "$0")/bin" || exit 1
 export MONO_IOMAP=all
 mono Melromex.StandIn.WebServer.exe & server=$!

@@ -16,8 +16,11 @@ using PhoneFinderSearchRecord = Melromex.TypedCollections.PhoneFinderSearchRecor
 namespace Melromex.Reporting
 {
     /// <summary>
-    /// The IReportHandler requests that nothing in this code base makes: they are declared to
-    /// complete the contract and refuse the call.
+    /// The rest of the IReportHandler contract; each refuses the call. Nothing in this code base
+    /// makes these requests, except two that the report service (WsGalvizaReport) has no
+    /// operation for: ProviderSanctionReport (the Accurint plugin's sanction report item, on a
+    /// category its vertex menu hides, and ProviderReportViewerAddIn) and
+    /// ComprehensiveHealthCareProviderReport (ProviderReportViewerAddIn, which nothing creates).
     /// </summary>
     public partial class SoapReportWrapper
     {

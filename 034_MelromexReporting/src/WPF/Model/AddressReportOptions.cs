@@ -67,7 +67,7 @@ namespace Melromex.Reporting.WPF.Model
                 // reflects the current permissions and is never cached.
                 IMelromexAuthentication o = AuthenticationFactory.GetAuthenticationManager();
                 // Only FullAccess counts. Any other access level disables the section.
-                return o.CheckAccess(o.GetAccessToken(AccessTokenType.Driver_License)) == AccessType.FullAccess;
+                return o.CheckAccess(o.GetAccessToken((AccessTokenType)96)) == AccessType.FullAccess;
             }
         }
 
@@ -88,7 +88,7 @@ namespace Melromex.Reporting.WPF.Model
             get
             {
                 IMelromexAuthentication o = AuthenticationFactory.GetAuthenticationManager();
-                return o.CheckAccess(o.GetAccessToken(AccessTokenType.Hunting_Fishing_Report)) == AccessType.FullAccess;
+                return o.CheckAccess(o.GetAccessToken((AccessTokenType)111)) == AccessType.FullAccess;
             }
         }
 
@@ -109,7 +109,7 @@ namespace Melromex.Reporting.WPF.Model
             get
             {
                 IMelromexAuthentication o = AuthenticationFactory.GetAuthenticationManager();
-                return o.CheckAccess(o.GetAccessToken(AccessTokenType.CRIM_Report_Case)) == AccessType.FullAccess;
+                return o.CheckAccess(o.GetAccessToken((AccessTokenType)149)) == AccessType.FullAccess;
             }
         }
 
@@ -130,7 +130,7 @@ namespace Melromex.Reporting.WPF.Model
             get
             {
                 IMelromexAuthentication o = AuthenticationFactory.GetAuthenticationManager();
-                return o.CheckAccess(o.GetAccessToken(AccessTokenType.Criminal_Report)) == AccessType.FullAccess;
+                return o.CheckAccess(o.GetAccessToken((AccessTokenType)88)) == AccessType.FullAccess;
             }
         }
 
@@ -151,7 +151,7 @@ namespace Melromex.Reporting.WPF.Model
             get
             {
                 IMelromexAuthentication o = AuthenticationFactory.GetAuthenticationManager();
-                return o.CheckAccess(o.GetAccessToken(AccessTokenType.MotorVehicle)) == AccessType.FullAccess;
+                return o.CheckAccess(o.GetAccessToken((AccessTokenType)121)) == AccessType.FullAccess;
             }
         }
 
@@ -174,8 +174,8 @@ namespace Melromex.Reporting.WPF.Model
                 IMelromexAuthentication o = AuthenticationFactory.GetAuthenticationManager();
                 // Bankruptcy needs full access to both tokens. Losing either one hides the
                 // section.
-                bool fileAccess = o.CheckAccess(o.GetAccessToken(AccessTokenType.Bankruptcy_SearchResult)) == AccessType.FullAccess;
-                bool creditAccess = o.CheckAccess(o.GetAccessToken(AccessTokenType.Bankruptcies_Report)) == AccessType.FullAccess;
+                bool fileAccess = o.CheckAccess(o.GetAccessToken((AccessTokenType)73)) == AccessType.FullAccess;
+                bool creditAccess = o.CheckAccess(o.GetAccessToken((AccessTokenType)74)) == AccessType.FullAccess;
                 return fileAccess && creditAccess;
             }
         }
@@ -197,10 +197,10 @@ namespace Melromex.Reporting.WPF.Model
             get
             {
                 IMelromexAuthentication o = AuthenticationFactory.GetAuthenticationManager();
-                bool fileAccess = o.CheckAccess(o.GetAccessToken(AccessTokenType.ELIENS_REPORT)) == AccessType.FullAccess;
+                bool fileAccess = o.CheckAccess(o.GetAccessToken((AccessTokenType)114)) == AccessType.FullAccess;
                 // This token is shared with the bankruptcy check, so losing it disables both the
                 // liens and the bankruptcy sections.
-                bool creditAccess = o.CheckAccess(o.GetAccessToken(AccessTokenType.Bankruptcies_Report)) == AccessType.FullAccess;
+                bool creditAccess = o.CheckAccess(o.GetAccessToken((AccessTokenType)74)) == AccessType.FullAccess;
                 return fileAccess && creditAccess;
             }
         }
@@ -227,7 +227,7 @@ namespace Melromex.Reporting.WPF.Model
             get
             {
                 IMelromexAuthentication o = AuthenticationFactory.GetAuthenticationManager();
-                return o.CheckAccess(o.GetAccessToken(AccessTokenType.Special_Weapons_Permit_Report)) == AccessType.FullAccess;
+                return o.CheckAccess(o.GetAccessToken((AccessTokenType)83)) == AccessType.FullAccess;
             }
         }
 
