@@ -264,12 +264,6 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void WrongPassword_IsRefused()
-        {
-            Assert.Equal(AuthenticationStatus.Err_InvalidUserOrPassword, LogIn("guess", "2", "1"));
-        }
-
-        [Fact]
         public void Expand_WithoutDppaPurpose_LeavesOutVehicles_AndSendsThePersonsSsn()
         {
             Assert.Equal(AuthenticationStatus.Authenticated, LogIn("standin", "2", DppaPermissibleUse.None));

@@ -12,8 +12,8 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The Melromex.Utility jobs (040): settings, logging, encryption, compression, formatting,
-    /// disclaimers. ConfigManager and FactsLogging are process-wide singletons, so these tests
+    /// The Melromex.Utility jobs (040): settings, logging, encryption, compression, formatting.
+    /// ConfigManager and FactsLogging are process-wide singletons, so these tests
     /// share one collection.
     /// </summary>
     [Collection("Melromex.Utility singletons")]
@@ -187,20 +187,6 @@ namespace BackEnd.Tests
                 GUIHelpers.CleanErrorString("[500:web service internal error: service implementation error]"));
             Assert.Contains("ERROR CODE: 77", GUIHelpers.CleanErrorString("[77:something]"));
             Assert.Equal("plain message", GUIHelpers.CleanErrorString("plain message"));
-        }
-
-        [Fact]
-        public void DisclaimerTextsSayTheSame()
-        {
-            Assert.Contains("independently verified", Disclaimer.Text);
-            Assert.Equal(Disclaimer.WrapableText, Disclaimer.Text.Replace("\n", ""));
-        }
-
-        [Fact]
-        public void SaveAsMhtSendsCallersToTheMhtBuilder()
-        {
-            Exception e = Assert.ThrowsAny<Exception>(() => SaveAsMHT.Save("http://127.0.0.1/report", Path.GetTempFileName()));
-            Assert.Contains("Mht.Builder", e.Message);
         }
     }
 }

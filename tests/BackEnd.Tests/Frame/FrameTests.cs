@@ -161,14 +161,28 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void Close_UnchangedWindowClosesWithoutTouchingTheTimeline()
+        public void Close_UnchangedWindowClosesWithoutASavePrompt()
         {
             MelvinoFrame frame = Open();
+            int prompts = 0;
+            // a save prompt would be counted and dismissed
+            using (var dismiss = new Timer { Interval = 100 })
+            {
+                dismiss.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        prompts++;
+                        box.Close();
+                    }
+                };
+                dismiss.Start();
+                frame.Close();
+                Application.DoEvents();
+            }
 
-            frame.Close();
-            Application.DoEvents();
-
-            Assert.False(frame.Visible);
+            Assert.Equal(0, prompts);
+            Assert.True(frame.IsDisposed);
         }
 
         [Fact]

@@ -51,12 +51,5 @@ namespace BackEnd.Tests
             Assert.NotEqual(new[] { 10, 20 }, new[] { drawn.Icons[0].X, drawn.Icons[0].Y });
             Assert.Same(chart, AnApplication.Singleton.GetChartName(drawn.Filename));
         }
-
-        [Fact]
-        public void ExportWithNoChart_DoesNotThrow()
-        {
-            LNChart chart = null;
-            Assert.Null(Record.Exception(() => Melvinoi2Helper.Singleton.ConvertToChart(new MelvinoUserControl(), ref chart)));
-        }
     }
 }

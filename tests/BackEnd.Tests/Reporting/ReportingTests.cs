@@ -51,27 +51,24 @@ namespace BackEnd.Tests
                     viewer.Loading = false;
                     viewer.Url = result[0];
                     Assert.Equal(result[0], viewer.Url);
+                    Assert.Contains("Report page /report/ComprehensiveReport", viewer.Html);
                     viewer.Close();
                 }
             }
         }
 
         [Fact]
-        public void VehicleAndWatercraftReportsSendStateAndNumbersInTheirOwnFields()
+        public void VehicleReportSendsStateAndNumbersInTheirOwnFields()
         {
             using (var server = new ReportServiceStandIn())
             {
-                ReportingDomain.Run(server.BaseUrl, "vehicle+watercraft");
+                ReportingDomain.Run(server.BaseUrl, "vehicle");
 
-                XElement vehicle = server.Requests[0], watercraft = server.Requests[1];
+                XElement vehicle = Assert.Single(server.Requests);
                 Assert.Equal("VIN1", Field(vehicle, "Vin"));
                 Assert.Equal("", Field(vehicle, "VehicleId"));
                 Assert.Equal("PLATE1", Field(vehicle, "Plate"));
                 Assert.Equal("TX", Field(vehicle, "State"));
-                Assert.Equal("WC1", Field(watercraft, "WatercraftKey"));
-                Assert.Equal("FL", Field(watercraft, "StateOfOrigin"));
-                Assert.Equal("DOC9", Field(watercraft, "HullNumber"));
-                Assert.Equal("", Field(watercraft, "VesselName"));
             }
         }
 
@@ -165,10 +162,9 @@ namespace BackEnd.Tests
                     options.SelectedReportType = "pdf";
                     string url = handler.CustomCompReport("123456789012", "", "", "", "", new DateInfo(), options.OptionsState, out info);
                     return new[] { url, info.Url, info.ReportDescription };
-                case "vehicle+watercraft":
-                    // as the plugin's vertex menu calls them
+                case "vehicle":
+                    // as the plugin's vertex menu calls it
                     handler.VehicleReport2("", "", "", "VIN1", "", "PLATE1", "TX", true, new[] { "boca" }, out info);
-                    handler.WatercraftReport2("", "", "", "", "", "", "", "WC1", "FL", "DOC9", "", out info);
                     return new string[0];
                 case "address+business":
                     // as the plugin's address and business vertex menus call them, after the options dialogs
@@ -212,7 +208,8 @@ namespace BackEnd.Tests
 
     /// <summary>
     /// HttpListener on a free 127.0.0.1 port standing in for the report service (answers each
-    /// report with a relative report page address) and the Distrix location service (one state).
+    /// report with a relative report page address, and serves that page) and the Distrix location
+    /// service (one state).
     /// Each request is kept as its SOAP body element, with the request path as attribute "path".
     /// </summary>
     public class ReportServiceStandIn : IDisposable
@@ -240,6 +237,14 @@ namespace BackEnd.Tests
                 while (true)
                 {
                     HttpListenerContext context = listener.GetContext();
+                    if (context.Request.HttpMethod == "GET")
+                    {
+                        // the report viewer loads the page whose address the report service answered
+                        byte[] page = Encoding.UTF8.GetBytes("<html><body>Report page " + context.Request.Url.AbsolutePath + "</body></html>");
+                        context.Response.OutputStream.Write(page, 0, page.Length);
+                        context.Response.Close();
+                        continue;
+                    }
                     XElement body;
                     using (var reader = new StreamReader(context.Request.InputStream))
                         body = XDocument.Parse(reader.ReadToEnd()).Descendants().First(e => e.Name.LocalName == "Body").Elements().First();

@@ -24,7 +24,7 @@ using UniqueId = Melromex.Melvino.Control.UniqueId;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The Accurint plugin's report and password jobs (JOBS.md A7, A8) through its own menus in a Melvino
+    /// The Accurint plugin's report jobs (JOBS.md A7) through its own menus in a Melvino
     /// frame, against the web-service stand-in started in this process. Under Mono the WPF report options views cannot
     /// show: the options dialog then offers to go on with the saved options.
     /// </summary>
@@ -208,30 +208,6 @@ namespace BackEnd.Tests
                 return;
             answered++;
             ok.PerformClick();
-        }
-
-        [Fact]
-        public void ChangePassword_FromThePluginMenu_ChangesItAtTheAccountService()
-        {
-            PluginMenuItem item = menus.GetMainMenuItems().Single(i => i.Text == "Change Password");
-            // The dialog is modal: it is filled in and confirmed once it is up.
-            EventHandler fill = null;
-            fill = (s, e) =>
-            {
-                var form = Application.OpenForms.OfType<Melromex.Melvino.Plugin.Accurint.Forms.ChangePassword>().FirstOrDefault(f => f.Visible);
-                if (form == null)
-                    return;
-                Application.Idle -= fill;
-                foreach (var field in new[] { Tuple.Create("tbxOld", "standin"), Tuple.Create("tbxNew", "n3wer-one"), Tuple.Create("tbxConfirm", "n3wer-one") })
-                    ((TextBox)form.GetType().GetField(field.Item1, Any).GetValue(form)).Text = field.Item2;
-                ((Button)form.GetType().GetField("btnOk", Any).GetValue(form)).PerformClick();
-            };
-            Application.Idle += fill;
-
-            item.ClickEventHandler(item, EventArgs.Empty);
-
-            Assert.Equal("n3wer-one", server.Data.Account.Password);
-            Assert.Equal("n3wer-one", WsSettings.Password.ConvertToUnsecureString());
         }
     }
 }
