@@ -143,7 +143,8 @@ namespace Melromex.Melvino.Forms
 
 			if (fileName.Length > 0)
 			{
-				this.OpenFile (fileName);
+				if (!this.OpenFile (fileName))
+					fileName = string.Empty;
 			}
 
 			CheckArguments ();
@@ -676,7 +677,7 @@ namespace Melromex.Melvino.Forms
 				{
 					if (oFileDialog.ShowDialog(this) == DialogResult.OK)
 					{
-						fileName = oFileDialog.FileName;
+						string fileName = oFileDialog.FileName;
 
 						// A chart still titled "Graph..." has never been saved or opened, so the
 						// file loads into this window. Otherwise a new frame is opened for it.

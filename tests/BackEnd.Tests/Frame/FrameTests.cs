@@ -161,6 +161,24 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void OpenNamedFile_OnlyAGoodLoadNamesTheWindowAndAFailedOneStaysUnsaved()
+        {
+            MelvinoFrame source = Open();
+            Person(source, "1", "John Smith");
+            string good = Path.Combine(folder, "g5.rel"), bad = Path.Combine(folder, "bad.xml");
+            Assert.True(source.SaveFile(good, true));
+            File.WriteAllText(bad, "not a chart");
+
+            Assert.StartsWith("g5.rel - ", Open(new MelvinoFrame(good)).Text);
+            foreach (string file in new[] { bad, Path.Combine(folder, "missing.rel") })
+            {
+                MelvinoFrame frame = Open(new MelvinoFrame(file));
+                Assert.Matches(@"^Graph\d+ - ", frame.Text);
+                Assert.Equal(string.Empty, Get<string>(frame, "fileName"));
+            }
+        }
+
+        [Fact]
         public void Close_UnchangedWindowClosesWithoutTouchingTheTimeline()
         {
             MelvinoFrame frame = Open();
