@@ -34,7 +34,6 @@ namespace Melromex.StandIn.WebServer
             server.AddOperation(Service, "Sms2FGenOTP", r => GenerateCode((Sms2FGenOTPRequest)r));
             server.AddOperation(Service, "Sms2FVerifyOTP", r => VerifyCode((Sms2FVerifyOTPRequest)r));
             server.AddOperation(Service, "UpdateUserInfo", r => ChangePassword((UpdateUserInfoRequest)r));
-            server.AddOperation(Service, "AccountingLog", r => new AccountingLogResponse { AAC_AccountingLogResponse = new AAC_AccountingLogResponse() });
         }
 
         private bool Known(string user, string password)
@@ -54,6 +53,14 @@ namespace Melromex.StandIn.WebServer
                 response.AccessControls = Account.Tokens.Select(t => t.Flag != null
                     ? new AAC_AccessControl { Path = t.Path, BooleanValue = bool.Parse(t.Flag), BooleanValueSpecified = true }
                     : new AAC_AccessControl { Path = t.Path, StringValue = t.Text }).ToArray();
+                // The roaming bypasses and the MFA decline come with the sign-in (RoamingService).
+                response.SecurityQuestionRelated = RoamingService.Answer(server.Data, request.Question);
+                response.OTPRelated = RoamingService.Otp(server.Data, request.Otp);
+                if (request.Sms2F != null && request.Sms2F.DeclineSms2F)
+                {
+                    Account.Mfa = false;
+                    Console.WriteLine("  MFA declined by '" + request.Username + "'");
+                }
                 response.Sms2FactorRelated = Account.Mfa
                     ? new AAC_Sms2FactorCabinet { CompanyMfaEnabled = true, CompanyMfaEnabledSpecified = true, UserMfaRegistered = true, UserMfaRegisteredSpecified = true }
                     : new AAC_Sms2FactorCabinet();

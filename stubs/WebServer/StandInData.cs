@@ -21,6 +21,10 @@ namespace Melromex.StandIn.WebServer
         [XmlArrayItem("SexOffense")] public List<SexOffenseRecord> SexOffenses = new List<SexOffenseRecord>();
         [XmlArrayItem("Watercraft")] public List<WatercraftRecord> Watercraft = new List<WatercraftRecord>();
         [XmlArrayItem("Aircraft")] public List<AircraftRecord> Aircraft = new List<AircraftRecord>();
+        // The account's security questions and one-time passwords (RoamingService), the news, docket and SEC documents (NewsService).
+        public SecurityQuestionSet SecurityQuestions;
+        [XmlArrayItem("Otp")] public List<string> OneTimePasswords = new List<string>();
+        [XmlArrayItem("Document")] public List<NewsDocument> NewsDocuments = new List<NewsDocument>();
 
         // The data file's folder: picture files are named relative to it.
         [XmlIgnore] public string Folder;

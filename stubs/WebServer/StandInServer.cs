@@ -40,6 +40,9 @@ namespace Melromex.StandIn.WebServer
             new SnaService(this).Register();
             new ReportService(this).Register();
             PurposePages.Register(this);
+            new RoamingService(this).Register();
+            new LogService(this).Register();
+            new NewsService(this).Register();
             listener.Prefixes.Add(BaseUrl);
         }
 
