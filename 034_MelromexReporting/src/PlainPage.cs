@@ -1,6 +1,7 @@
 // Stand-in page view: WinForms' WebBrowser has no page engine under Mono, so WebBrowserEx shows pages
 // through this plain view instead. It shows a page's text and its form's radio, select, text and hidden
 // fields; submitting raises the browser's navigation event with the form's post data, then posts the form.
+// A link is shown as a link label; a click on it is handed to the browser as a navigation to its address.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -18,6 +19,7 @@ namespace Melromex.Reporting
 
         /// <summary>(action address, post data) of a submitted form; returns true when the navigation is cancelled.</summary>
         private readonly Func<string, byte[], bool> submitting;
+        private readonly Action<Uri> following;
         private readonly List<KeyValuePair<string, Func<string>>> fields = new List<KeyValuePair<string, Func<string>>>();
         private string action;
         private Uri page;
@@ -30,9 +32,10 @@ namespace Melromex.Reporting
             get { return Type.GetType("Mono.Runtime") != null; }
         }
 
-        public PlainPage(Func<string, byte[], bool> submitting)
+        public PlainPage(Func<string, byte[], bool> submitting, Action<Uri> following)
         {
             this.submitting = submitting;
+            this.following = following;
             Dock = DockStyle.Fill;
             FlowDirection = FlowDirection.TopDown;
             WrapContents = false;
@@ -74,6 +77,7 @@ namespace Melromex.Reporting
             var text = new StringBuilder();
             RadioButton labelled = null;
             ComboBox select = null;
+            string link = null;
             bool skip = false;
             Action flush = () =>
             {
@@ -153,6 +157,24 @@ namespace Melromex.Reporting
                                 Controls.Add(box);
                                 fields.Add(new KeyValuePair<string, Func<string>>(field, () => box.Text));
                                 break;
+                        }
+                        break;
+                    case "a":
+                        if (!closing)
+                        {
+                            flush();
+                            attributes.TryGetValue("href", out link);
+                        }
+                        else if (link != null)
+                        {
+                            Uri target;
+                            if (!Uri.TryCreate(link, UriKind.Absolute, out target))
+                                target = new Uri(page, link);
+                            var anchor = new LinkLabel { Text = Regex.Replace(WebUtility.HtmlDecode(text.ToString()), @"\s+", " ").Trim(), AutoSize = true, UseMnemonic = false };
+                            anchor.LinkClicked += delegate { following(target); };
+                            Controls.Add(anchor);
+                            text.Length = 0;
+                            link = null;
                         }
                         break;
                     case "p": case "br": case "div": case "tr": case "li": case "label": case "title":

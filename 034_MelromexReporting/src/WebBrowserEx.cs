@@ -19,7 +19,7 @@ namespace Melromex.Reporting
     /// WebBrowser that also reports the post data of each navigation (NavigatingExtended), taken
     /// from the browser control's BeforeNavigate2 event. Where the platform has no browser control
     /// (Mono), pages are shown by the plain page view, whose form posts raise NavigatingExtended; a page
-    /// it has loaded raises Navigated, as the browser control does.
+    /// it has loaded raises Navigated, as the browser control does, and a link followed in it raises Navigating.
     /// </summary>
     public class WebBrowserEx : WebBrowser, System.ComponentModel.ISupportInitialize
     {
@@ -44,11 +44,23 @@ namespace Melromex.Reporting
             }
             if (plainPage == null)
             {
-                plainPage = new PlainPage((url, postData) => { bool cancel = false; onBeforeNavigate2(url, postData, ref cancel); return cancel; });
+                plainPage = new PlainPage((url, postData) => { bool cancel = false; onBeforeNavigate2(url, postData, ref cancel); return cancel; }, follow);
                 Controls.Add(plainPage);
             }
             plainPage.Show(urlString, null);
             OnNavigated(new WebBrowserNavigatedEventArgs(new Uri(urlString)));
+        }
+
+        /// <summary>
+        /// A link of the plain page view: raises Navigating as the browser control does; unless it is cancelled, a
+        /// page address is loaded (a script link has nothing more to run).
+        /// </summary>
+        private void follow(Uri url)
+        {
+            WebBrowserNavigatingEventArgs e = new WebBrowserNavigatingEventArgs(url, "");
+            OnNavigating(e);
+            if (!e.Cancel && url.Scheme != "javascript")
+                Navigate(url.AbsoluteUri);
         }
 
         /// <summary>

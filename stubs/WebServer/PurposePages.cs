@@ -10,7 +10,7 @@ namespace Melromex.StandIn.WebServer
 {
     internal static class PurposePages
     {
-        private static readonly string[][] Glb =
+        internal static readonly string[][] Glb =
         {
             new[] { "1", "Transactions authorized by the consumer" }, new[] { "2", "Law enforcement" },
             new[] { "3", "Persons holding a legal or beneficial interest relating to the consumer" }, new[] { "4", "Use in a fiduciary capacity" },

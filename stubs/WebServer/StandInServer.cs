@@ -39,7 +39,9 @@ namespace Melromex.StandIn.WebServer
             new SearchService(this).Register();
             new SnaService(this).Register();
             new ReportService(this).Register();
+            new SourceDocService(this).Register();
             PurposePages.Register(this);
+            PurposeLinkPages.Register(this);
             listener.Prefixes.Add(BaseUrl);
         }
 
