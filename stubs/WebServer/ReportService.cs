@@ -163,7 +163,7 @@ namespace Melromex.StandIn.WebServer
                 Section(b, "Criminal Records", Ids(p.Crimes).Select(CrimeById).Where(c => c != null).Select(CrimeLine));
             if (r.IncludeSexOffenders)
                 Section(b, "Sexual Offenses", Ids(p.SexOffenses).Select(SexOffenseById).Where(s => s != null).Select(s => s.Description + " (" + s.SORNumber + ")"));
-            b.Append(SourceDocService.Link(Ids(p.Addresses).Concat(Ids(p.Vehicles)).Concat(Ids(p.Crimes)).Concat(Ids(p.SexOffenses))));
+            b.Append(SourceDocService.Link(Ids(p.Addresses).Concat(Permissions.AllowsMotorVehicles(r.DlPurpose) ? Ids(p.Vehicles) : new string[0]).Concat(Ids(p.Crimes)).Concat(Ids(p.SexOffenses))));
             return Publish("Comprehensive Report: " + p.FullName, b);
         }
 

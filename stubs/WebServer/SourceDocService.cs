@@ -36,11 +36,15 @@ namespace Melromex.StandIn.WebServer
             return "<p><a href=\"" + WebUtility.HtmlEncode(script) + "\">Source Documents (" + list.Length + ")</a></p>";
         }
 
-        /// <summary>Answers the address of the page that shows the documents asked for (relative, as the report pages').</summary>
-        private static string SourceDocs(SourceDocReportRequest r)
+        /// <summary>
+        /// Answers the address of the page that shows the documents asked for (relative, as the report pages'); motor
+        /// vehicle registrations only under a DPPA purpose.
+        /// </summary>
+        private string SourceDocs(SourceDocReportRequest r)
         {
             Permissions.RequireGlb(r.GlbPurpose);
-            return "/report/source?ids=" + Uri.EscapeDataString(string.Join(",", r.SourceDocIds ?? new string[0]));
+            var ids = (r.SourceDocIds ?? new string[0]).Where(id => Permissions.AllowsMotorVehicles(r.DlPurpose) || !server.Data.Vehicles.Any(v => v.Id == id));
+            return "/report/source?ids=" + Uri.EscapeDataString(string.Join(",", ids));
         }
 
         private string Page(string[] ids)

@@ -19,7 +19,7 @@ namespace BackEnd.Tests
     /// <summary>
     /// L4: the add-in manager builds the host's tool bar from config.xml, opens the add-in a button
     /// names through its factory as an MDI child of the host, and the report-link handler opens a
-    /// report's source documents in another viewer.
+    /// report's source documents in another viewer; a file goes to the add-in its type is configured for.
     /// </summary>
     public class AddInHostTests
     {
@@ -82,6 +82,28 @@ namespace BackEnd.Tests
                 sourceViewer.Close();
                 AccurintWebBrowserFrame.ReportLinkHandler = installed;
             }
+        }
+
+        [Fact]
+        public void FileOpenHandsAFileOnlyToTheAddInItsTypeNames()
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml(Config.Replace("</FactsII>", "<FileHandlers><handler type=\"mht\" addin=\"Reports\"/></FileHandlers></FactsII>"));
+            ConfigManager.Singleton.ConfigDoc = doc;
+            IReportLinkHandler installed = AccurintWebBrowserFrame.ReportLinkHandler;
+            using (var host = new AddInHost())
+            {
+                host.Start();
+                var manager = (AddInManager)host.AddInManager;
+
+                manager.OpenDefaultFileHandler("notes.txt");
+                Assert.Empty(host.MdiChildren);
+
+                manager.OpenDefaultFileHandler("snapshot.MHT");
+                var viewer = Assert.IsType<ReportViewerAddIn>(Assert.Single(host.MdiChildren));
+                Assert.Equal("FileHandler:MHT", viewer.AddInName);
+            }
+            AccurintWebBrowserFrame.ReportLinkHandler = installed;
         }
     }
 }
