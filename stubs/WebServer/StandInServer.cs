@@ -39,10 +39,12 @@ namespace Melromex.StandIn.WebServer
             new SearchService(this).Register();
             new SnaService(this).Register();
             new ReportService(this).Register();
+            new SourceDocService(this).Register();
             PurposePages.Register(this);
             new RoamingService(this).Register();
             new LogService(this).Register();
             new NewsService(this).Register();
+            PurposeLinkPages.Register(this);
             listener.Prefixes.Add(BaseUrl);
         }
 
