@@ -45,6 +45,7 @@ namespace Melromex.Examples.AddInHost
             manager.Initialize(Bars, new Preloader());
             manager.StartupComplete(Bars);
             manager.ConfigureUI(Bars);
+            SearchPane.Add(this, manager);
             manager.CloseSplashWindow();
             AccurintWebBrowserFrame.ReportLinkHandler = new AccurintReportLinkHandler(manager);
         }

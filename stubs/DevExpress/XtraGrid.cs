@@ -353,9 +353,10 @@ namespace DevExpress.XtraGrid.Views.Base
             DataChanged();
         }
 
+        /// <summary>The shown columns in their order; as in XtraGrid, a VisibleIndex of -1 hides a column.</summary>
         internal List<GridColumn> VisibleColumns()
         {
-            List<GridColumn> cols = Columns.FindAll(c => c.Visible);
+            List<GridColumn> cols = Columns.FindAll(c => c.Visible && c.VisibleIndex >= 0);
             cols.Sort((a, b) => a.VisibleIndex.CompareTo(b.VisibleIndex));
             return cols;
         }

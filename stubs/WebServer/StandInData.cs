@@ -24,6 +24,8 @@ namespace Melromex.StandIn.WebServer
 
         // The data file's folder: picture files are named relative to it.
         [XmlIgnore] public string Folder;
+        // When the data file was last written.
+        [XmlIgnore] public DateTime Written;
 
         public static StandInData Load(string path)
         {
@@ -31,6 +33,7 @@ namespace Melromex.StandIn.WebServer
             using (var stream = File.OpenRead(path))
                 data = (StandInData)new XmlSerializer(typeof(StandInData)).Deserialize(stream);
             data.Folder = Path.GetDirectoryName(Path.GetFullPath(path));
+            data.Written = File.GetLastWriteTime(path);
             return data;
         }
 

@@ -40,6 +40,9 @@ namespace Melromex.StandIn.WebServer
             new SnaService(this).Register();
             new ReportService(this).Register();
             new SourceDocService(this).Register();
+            new ImageService(this).Register();
+            new BatchSearchService(this).Register();
+            new VehicleMakeService(this).Register();
             PurposePages.Register(this);
             PurposeLinkPages.Register(this);
             listener.Prefixes.Add(BaseUrl);

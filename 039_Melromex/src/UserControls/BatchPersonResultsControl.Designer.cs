@@ -463,7 +463,7 @@ namespace Melromex.UserControls
 			// bestNameColumn
 			// 
 			this.bestNameColumn.Caption = "bestNameColumn";
-			this.bestNameColumn.FieldName = "bestlName";
+			this.bestNameColumn.FieldName = "bestName";
 			this.bestNameColumn.Name = "bestNameColumn";
 			// 
 			// bestAddressColumn
@@ -689,7 +689,7 @@ namespace Melromex.UserControls
 			// 
 			this.label5.Location = new System.Drawing.Point(8, 84);
 			this.label5.Name = "label5";
-			this.label5.Size = new System.Drawing.Size(108, 12);
+			this.label5.Size = new System.Drawing.Size(108, 14);
 			this.label5.TabIndex = 4;
 			this.label5.Text = "No Match Found:";
 			// 
@@ -698,7 +698,7 @@ namespace Melromex.UserControls
 			this.label3.ForeColor = System.Drawing.SystemColors.ControlText;
 			this.label3.Location = new System.Drawing.Point(8, 44);
 			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(108, 12);
+			this.label3.Size = new System.Drawing.Size(108, 14);
 			this.label3.TabIndex = 2;
 			this.label3.Text = "High Confidence:";
 			// 
@@ -707,7 +707,7 @@ namespace Melromex.UserControls
 			this.label4.ForeColor = System.Drawing.SystemColors.ControlText;
 			this.label4.Location = new System.Drawing.Point(8, 64);
 			this.label4.Name = "label4";
-			this.label4.Size = new System.Drawing.Size(108, 12);
+			this.label4.Size = new System.Drawing.Size(108, 14);
 			this.label4.TabIndex = 3;
 			this.label4.Text = "Low Confidence:";
 			// 
@@ -715,7 +715,7 @@ namespace Melromex.UserControls
 			// 
 			this.label2.Location = new System.Drawing.Point(8, 24);
 			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(108, 12);
+			this.label2.Size = new System.Drawing.Size(108, 14);
 			this.label2.TabIndex = 1;
 			this.label2.Text = "Records Processed:";
 			// 

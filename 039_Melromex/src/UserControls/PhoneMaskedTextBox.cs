@@ -252,6 +252,23 @@ namespace Melromex.UserControls
 			set{this.required = value;}
 		}
 
+		/// <summary>
+		/// Mono's MaskedTextBox empties itself when the mask changes, where .NET's carries the entry
+		/// over into the new mask; the digits entered so far are put back.
+		/// </summary>
+		public new string Mask
+		{
+			get { return base.Mask; }
+			set
+			{
+				if (value == base.Mask)
+					return;
+				string digits = Regex.Replace(base.Text, "\\D", "");
+				base.Mask = value;
+				base.Text = digits;
+			}
+		}
+
 		public string PhoneNumber
 		{
 			get {return this.Text;}

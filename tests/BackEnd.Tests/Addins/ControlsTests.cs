@@ -1,0 +1,120 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Melromex.Examples.AddInHost;
+using Melromex.Interfaces;
+using Melromex.Skinning;
+using Melromex.TypedCollections;
+using Melromex.UserControls;
+using Melromex.Utility;
+using Melromex.WebService;
+using Xunit;
+using ZalsaRen.WebService.WsFactsSoap.FactsSoap;
+using ZalsaRen.WebService.WsImageAccess;
+using Name = ZalsaRen.WebService.WsFactsSoap.FactsSoap.Name;
+using Address = ZalsaRen.WebService.WsFactsSoap.FactsSoap.Address;
+
+namespace BackEnd.Tests
+{
+    /// <summary>
+    /// L6 controls in the add-in host: the mug shot control gets a person's pictures from the image service
+    /// (PhotoHandlerFactory), or the host skin's blank photo; the batch window's address control refuses a
+    /// row that names nobody, and a person entered goes through the IDataHandler batch search into the batch
+    /// person results control.
+    /// </summary>
+    public class ControlsTests
+    {
+        private static MelromexResultCollection Person(string lexId)
+        {
+            var person = new MelromexResultCollection();
+            person.Add(new PersonSearchRecord { UniqueId = lexId });
+            return person;
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return parent.Controls.Find(name, true).OfType<T>().Single();
+        }
+
+        [Fact]
+        public void MugShotLoadsThePersonsPictureOrTheSkinsBlankPhoto()
+        {
+            byte[] png;
+            using (var picture = new Bitmap(3, 4))
+            using (var stream = new MemoryStream())
+            {
+                picture.Save(stream, ImageFormat.Png);
+                png = stream.ToArray();
+            }
+            using (var service = new SoapListener(typeof(ws_iasServiceSoap), (action, body) => SoapListener.Value(body, "DID") == "000000000071"
+                ? new GetMultipleTokensExResponse(new[] { new ImageEx { Token = "T71", Date = "" } }, new[] { "images" })
+                : new GetMultipleTokensExResponse(new ImageEx[0], new string[0])))
+            {
+                service.Other = context =>
+                {
+                    if (context.Request.QueryString["token"] != "T71") return false;
+                    context.Response.OutputStream.Write(png, 0, png.Length);
+                    return true;
+                };
+                ConfigManager.Singleton["esp_imageaccessserver"] = service.Url;
+                ConfigManager.Singleton["esp_imagelandingzone"] = service.Url;
+                using (var mugShot = new MugShotControl { LoadThreaded = false })
+                {
+                    mugShot.FillFromDataExchange(Person("000000000071"));
+                    Assert.Equal(new Size(3, 4), mugShot.Photos[0].ThePhoto.Size);
+
+                    mugShot.FillFromDataExchange(Person("000000000072"));
+                    Assert.False(mugShot.Photos[0].IsImageValid);
+                    Assert.Same(SkinManager.Singleton.GetResource(SkinResourceType.Icon, SkinTags.BlankPhoto), mugShot.Photos[0].ThePhoto);
+                }
+            }
+        }
+
+        [Fact]
+        public void BatchWindowSearchesThePersonEnteredAndShowsTheMatches()
+        {
+            XElement request = null;
+            using (var service = new SoapListener(typeof(WsFactsServiceSoap), (action, body) =>
+            {
+                request = body;
+                return new PeopleBatchSearchResponse
+                {
+                    response = new PeopleBatchResponse
+                    {
+                        Header = new ResponseHeader(),
+                        Records = new[] { new PeopleBatchRecord { SequenceNumber = "0", UniqueId = "000000000081", Score = 80, ScoreSpecified = true, Name = new Name { First = "JOHN", Last = "SAMPLE" }, Address = new Address { StreetAddress1 = "12 MAPLE ST", City = "SPRINGFIELD" } } }
+                    }
+                };
+            }))
+            using (var window = new BatchSearchAddIn())
+            {
+                ConfigManager.Singleton["facts_soap"] = service.Url;
+                string glb = WsSettings.GLBPurpose;
+                WsSettings.GLBPurpose = "1";
+                window.Show();
+                var address = window.Controls.Find("InputAddressControl", true).OfType<InputAddressControl>().Single();
+
+                address.SearchButton.PerformClick();
+                Assert.True(Find<Label>(address, "lblError").Visible);
+
+                Find<TextBox>(address, "tbxStreet").Text = "12 MAPLE ST";
+                Find<TextBox>(address, "tbxCity").Text = "SPRINGFIELD";
+                Find<TextBox>(address, "tbxState").Text = "IL";
+                Find<TextBox>(address, "tbxZip").Text = "62701";
+                address.SearchButton.PerformClick();
+                for (DateTime end = DateTime.Now.AddSeconds(20); DateTime.Now < end && window.Controls.Find("highConfidenceTextBox", true).Length == 0;)
+                    Application.DoEvents();
+                WsSettings.GLBPurpose = glb;
+
+                Assert.False(Find<Label>(address, "lblError").Visible);
+                Assert.Equal("SPRINGFIELD", SoapListener.Value(request, "City"));
+                Assert.Equal("1", Find<TextBox>(window, "recordProcessedTextBox").Text);
+                Assert.Equal("1", Find<TextBox>(window, "highConfidenceTextBox").Text);
+            }
+        }
+    }
+}
