@@ -49,8 +49,8 @@ namespace Melromex.Examples.AddInHost
         public Image GetSmallToolbarImage(string pAddIn) { return null; }
         public bool AccessAllowed(string pAddIn) { return AddInType(pAddIn) != null; }
         public bool AllowFavorites(string pAddIn) { return true; }
-        public bool CanSendTo(string pAddIn) { return false; }
-        public DragInfo GetSearchTags(string pAddIn) { return null; }
+        public bool CanSendTo(string pAddIn) { return AddInType(pAddIn) == typeof(PhotosAddIn); }
+        public DragInfo GetSearchTags(string pAddIn) { return CanSendTo(pAddIn) ? PhotosAddIn.GetSearchTags() : null; }
     }
 
     /// <summary>
@@ -92,7 +92,7 @@ namespace Melromex.Examples.AddInHost
             return true;
         }
 
-        public bool SetData(object pData)
+        public virtual bool SetData(object pData)
         {
             return false;
         }

@@ -1,6 +1,7 @@
 // Example host (examples/AddInHost): the window that places 039's mug shot control and photo control, as a search
 // add-in places them beside a person it found; here the person is named by LexID.
 using System;
+using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using Melromex.Interfaces;
@@ -14,7 +15,7 @@ namespace Melromex.Examples.AddInHost
     /// The image service's photo handler (PhotoHandlerFactory) loads the pictures of the person with the LexID
     /// typed into the photo control, one shown at a time, or the skin's blank photo; then the mug shot control
     /// is handed the person and asks for the pictures itself, in the background (the skin's waiting photo
-    /// shows meanwhile).
+    /// shows meanwhile). The mug shot's Send To menu hands its person to another open Photos window.
     /// </summary>
     public class PhotosAddIn : ExampleAddIn
     {
@@ -39,6 +40,23 @@ namespace Melromex.Examples.AddInHost
         {
             base.SetAddInManager(pManager);
             mugShot.AddInManager = pManager;
+        }
+
+        /// <summary>The data a send-to (the mug shot's Send To menu) may hand over: a person's LexID.</summary>
+        public static DragInfo GetSearchTags()
+        {
+            return new DragInfo("UniqueID");
+        }
+
+        public override bool SetData(object pData)
+        {
+            var data = pData as IMelromexResultCollection;
+            IDictionary row = data == null || data.Count == 0 ? null : ((IMelromexResult)data[0]).GetDataMap();
+            if (row == null || row["UniqueID"] == null)
+                return false;
+            idBox.Text = row["UniqueID"].ToString();
+            ShowPhotos(idBox.Text);
+            return true;
         }
 
         private void ShowPhotos(string lexId)

@@ -10,6 +10,7 @@ using Melromex.Addins;
 using Melromex.DataAccess;
 using Melromex.Interfaces;
 using Melromex.Reporting;
+using Melromex.TypedCollections;
 using Melromex.Utility;
 using Xunit;
 using ZalsaRen.WebService.WsGalvizaReport;
@@ -102,6 +103,35 @@ namespace BackEnd.Tests
                 manager.OpenDefaultFileHandler("snapshot.MHT");
                 var viewer = Assert.IsType<ReportViewerAddIn>(Assert.Single(host.MdiChildren));
                 Assert.Equal("FileHandler:MHT", viewer.AddInName);
+            }
+            AccurintWebBrowserFrame.ReportLinkHandler = installed;
+        }
+        [Fact]
+        public void SendToMenuOffersOnlyTheAddInsThatTakeTheRowsData()
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml(Config.Replace("</AddIns>", "<AddIn name=\"Controls\" assembly=\"" + Assembly.Replace("Melromex.Reporting", "Melromex.Examples.AddInHost.Controls") + "\" factory=\"Melromex.Examples.AddInHost.ControlsAddInFactory\"/></AddIns>")
+                .Replace("</Items>", "<Item text=\"Controls\" groupheader=\"true\"><Item text=\"Photos\" addin=\"Controls\"/></Item></Items>"));
+            ConfigManager.Singleton.ConfigDoc = doc;
+            IReportLinkHandler installed = AccurintWebBrowserFrame.ReportLinkHandler;
+            using (var host = new AddInHost())
+            {
+                host.Start();
+                Find(host.ToolBar.Controls.OfType<ToolStrip>().Single().Items, "Photos").PerformClick();
+                var photos = Assert.IsType<PhotosAddIn>(Assert.Single(host.MdiChildren));
+                var person = new MelromexResultCollection();
+                person.Add(new PersonSearchRecord { UniqueId = "100000000001" });
+
+                var menu = new MenuItem("Send To");
+                host.AddInManager.GetSendToMenu(ref menu, delegate { }, person);
+                MenuItem[] groups = menu.MenuItems.Cast<MenuItem>().ToArray();
+                Assert.Equal(new[] { "Controls", "Reports", "Open Searches" }, groups.Select(g => g.Text));
+                Assert.Equal(new[] { true, false, true }, groups.Select(g => g.Enabled));
+                Assert.Same(photos, host.AddInManager.GetSendToWindow(groups[2].MenuItems[0]));
+
+                person[0] = new PersonSearchRecord();
+                host.AddInManager.GetSendToMenu(ref menu, delegate { }, person);
+                Assert.Empty(menu.MenuItems);
             }
             AccurintWebBrowserFrame.ReportLinkHandler = installed;
         }
