@@ -66,7 +66,8 @@ namespace Melromex.Examples.AddInHost
             else if (a.SenderText == "Run &Report...")
             {
                 if (WsSettings.GLBPurpose == GlbPermissibleUse.None)
-                    new CommonGLBPurposeForm().ShowDialog(this);
+                    using (var purpose = new CommonGLBPurposeForm())
+                        purpose.ShowDialog(this);
                 string lexId = Interaction.InputBox("LexID of the person:", "Comprehensive Report", "");
                 if (lexId.Length == 0)
                     return;

@@ -41,8 +41,8 @@ namespace Melromex.StandIn.WebServer
             var wanted = new List<Func<PersonRecord, bool>>();
             Want(wanted, name.Last, (p, v) => Same(p.Last, v));
             Want(wanted, name.First, (p, v) => Same(p.First, v));
-            Want(wanted, Digits(row.SSN), (p, v) => p.SSN == v);
-            Want(wanted, Digits(row.Phone10), (p, v) => StandInData.Ids(p.Phones).Contains(v));
+            Want(wanted, SearchService.Digits(row.SSN), (p, v) => p.SSN == v);
+            Want(wanted, SearchService.Digits(row.Phone10), (p, v) => StandInData.Ids(p.Phones).Contains(v));
             Want(wanted, address.StreetAddress1, (p, v) => Addresses(p).Any(a => Same(a.Street, v)));
             Want(wanted, address.City, (p, v) => Addresses(p).Any(a => Same(a.City, v)));
             Want(wanted, address.State, (p, v) => Addresses(p).Any(a => Same(a.State, v)));
@@ -86,11 +86,6 @@ namespace Melromex.StandIn.WebServer
         private static bool Same(string value, string wanted)
         {
             return string.Equals((value ?? "").Trim(), wanted.Trim(), StringComparison.OrdinalIgnoreCase);
-        }
-
-        private static string Digits(string text)
-        {
-            return text == null ? null : new string(text.Where(char.IsDigit).ToArray());
         }
 
         private static Date Date(string yyyymmdd)

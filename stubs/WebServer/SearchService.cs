@@ -96,7 +96,7 @@ namespace Melromex.StandIn.WebServer
             };
         }
 
-        private static string Digits(string text)
+        internal static string Digits(string text)
         {
             return text == null ? null : new string(text.Where(char.IsDigit).ToArray());
         }
