@@ -211,7 +211,7 @@ namespace ChronoMelvino.Controls
             openFileDialog.DefaultExt = ".rtl";
             openFileDialog.Filter = "Melvino Time Chart (.rtl)|*.rtl";
             // A cancelled dialog leaves the chart as it is.
-            if (openFileDialog.ShowDialog() != true) return;
+            if (openFileDialog.ShowDialog() == true)
             {
                 var stream = File.Open(openFileDialog.FileName, FileMode.Open);
                 var x = new DataContractSerializer(typeof(Model));
@@ -219,6 +219,8 @@ namespace ChronoMelvino.Controls
                 Model.Copy((Model)x.ReadObject(stream));
                 stream.Close();
             }
+            else
+                return;
             Model.FileName = openFileDialog.FileName;
             // Old node and edge controls are disposed before BuildView recreates them from the
             // model.
