@@ -22,6 +22,10 @@ namespace Composition.Components
 				instances[type] = new List<IBehaviorAspect>();
 
 			instances[type].Add(this);
+
+			bool flag;
+			if (enabledFlags.TryGetValue(type, out flag))
+				_enabled = flag;
 		}
 
 		public virtual bool Enabled

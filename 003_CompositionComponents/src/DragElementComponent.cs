@@ -39,8 +39,12 @@ namespace Composition.Components
 			else
 				throw new System.ArgumentException("DragElementComponent.Owner must be of type UIElement.");
 
-			element.MouseLeftButtonDown += new MouseButtonEventHandler(OnMouseLeftButtonDown);
-			element.MouseLeftButtonUp += new MouseButtonEventHandler(OnMouseLeftButtonUp);
+			// A new instance is hooked only when its type's stored flag leaves it enabled.
+			if (Enabled)
+			{
+				element.MouseLeftButtonDown += new MouseButtonEventHandler(OnMouseLeftButtonDown);
+				element.MouseLeftButtonUp += new MouseButtonEventHandler(OnMouseLeftButtonUp);
+			}
 		}
 
 		public override bool Enabled

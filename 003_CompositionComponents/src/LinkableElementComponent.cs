@@ -34,10 +34,12 @@ namespace Composition.Components
 			else
 				throw new System.ArgumentException("LinkableElementComponent.Owner must be of type UIElement.");
 
-			// The handler is added and then removed at once by Enabled = false, because the base
-			// starts out enabled; components start disabled.
-			element.MouseLeftButtonDown += new MouseButtonEventHandler(OnMouseLeftButtonDown);
-			this.Enabled = false;
+			// The handler is hooked when the base starts enabled. Until EnableAspect has stored a
+			// flag for this type, Enabled = false removes it at once, so components start disabled.
+			if (Enabled)
+				element.MouseLeftButtonDown += new MouseButtonEventHandler(OnMouseLeftButtonDown);
+			if (!enabledFlags.ContainsKey(GetType()))
+				this.Enabled = false;
 		}
 
 		static LinkableElementComponent()

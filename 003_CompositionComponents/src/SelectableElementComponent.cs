@@ -33,7 +33,8 @@ namespace Composition.Components
 			// Selection logic runs off PropertyChanged, so setting Selected from code has the same
 			// effect as a click.
 			selectElement.PropertyChanged += OnPropertyChanged;
-			element.MouseLeftButtonDown += OnMouseLeftButtonDown;
+			if (Enabled)
+				element.MouseLeftButtonDown += OnMouseLeftButtonDown;
 		}
 
 		public override bool Enabled
