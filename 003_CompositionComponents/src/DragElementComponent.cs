@@ -64,6 +64,7 @@ namespace Composition.Components
 				{
 					element.MouseLeftButtonDown -= new MouseButtonEventHandler(OnMouseLeftButtonDown);
 					element.MouseLeftButtonUp -= new MouseButtonEventHandler(OnMouseLeftButtonUp);
+					OnMouseLeftButtonUp(element, null);
 				}
 
 				base.Enabled = value;
@@ -80,6 +81,8 @@ namespace Composition.Components
 			// mouse at 110,105 gives a top-left of 100,100.
 			offset = e.GetPosition(element);
 			lastPosition = e.GetPosition(null);
+			if (element is IPositionedElement)
+				lastPosition = e.GetPosition((element as IPositionedElement).RelativeTo);
 			lastPosition.X -= offset.X;
 			lastPosition.Y -= offset.Y;
 			// MouseMove is hooked only for the duration of a drag and unhooked on button up or on
@@ -151,6 +154,7 @@ namespace Composition.Components
 				}
 
 				dragArgs.NewPosition = new Point(positionX, positionY);
+				lastPosition = dragArgs.NewPosition;
 				// BeforeDrag sees the direction and the proposed point, but its handlers cannot
 				// change where the element is moved.
 				BeforeDrag(sender, dragArgs);
