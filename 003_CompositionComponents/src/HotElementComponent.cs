@@ -36,13 +36,18 @@ namespace Composition.Components
 			get { return base.Enabled; }
 			set
 			{
-				// Only MouseEnter is hooked and unhooked here; MouseLeave stays attached while the
-				// component is disabled.
+				// MouseEnter and MouseLeave are hooked and unhooked together here.
 				if (!base.Enabled && (value == true))
+				{
 					element.MouseEnter += new MouseEventHandler(OnMouseEnter);
+					element.MouseLeave += new MouseEventHandler(OnMouseLeave);
+				}
 
 				if (base.Enabled && (value == false))
+				{
 					element.MouseEnter -= new MouseEventHandler(OnMouseEnter); 
+					element.MouseLeave -= new MouseEventHandler(OnMouseLeave);
+				}
 
 				base.Enabled = value;
 			}
