@@ -28,7 +28,7 @@ namespace Composition.Components
 			{
 				element = owner as System.Windows.UIElement;
 				// The owner does not have to implement ISelectableElement, but when it does not,
-				// selectElement is null and the clicks below fail on Selected.
+				// selectElement is null and the clicks below show no selection.
 				selectElement = owner as ISelectableElement;
 			}
 			else
@@ -92,7 +92,8 @@ namespace Composition.Components
 				LinkableElementComponent.Link1 = element;
 				LinkableElementComponent.SelectedElement1 = selectElement;
 				LinkableElementComponent.LinkStart(element as System.Windows.UIElement, null);
-				LinkableElementComponent.SelectedElement1.Selected = true;
+				if (LinkableElementComponent.SelectedElement1 != null)
+					LinkableElementComponent.SelectedElement1.Selected = true;
 			}
 			else
 			{
@@ -104,7 +105,10 @@ namespace Composition.Components
 
 				LinkableElementComponent.Link2 = null;
 				LinkableElementComponent.Link1 = null;
-				LinkableElementComponent.SelectedElement1.Selected = LinkableElementComponent.SelectedElement2.Selected = false;
+				if (LinkableElementComponent.SelectedElement1 != null)
+					LinkableElementComponent.SelectedElement1.Selected = false;
+				if (LinkableElementComponent.SelectedElement2 != null)
+					LinkableElementComponent.SelectedElement2.Selected = false;
 				LinkableElementComponent.XPos = 0;
 			}
 		}
