@@ -41,9 +41,11 @@ namespace Melromex.Melvino.Api {
 					}
 				}
 
-				// With no match, the value is appended as given, even if it is null or its
+				// With no match, a non-null value is appended as given, even if its
 				// Parameter differs from the key.
-				queryParameters.Add(value);
+				if (null != value) {
+					queryParameters.Add(value);
+				}
 			}
 		}
 
