@@ -159,7 +159,7 @@ namespace Melromex.Melvino.Api {
 		protected void SetMembers(Guid pluginId, int categoryId, string categoryLabel, string categoryCode, Image icon, string iconCode, bool visible,
 															LabelColors normalColors, LabelColors selectedColors, LabelColors mouseOverColors) {
 
-			// The Category is made from the plugin id and category id, and it drives GetHashCode.
+			// The Category is made from the plugin id and category id.
 			this.category = new Category(pluginId, categoryId);
 			this.categoryLabel = categoryLabel;
 			this.categoryCode = categoryCode;
@@ -314,10 +314,10 @@ namespace Melromex.Melvino.Api {
 		/// Returns the hash code of the object.
 		/// </summary>
 		public override int GetHashCode() {
-			// The hash uses the full Category, so two descriptors that are equal by label and
-			// plugin but differ in category id can hash differently. This matters when they are
-			// used as Hashtable keys.
-			return Category.GetHashCode();
+			// The hash uses the label and the owning plugin, the same values that Equals compares.
+			Guid guid = (Category != null) ? Category.PluginId : Guid.Empty;
+			int labelHash = (CategoryLabel != null) ? CategoryLabel.GetHashCode() : 0;
+			return labelHash ^ guid.GetHashCode();
 		}
 	}
 }
