@@ -103,9 +103,9 @@ namespace Melromex.Melvino.Api
 						}
 						else
 						{
-							// The cast assumes a string value; a non-string type here throws
-							// InvalidCastException.
-							CreateUserDefinedProperty(property.DisplayName, (string) value);
+							// A user-defined property is a string, so it shows the stored text
+							// whatever type the descriptor gives.
+							CreateUserDefinedProperty(property.DisplayName, property.Value);
 						}
 					}
 				}
