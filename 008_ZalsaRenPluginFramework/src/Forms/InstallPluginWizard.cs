@@ -413,6 +413,8 @@ namespace ZalsaRen.Plugin.Framework.Forms
 
 		private bool ShowInstallConfirmation()
 		{
+			this.pluginFiles.Clear();
+			this.rtbConfirmInstall.Clear();
 			XmlDocument manifestXmlDocument = new XmlDocument();
 			try
 			{
