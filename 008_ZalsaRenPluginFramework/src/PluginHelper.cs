@@ -106,13 +106,16 @@ namespace ZalsaRen.Plugin.Framework
 		/// </summary>
 		public virtual void SetEnabled(string pluginId, bool enabled)
 		{
-            if (enabled) 
+            lock (this.disabledPlugins)
             {
-                this.disabledPlugins.Remove(pluginId);  
-            }
-            else 
-            {
-                this.disabledPlugins[pluginId] = true;
+                if (enabled) 
+                {
+                    this.disabledPlugins.Remove(pluginId);  
+                }
+                else 
+                {
+                    this.disabledPlugins[pluginId] = true;
+                }
             }
 
             Thread t = new Thread(new ThreadStart(this.UpdateDisabledPlugins));
@@ -203,6 +206,12 @@ namespace ZalsaRen.Plugin.Framework
                 {
                     this.DiscoverInstalledPlugins(subPath, assemblyPath);
                 }
+            }
+
+            if (!Directory.Exists(manifestPath))
+            {
+                Trace.WriteLine("Plugins Directory not found at " + manifestPath);
+                return;
             }
 
             //get the manifest file of this directory
