@@ -41,9 +41,8 @@ namespace Melromex.WebService
                 for (int i = 0; i < InOption.Length; i++)
                 {
                     System.Runtime.InteropServices.Marshal.StructureToPtr(InOption[i], intPtrT, false);
-                    // The pointer is advanced through an int cast, which truncates addresses in a
-                    // 64-bit process.
-                    intPtrT = (IntPtr)((int)intPtrT + System.Runtime.InteropServices.Marshal.SizeOf(InOption[i]));
+                    // The pointer is advanced through a 64-bit value, so no address is truncated.
+                    intPtrT = new IntPtr(intPtrT.ToInt64() + System.Runtime.InteropServices.Marshal.SizeOf(InOption[i]));
                 }
 
                 options.pOptions = intPtr;
@@ -68,7 +67,7 @@ namespace Melromex.WebService
                         // PtrToStructure into an existing object needs InOption entries to be
                         // reference types.
                         System.Runtime.InteropServices.Marshal.PtrToStructure(intPtrT, InOption[i]);
-                        intPtrT = (IntPtr)((int)intPtrT + System.Runtime.InteropServices.Marshal.SizeOf(InOption[i]));
+                        intPtrT = new IntPtr(intPtrT.ToInt64() + System.Runtime.InteropServices.Marshal.SizeOf(InOption[i]));
                     }
 
                     // The flag value can carry several proxy types at once, so each one is tested
@@ -93,14 +92,14 @@ namespace Melromex.WebService
                         //  check if we have a value in the proxy name field
                         System.Diagnostics.Trace.WriteLine("\tUses a Proxy Server...");
                         // A zero pointer means the field has no value.
-                        if (InOption[1].Value.pszValue.ToInt32() != 0)
+                        if (InOption[1].Value.pszValue != IntPtr.Zero)
                         {
                             var proxy = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(InOption[1].Value.pszValue);
                             System.Diagnostics.Trace.WriteLine(string.Format("\tProxy Server: {0}", proxy));
                         }
 
                         //  check if we have a value in the bypass field
-                        if (InOption[2].Value.pszValue.ToInt32() != 0)
+                        if (InOption[2].Value.pszValue != IntPtr.Zero)
                         {
                             var bypass = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(InOption[2].Value.pszValue);
                             System.Diagnostics.Trace.WriteLine(string.Format("\tBypass list: {0}", bypass));
@@ -120,15 +119,15 @@ namespace Melromex.WebService
 
 
         /// <summary>
-        /// Reads the proxy info fields from the raw buffer as little-endian 32-bit values, for
-        /// example bytes 01 00 00 00 give 1.
+        /// Reads the proxy info fields from the raw buffer as little-endian values, for
+        /// example bytes 01 00 00 00 give 1; pointers take the process's pointer size.
         /// </summary>
         public static void MyCopy(WinInet.INTERNET_PROXY_INFO info, byte[] b) {
             info.AccessType = (WinInet.ACCESS_TYPE)(b[0] + b[1] * 256 + b[2] * 256 * 256 + b[3] * 256 * 256 * 256);
-            // Offsets 4 and 8 assume 4-byte pointers, so the layout read here matches a 32-bit
-            // process only.
-            int proxy = b[4] + b[5] * 256 + b[6] * 256 * 256 + b[7] * 256 * 256 * 256;
-            int bypass = b[8] + b[9] * 256 + b[10] * 256 * 256 + b[11] * 256 * 256 * 256;
+            // Pointer fields sit at offsets 4 and 8 in a 32-bit process and at 8 and 16 in a
+            // 64-bit process.
+            long proxy = IntPtr.Size == 8 ? BitConverter.ToInt64(b, 8) : BitConverter.ToInt32(b, 4);
+            long bypass = IntPtr.Size == 8 ? BitConverter.ToInt64(b, 16) : BitConverter.ToInt32(b, 8);
 
             if (proxy != 0)
                 info.Proxy = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(new IntPtr(proxy));
