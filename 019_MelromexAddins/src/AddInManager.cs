@@ -462,7 +462,7 @@ namespace Melromex.Addins
             for (int n = 0; n < openAddIns.Count; n++)
             {
                 object obj = openAddIns.GetByIndex(n);
-                if (!(obj is Form)) continue;
+                if (!(obj is Form) || !(obj is IMelromexAddIn)) continue;
 
                 // there is at least one openAddIn so create the root node for 
                 // the send tos
@@ -476,7 +476,7 @@ namespace Melromex.Addins
                 string name = ((Form)obj).Text;
 
                 // Window titles are cut to 70 characters for the menu.
-                MenuItem t = new SendToMenuItem(name.Substring(0, Math.Min(name.Length, 70)), receiver, (IMelromexAddIn)obj);
+                MenuItem t = new SendToMenuItem(name.Substring(0, Math.Min(name.Length, 70)), receiver, obj as IMelromexAddIn);
                 t.Enabled = false;
                 group.MenuItems.Add(t);
 
