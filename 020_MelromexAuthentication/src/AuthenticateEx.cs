@@ -1459,10 +1459,10 @@ namespace Melromex.Authentication
 			}
 			finally
 			{
-				Interlocked.Decrement(ref this.counter);
+				long remaining = Interlocked.Decrement(ref this.counter);
 				// Only the last worker to finish signals. The null check lets these methods run
 				// outside GetInfoAsync without an event.
-				if (Interlocked.Read(ref this.counter) == 0 && state != null)
+				if (remaining == 0 && state != null)
 				{
 					((ManualResetEvent)state).Set();
 				}
@@ -1516,10 +1516,10 @@ namespace Melromex.Authentication
 			}
 			finally
 			{
-				Interlocked.Decrement(ref this.counter);
+				long remaining = Interlocked.Decrement(ref this.counter);
 				// Same countdown as GetCompanyInfo: every worker must decrement exactly once, even
 				// when it fails.
-				if (Interlocked.Read(ref this.counter) == 0 && state != null)
+				if (remaining == 0 && state != null)
 				{
 					((ManualResetEvent)state).Set();
 				}
@@ -1574,10 +1574,10 @@ namespace Melromex.Authentication
             }
             finally
             {
-                Interlocked.Decrement(ref this.counter);
+                long remaining = Interlocked.Decrement(ref this.counter);
                 // Same countdown as the other workers. The early return for empty contact info
                 // still passes through here.
-                if (Interlocked.Read(ref this.counter) == 0 && state != null)
+                if (remaining == 0 && state != null)
                 {
                     ((ManualResetEvent)state).Set();
                 }
