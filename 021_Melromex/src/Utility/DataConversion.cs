@@ -13,7 +13,7 @@ namespace Melromex.Utility
 		{
 		}
         /// <summary>
-        /// Builds a CF_HTML clipboard string: a header of character offsets, then a table whose
+        /// Builds a CF_HTML clipboard string: a header of UTF-8 byte offsets, then a table whose
         /// first row holds the data-map keys of the first result and one row per result below it.
         /// Returns "" when the first item is not an IMelromexResult or when anything throws.
         /// </summary>
@@ -94,12 +94,12 @@ namespace Melromex.Utility
                 stringBuilder = stringBuilder.Replace("aaaaaaaa", sHtmlHeader.Length.ToString("00000000"));
                 // The length is read after StartHTML was filled in, which is safe because the
                 // eight-digit swap kept it unchanged.
-                stringBuilder = stringBuilder.Replace("bbbbbbbb", stringBuilder.Length.ToString("00000000"));
+                stringBuilder = stringBuilder.Replace("bbbbbbbb", Encoding.UTF8.GetByteCount(stringBuilder.ToString()).ToString("00000000"));
                 // StartFragment points at the first table character, just after the prefix
                 // comment. EndFragment points just past the table, before the suffix.
                 offset = sHtmlHeader.Length + sPrefix.Length;
                 stringBuilder = stringBuilder.Replace("cccccccc", offset.ToString("00000000"));
-                offset = sHtmlHeader.Length + sPrefix.Length + tableBuilder.Length;
+                offset = sHtmlHeader.Length + sPrefix.Length + Encoding.UTF8.GetByteCount(tableBuilder.ToString());
                 stringBuilder = stringBuilder.Replace("dddddddd", offset.ToString("00000000"));
             }
             catch ( Exception )
