@@ -501,8 +501,8 @@ namespace Melromex.DataAccess
 			{
 				string key = (string)ie.Current;
 				// Both "UNIQUEID" and "LINKID"/"LEXID" map to the single key "UniqueID", and
-				// SortedList.Add throws on a duplicate key, so a link carrying two of these
-				// aliases makes the whole dictionary build fail. The same holds for "STATE" with
+				// the aliased keys are set through the indexer, so a link carrying two of these
+				// aliases keeps the value of the alias read last. The same holds for "STATE" with
 				// "COURT_STATE", "LNAME" with "LAST_NAME", and the other alias pairs.
 				if (svl.ContainsKey(key) && svl[key].ToString().ToLower().IndexOf("xxxx") < 0 && key != null)
 				{
@@ -512,7 +512,7 @@ namespace Melromex.DataAccess
 						case "UNIQUE_ID":
                         case "LINKID":
                         case "LEXID":
-							retval.Add("UniqueID", svl[key].ToString());
+							retval["UniqueID"] = svl[key].ToString();
 							break;
 						case "SSN":
 						case "VIN":
@@ -520,7 +520,7 @@ namespace Melromex.DataAccess
 							break;
 						case "SEARCH_LICENSE":
 						case "STREET_ADDRESS":
-							retval.Add("Address", svl[key].ToString());
+							retval["Address"] = svl[key].ToString();
 							gotAddress = true;	//If no address OR zip, don't use the "BaseAddress" thing.  It should only have street/city/state/zip
 							break;
 						case "CITY":
@@ -528,7 +528,7 @@ namespace Melromex.DataAccess
 							gotAddress = true;
 							break;
 						case "STATE":
-							retval.Add("State", svl[key].ToString());
+							retval["State"] = svl[key].ToString();
 							gotAddress = true;
 							break;
 						case "ZIP":
@@ -563,17 +563,17 @@ namespace Melromex.DataAccess
 							break;
 						case "LNAME":
 						case "LAST_NAME":
-							retval.Add("LastName", svl[key].ToString());
+							retval["LastName"] = svl[key].ToString();
 							gotName = true;
 							break;
 						case "FNAME":
 						case "FIRST_NAME":
-							retval.Add("FirstName", svl[key].ToString());
+							retval["FirstName"] = svl[key].ToString();
 							gotName = true;
 							break;
 						case "MI":
 						case "MNAME":
-							retval.Add("MiddleName", svl[key].ToString());
+							retval["MiddleName"] = svl[key].ToString();
 							gotName = true;
 							break;
 						case "PARCEL_ID":
@@ -589,7 +589,7 @@ namespace Melromex.DataAccess
 							retval.Add("HullNumber", svl[key].ToString());
 							break;
 						case "COURT_STATE":
-							retval.Add("State", svl[key].ToString());
+							retval["State"] = svl[key].ToString();
 							break;
 						case "CHARTER_NUMBER":
 							retval.Add("CharterNumber", svl[key].ToString());
