@@ -94,9 +94,9 @@ namespace Melromex.DataAccess
                     results.TransactionId = transaction.response.Header.TransactionId;
                 foreach (ZalsaRen.WebService.WsAccurintAsync.PhoneFinderSearchRecord WSrecord in transaction.response.Records)
                 {
-                    if (WSrecord.Identities == null)
+                    if (WSrecord.Identities == null && WSrecord.PrimaryPhoneDetails == null && WSrecord.OtherPhones == null)
                     {
-                        return null;
+                        continue;
                     }
                     else
                     {
@@ -402,15 +402,15 @@ namespace Melromex.DataAccess
                 { "primary subject associated to the phone is deceased", "Phone subscriber is deceased" },
                 { "phone # has been ported within the past 3 days", "Phone number was ported fewer than 4 days ago" },
                 { "phone # has received 5 otp requests within the past 2 days", "Phone number and subscriber have received 5 or more one-time passcode (OTP) requests within the past 2 days in the Northwind OTP solution"},
-                { "Phone # was the origination phone used to spoof another phone number within the past 30 days", "Phone number was the origination phone used to spoof another number within the past 30 days" },
-                { "Phone # was the Destination phone used in a spoofing activity within the past 30 days", "Phone number was called by a spoofed phone number within the past 30 days" },
-                { "Phone # was the spoofed phone used in a spoofing activity within the past 30 days", "Phone number was used as a spoofed phone number within the past 30 days" }
+                { "phone # was the origination phone used to spoof another phone number within the past 30 days", "Phone number was the origination phone used to spoof another number within the past 30 days" },
+                { "phone # was the destination phone used in a spoofing activity within the past 30 days", "Phone number was called by a spoofed phone number within the past 30 days" },
+                { "phone # was the spoofed phone used in a spoofing activity within the past 30 days", "Phone number was used as a spoofed phone number within the past 30 days" }
             };
 
             Dictionary<string, string> warnDr = new Dictionary<string, string>
                                               {
                                                   { "last seen date is older than 365 days", "Phone not associated with this person for over 1 year"},
-                                                  {"primary phone is listed as a Business", "Phone number is associated to a business"},
+                                                  {"primary phone is listed as a business", "Phone number is associated to a business"},
                                                   { "phone # is a prepaid phone", "Phone number is associated with a prepaid service provider"},
                                                   { "phone service type is landline", "Phone number is associated with a landline service provider"},
                                                   { "first seen date is within 31 and 60 days (2nd date range)", "Phone first associated with this person between 31 and 60 days ago"},
