@@ -264,9 +264,9 @@ namespace Melromex.DataAccess
                 ZalsaRen.WebService.WsAccurint.OffenderOption option;
                 ZalsaRen.WebService.WsAccurint.OffenderSearchBy sexSearchBy;
 
-                // The fixed true, false, false, false, false arguments select registered addresses
+                // The fixed true, false, false, false, true arguments select registered addresses
                 // only and turn on searching around the address.
-                getSexualOffenderSearchAndOptions(pLastName, pFirstName, pMiddleInitial, pSSN, linkId, pDOB, 0, 0, pAddress, pCity, pCounty, pState, pZip, pRadius, true, false, false, false, false, scarsMarksTats,
+                getSexualOffenderSearchAndOptions(pLastName, pFirstName, pMiddleInitial, pSSN, linkId, pDOB, 0, 0, pAddress, pCity, pCounty, pState, pZip, pRadius, true, false, false, false, true, scarsMarksTats,
                                 offense, pRecordCount,  out option, out sexSearchBy);
 
                 int callbackId = Coms.Singleton.GetNextCounter();
