@@ -695,16 +695,16 @@ namespace Melromex.DataAccess
 					// Birth years are turned into ages by subtracting from the current year: a
 					// birth year 40 years ago becomes age 40. The result is cast to short, so
 					// values outside its range wrap.
-					searchBy.AgeRange.Low = (short) ((DateTime.Now).Year - pDobLow);
-					searchBy.AgeRange.LowSpecified = true;
+					searchBy.AgeRange.High = (short) ((DateTime.Now).Year - pDobLow);
+					searchBy.AgeRange.HighSpecified = true;
 				}
 
 				if(pDobHighSpecified)
 				{
 					// The high birth year is converted the same way, so a later birth year gives a
 					// smaller age.
-					searchBy.AgeRange.High = (short) ((DateTime.Now).Year - pDobHigh);
-					searchBy.AgeRange.HighSpecified = true;
+					searchBy.AgeRange.Low = (short) ((DateTime.Now).Year - pDobHigh);
+					searchBy.AgeRange.LowSpecified = true;
 				}
 
                 // Name parts are read with Length, so none of the three may be null; a null here
@@ -843,9 +843,9 @@ namespace Melromex.DataAccess
 		{
 			WsAccurintEx WS = new WsAccurintEx(true);
 
+			int counter;
 			try
 			{
-				int counter;
 				User user = AccurintSoapHelpers.GetUser();
 
 				// Nicknames, also-found records and criminal indicators are always requested for
@@ -897,9 +897,8 @@ namespace Melromex.DataAccess
 				fLog.Log(e);
 				return -1;
 			}
-			// On success this method returns 0, not the counter under which the callback was
-			// stored.
-			return 0;
+			// On success this method returns the counter under which the callback was stored.
+			return counter;
 		}
 
 		/// <summary>
