@@ -611,7 +611,7 @@ namespace Melromex.DataAccess
 						}
 					}
 				}
-				else if (r.LienJudgment != null && r.LienJudgment.Debtors != null)
+				else if (r.LienJudgment != null)
 				{
 					record = new LJSearchRecord();
 
@@ -652,6 +652,11 @@ namespace Melromex.DataAccess
 									(item as DebtorCompany).Company.FEIN = d.ParsedParties[0].FEIN;
 									item.UniqueId = d.ParsedParties[0].BusinessId;
 								}
+							}
+
+							if (item == null)
+							{
+								continue;
 							}
 
 							if (d.Addresses != null)
@@ -716,7 +721,7 @@ namespace Melromex.DataAccess
 
 							// If a creditor has several parsed parties, each one overwrites item,
 							// so only the last person or company party is kept.
-							foreach (LienJudgmentParty party in c.ParsedParties)
+							foreach (LienJudgmentParty party in c.ParsedParties ?? new LienJudgmentParty[0])
 							{
 								// A person creditor is detected by the name's ToString being
 								// non-empty, unlike debtors, which are tested on Last and First.
@@ -743,6 +748,11 @@ namespace Melromex.DataAccess
 									(item as DebtorCompany).Company.FEIN = party.FEIN;
 									item.UniqueId = party.BusinessId;
 								}
+							}
+
+							if (item == null)
+							{
+								continue;
 							}
 
 							if (c.Address != null)
