@@ -405,8 +405,9 @@ namespace Melromex.DataAccess
                             {
                                 case "ssnfullnamematch":
                                     // Each flag is true only when the check status equals "PASS"
-                                    // in any casing; any other status, including null, gives
-                                    // false.
+                                    // in any casing, and false for any other status, including
+                                    // null; the maildrop, high-risk and business flags are the
+                                    // reverse, since their checks pass when the address is not one.
                                     rec.SsnNameMatch = String.Compare(check.Status, "PASS", true) == 0 ? true : false;
                                     break;
                                 case "ssnssavalid":
@@ -416,13 +417,13 @@ namespace Melromex.DataAccess
                                     rec.LastNameMatchesAddress = String.Compare(check.Status, "PASS", true) == 0 ? true : false;
                                     break;
                                 case "addrnotmaildrop":
-                                    rec.IsMaildrop = String.Compare(check.Status, "PASS", true) == 0 ? true : false;
+                                    rec.IsMaildrop = String.Compare(check.Status, "PASS", true) == 0 ? false : true;
                                     break;
                                 case "addrnothighrisk":
-                                    rec.IsHighRisk = String.Compare(check.Status, "PASS", true) == 0 ? true : false;
+                                    rec.IsHighRisk = String.Compare(check.Status, "PASS", true) == 0 ? false : true;
                                     break;
                                 case "addrnotbusiness":
-                                    rec.IsBusiness = String.Compare(check.Status, "PASS", true) == 0 ? true : false;
+                                    rec.IsBusiness = String.Compare(check.Status, "PASS", true) == 0 ? false : true;
                                     break;
                                 case "identityoccupancyverified":
                                     rec.AddressOccupancyVerified = String.Compare(check.Status, "PASS", true) == 0 ? true : false;
