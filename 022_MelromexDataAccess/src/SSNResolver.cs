@@ -36,6 +36,9 @@ namespace Melromex.DataAccess
             pKey = string.Empty;
             try
             {
+                finished = false;
+                lookup.DLNumber = null;
+                lookup.StateAbbrev = "";
                 lookup.SSN = pSSN;
                 Thread t = new Thread(new System.Threading.ThreadStart(GetDLFromSSNStart));
                 t.Start();
