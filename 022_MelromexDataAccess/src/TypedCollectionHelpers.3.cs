@@ -279,10 +279,14 @@ namespace Melromex.DataAccess
                             rec.TaxYear = int.Parse(inRec.Assessment.TaxYear);
                     }
                     catch (Exception e2) { FactsLogging.Singleton.Log(e2); }
-                    rec.ParcelNumber = CheckNull.entry(inRec.Assessment.ParcelId);
+                    if (inRec.Assessment != null)
+                        rec.ParcelNumber = CheckNull.entry(inRec.Assessment.ParcelId);
                     rec.RecordType = CheckNull.entry(inRec.RecordType);
-                    rec.RecordingDate = AccurintSoapHelpers.GetDateInfo(inRec.Assessment.RecordingDate);
-                    rec.SaleDate = AccurintSoapHelpers.GetDateInfo(inRec.Assessment.SaleDate);
+                    if (inRec.Assessment != null)
+                    {
+                        rec.RecordingDate = AccurintSoapHelpers.GetDateInfo(inRec.Assessment.RecordingDate);
+                        rec.SaleDate = AccurintSoapHelpers.GetDateInfo(inRec.Assessment.SaleDate);
+                    }
                     // SalePrice is reset to zero first, so a missing or unparsable price reads as
                     // 0.
                     rec.SalePrice = decimal.Zero;
