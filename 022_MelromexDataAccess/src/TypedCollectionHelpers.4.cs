@@ -77,7 +77,6 @@ namespace Melromex.DataAccess
                         ret.AlternateAddress = GetAddressInfo(inRec.AlternativeAddresses[0].Address);
                         ret.AlternateAddress.AddressType = GetAddressType(inRec.AlternativeAddresses[0].AddressType);
                         ret.AlternateDateLastSeen = AccurintSoapHelpers.GetDateInfo(inRec.AlternativeAddresses[0].DateLastSeen);
-                        ret.Address.AddressType = ret.AlternateAddressType;
                     }
                     ret.PrimaryKey = CheckNull.entry(inRec.PrimaryKey);
                     if ( ret.Person != null )
