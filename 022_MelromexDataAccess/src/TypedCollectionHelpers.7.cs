@@ -492,7 +492,7 @@ namespace Melromex.DataAccess
           {
             outRec.Name = GetNameInfo(inRec.Names[recCount]);
           }
-          else
+          else if (inRec.Names != null && inRec.Names.Length > 0)
           {
             outRec.Name = GetNameInfo(inRec.Names[inRec.Names.Length - 1]);
           }
@@ -500,7 +500,7 @@ namespace Melromex.DataAccess
           {
             outRec.Address = GetAddressInfo(inRec.Addresses[recCount]);
           }
-          else
+          else if (inRec.Addresses != null && inRec.Addresses.Length > 0)
           {
             outRec.Address = GetAddressInfo(inRec.Addresses[inRec.Addresses.Length - 1]);
           }
