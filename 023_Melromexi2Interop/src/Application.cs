@@ -56,7 +56,7 @@ namespace Melromex.i2Interop
 			public int pcPriClassBase;
 			public uint dwFlags;
 
-			[System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 256)]
+			[System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 260)]
 			public string szExeFile;
 
 		};
@@ -238,7 +238,7 @@ namespace Melromex.i2Interop
 			ProcessEntry32 pe = new ProcessEntry32();
 			// The API checks dwSize before filling the entry, so it has to be set before the first
 			// call.
-			pe.dwSize = 296;
+			pe.dwSize = (uint)Marshal.SizeOf(typeof(ProcessEntry32));
 
 			// The loop stops when the API returns zero at the end of the list. The handle is
 			// closed on both exits.
