@@ -45,7 +45,7 @@ namespace Melromex.InfoClasses
 
 		public override string ToString()
 		{
-			return BrandType + ", " + Date.ToString() + ", " + State;
+			return BrandType + ", " + Date + ", " + State;
 		}
 	}
 }
