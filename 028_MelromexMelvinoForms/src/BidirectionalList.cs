@@ -116,6 +116,8 @@ namespace Melromex.Melvino.Forms
 
 			if(collection.Count == 0)
 				currentIndex = -1;
+			else if(currentIndex >= collection.Count)
+				currentIndex = collection.Count - 1;
 		}
 	}
 }
