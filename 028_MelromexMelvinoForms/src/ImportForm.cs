@@ -236,7 +236,18 @@ namespace Melromex.Melvino.Forms
                 }
                 else if (extension == "csv")
                 {
-                    var lines = GetFileLines(of.FileName);
+                    List<string> lines;
+
+                    try
+                    {
+                        lines = GetFileLines(of.FileName);
+                    }
+                    catch (IOException)
+                    {
+                        MessageBox.Show(this, @"The import file could not be read.  Please open the file in Excel and save it as CSV or another compatible format.", @"Import Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+
                     char delimiter = ',';
 
                     try
@@ -261,7 +272,18 @@ namespace Melromex.Melvino.Forms
                 }
                 else
                 {
-                    var lines = GetFileLines(of.FileName);
+                    List<string> lines;
+
+                    try
+                    {
+                        lines = GetFileLines(of.FileName);
+                    }
+                    catch (IOException)
+                    {
+                        MessageBox.Show(this, @"The import file could not be read.  Please open the file in Excel and save it as CSV or another compatible format.", @"Import Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+
                     char delimiter = '\0';
 
                     try
@@ -712,7 +734,8 @@ namespace Melromex.Melvino.Forms
             {
                 object value = String.Empty;
 
-                if (CurrentMappedNode.PropertyMaps[i].FileColumn != null)
+                if ((CurrentMappedNode.PropertyMaps[i].FileColumn != null) &&
+                    (CurrentMappedNode.PropertyMaps[i].FileColumn.Value + 1 < repositoryItemComboBox1.Items.Count))
                 {
                     // This is the reverse of SaveGridControlMapping: the +1 skips the blank first
                     // entry in the combo list. It assumes RebindColumnControls has already filled
