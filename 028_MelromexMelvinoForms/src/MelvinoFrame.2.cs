@@ -807,7 +807,6 @@ namespace Melromex.Melvino.Forms
 						// Any extension other than xml, rel or csv is handed to SaveImage as an
 						// image format.
 						MelvinoUserControl.SaveImage (sFileDialog.FileName);
-						this.dirty = false;
 						return true;
 					}
 
@@ -939,13 +938,14 @@ namespace Melromex.Melvino.Forms
 				}
 
 				string tempFilename = String.Format ("{0}.work", fileName);
+				string streamFilename = String.Format ("{0}.tmp", fileName);
 
 				// The chart is first written as UTF-16 text. It is then read back through
 				// XmlReader and rewritten into the ".work" file as indented UTF-8. Only after that
 				// does the ".work" file replace the target.
-				SaveFileStream (fileName, melvinoFile);
+				SaveFileStream (streamFilename, melvinoFile);
 
-				using (XmlReader reader = XmlReader.Create (fileName))
+				using (XmlReader reader = XmlReader.Create (streamFilename))
 				{
 					// get the edge list
 					Hashtable edgeList = GetEdgeList ();
@@ -979,6 +979,7 @@ namespace Melromex.Melvino.Forms
 					}
 					reader.Close ();
 				}
+				System.IO.File.Delete (streamFilename);
 
 				// The swap goes target to ".bak", then ".work" to target, then the backup is
 				// deleted. A stale ".bak" from an earlier run is removed first so the first Move
@@ -994,7 +995,10 @@ namespace Melromex.Melvino.Forms
 						System.IO.File.Delete (backupFilename);
 					}
 
-					System.IO.File.Move (fileName, backupFilename);
+					if (System.IO.File.Exists (fileName))
+					{
+						System.IO.File.Move (fileName, backupFilename);
+					}
 					System.IO.File.Move (tempFilename, fileName);
 					System.IO.File.Delete (backupFilename);
 				}
