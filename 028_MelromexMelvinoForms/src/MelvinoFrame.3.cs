@@ -175,23 +175,30 @@ namespace Melromex.Melvino.Forms
 
         private void findVertexControl1_AdvancedSearch(object sender, EventArgs e)
         {
-            // Each click makes a new dialog and subscribes to its Search event. The Search handler
-            // always works on the newest dialog held in advancedSearchDialog.
+            // Each click makes a new dialog and subscribes to its Search event. Each dialog's
+            // Search event fills that same dialog with its results.
             advancedSearchDialog = new AdvancedSearchDialog();
+            AdvancedSearchDialog dialog = advancedSearchDialog;
             advancedSearchDialog.PluginsCollection = melvinoPluginContainer.GetInstalledPlugins();
-            advancedSearchDialog.Search += advancedSearchDialog_Search;
+            advancedSearchDialog.Search += (searchText, searchLabel, caseSensitive, visibleOnly, pluginId, categoryId, propertyId) =>
+                RunAdvancedSearch(dialog, searchText, searchLabel, caseSensitive, visibleOnly, pluginId, categoryId, propertyId);
             advancedSearchDialog.Show();
         }
 
         private void advancedSearchDialog_Search(string searchText, bool searchLabel, bool caseSensitive, bool visibleOnly, Guid pluginId, int categoryId, int propertyId)
         {
+            RunAdvancedSearch(advancedSearchDialog, searchText, searchLabel, caseSensitive, visibleOnly, pluginId, categoryId, propertyId);
+        }
+
+        private void RunAdvancedSearch(AdvancedSearchDialog dialog, string searchText, bool searchLabel, bool caseSensitive, bool visibleOnly, Guid pluginId, int categoryId, int propertyId)
+        {
             // Each search replaces the previous results in the dialog and does not add to them.
-            advancedSearchDialog.Clear();
+            dialog.Clear();
             foreach (Vertex vertex in MelvinoUserControl.Find(searchText, searchLabel, caseSensitive, visibleOnly, pluginId, categoryId, propertyId))
             {
-                advancedSearchDialog.AddVertex(vertex);
+                dialog.AddVertex(vertex);
             }
-            advancedSearchDialog.DataBind();
+            dialog.DataBind();
         }
 
         private void findVertexControl1_VisibleChanged(object sender, EventArgs e)
