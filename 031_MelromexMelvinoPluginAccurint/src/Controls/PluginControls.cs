@@ -86,7 +86,9 @@ namespace Melromex.Melvino.Plugin.Accurint.Controls
 					// stay in datasource order.
 					if( grdResults.Items[i].Checked != visible )
 					{
+						grdResults.ItemCheck -= new System.Windows.Forms.ItemCheckEventHandler(this.grdResults_ItemCheck);
 						grdResults.Items[i].Checked = visible;
+						grdResults.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.grdResults_ItemCheck);
 
 						if( ItemChecked != null )
 						{
@@ -129,7 +131,9 @@ namespace Melromex.Melvino.Plugin.Accurint.Controls
 						record.Person.UID.ID == vertex.Id &&
 						grdResults.Items[i].Checked )
 					{
+						grdResults.ItemCheck -= new System.Windows.Forms.ItemCheckEventHandler(this.grdResults_ItemCheck);
 						grdResults.Items[i].Checked = false;
+						grdResults.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.grdResults_ItemCheck);
 
 						if( ItemChecked != null )
 						{
