@@ -293,7 +293,7 @@ namespace Melromex.Melvino.UserControls
 					// smaller value, the slider maximum is lowered and the extent is measured
 					// again.
 					int newZoom = this.CalculateNewZoom(this.rPageArea, this.rTotalArea, 5);
-					if(newZoom < this.ZoomOrSpacing)
+					if(newZoom < this.ZoomOrSpacing && (newZoom < 100 || this.rPageArea.Width * 5 < this.rTotalArea.Width || this.rPageArea.Height * 5 < this.rTotalArea.Height))
 					{
 						this.ZoomOrSpacing = newZoom;
 						printDlg.TrackBar.Maximum = newZoom;
