@@ -219,6 +219,17 @@ namespace Melromex.Melvino.UserControls
 			}
 		}
 		#endregion
+
+		/// <summary>
+		/// Marks the drawing rectangles for recomputation whenever the control is resized.
+		/// </summary>
+		/// <param name="e"></param>
+		protected override void OnSizeChanged(EventArgs e)
+		{
+			base.OnSizeChanged(e);
+			isDirty = true;
+			this.Invalidate();
+		}
 		
 		/// <summary>
 		/// Default constructor that allows for the container controller proper windows handling
@@ -316,7 +327,7 @@ namespace Melromex.Melvino.UserControls
 				else if(sizeMode == ImageButtonSizeMode.AutoSize) 
 				{
 					// Setting Width and Height here changes the control size from within painting;
-					// the Size override is bypassed, so isDirty is not set again.
+					// OnSizeChanged sets isDirty, and the end of this method clears it again.
 					this.Width = image.Width;
 					this.Height = image.Height;
 					cx = image.Width;
