@@ -397,7 +397,7 @@ namespace Melromex.Melvino.UserControls
 							, DataRowAction.Change));
 					}
 					// Returning false for Enter and Delete lets the grid process them itself;
-					// every other key is reported as handled here.
+					// every other key is passed on to the base handling.
 					return false;
 				}					
 				if(key == Keys.Delete)
@@ -405,7 +405,7 @@ namespace Melromex.Melvino.UserControls
 					return false;
 				}
 			}
-			return true;
+			return base.ProcessKeyPreview(ref m);
 		}
 		protected virtual void OnEnterKeyPressed()
 		{
