@@ -165,6 +165,10 @@ namespace Melromex.Melvino.UserControls
                 }
 
                 QueryCategory selectedQueryCategory = SetSearchTypes(queryHandler.QueryCategories, defaultPluginCategoryId);
+                if (selectedQueryCategory == null)
+                {
+                    selectedQueryCategory = SetSearchTypes(queryHandler.QueryCategories, -1);
+                }
                 // The entry is added before SetSearchControl, because SetSearchControl stores the
                 // new form on GetCurrent().
                 taskPaneList.Add(null, selectedQueryCategory);
