@@ -76,20 +76,25 @@ namespace Melromex.Melvino.UserControls
 
 			//draws an expanded or collapsed node image.
 			Image image;
+			System.IO.Stream stream;
 
 			if (e.Node.Expanded)
 			{
 				// Resource names must match the embedded image paths.
-				image = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream(
-				"Melromex.Melvino.UserControls.Images.bullet_triangle_green_down.gif"));
+				stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(
+				"Melromex.Melvino.UserControls.Images.bullet_triangle_green_down.gif");
+				image = Image.FromStream(stream);
 			}
 			else
 			{
-                image = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream(
-				"Melromex.Melvino.UserControls.Images.bullet_triangle_green.gif"));
+                stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(
+				"Melromex.Melvino.UserControls.Images.bullet_triangle_green.gif");
+                image = Image.FromStream(stream);
             }
 
 			e.Graphics.DrawImage(image, e.Bounds.X, e.Bounds.Y);
+			image.Dispose();
+			stream.Dispose();
 
 			// Stops the tree from drawing its default button over these images.
 			e.Handled = true;
