@@ -285,7 +285,7 @@ namespace Melromex.Melvino.UserControls
         private VertexImageDataCollection vertexImageDataCollection;
         private Melromex.Melvino.Control.ImagePosition currentPosition;
         /// <summary>
-        /// Set only when North gets a new file; it gates writing North back to the item.
+        /// Set only when North gets a new file or is cleared; it gates writing North back to the item.
         /// </summary>
         private bool iconChanged;
 
@@ -341,6 +341,16 @@ namespace Melromex.Melvino.UserControls
         private void propertiesDialog_ItemChanged(object sender, GraphItem graphItem)
         {
             this.graphItem = graphItem;
+            iconChanged = false;
+            vertexImageDataCollection = new VertexImageDataCollection();
+            for (int i = 0; i < 9; i++)
+            {
+                ImageButton btnPosition = GetButton((ImagePosition) i);
+                if (btnPosition != null)
+                {
+                    btnPosition.ImageDisplayed = null;
+                }
+            }
             LoadDataFromVertex();
         }
 
@@ -457,6 +467,11 @@ namespace Melromex.Melvino.UserControls
                 // were created, and Clear is enabled only then.
                 vertexImageDataCollection[currentPosition][0].VertexImage = null;
                 btnImage.ImageDisplayed = null;
+
+                if (currentPosition == ImagePosition.North)
+                {
+                    iconChanged = true;
+                }
             }
 
             btnClear.Enabled = false;
@@ -533,7 +548,8 @@ namespace Melromex.Melvino.UserControls
             foreach(VertexImageData vertexImageData in vertexImageDataCollection.Values)
             {
                 // North holds the main icon. It is written back and reported only when a new file
-                // was browsed for North in this session, so an untouched icon is never resampled.
+                // was browsed for North or North was cleared in this session, so an untouched icon
+                // is never resampled.
                 if (vertexImageData.ImagePosition == ImagePosition.North && !iconChanged)
                 {
                     continue;
