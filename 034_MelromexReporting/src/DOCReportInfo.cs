@@ -47,7 +47,7 @@ namespace Melromex.Reporting
 				}
 				if (this.Locations != null && this.Locations.Length > 0)
 				{
-					description.Append("Locations: " + this.Locations + ", ");
+					description.Append("Locations: " + string.Join(", ", this.Locations) + ", ");
 				}
 				// "Images Included" is added last and has no separator after it.
 				if (this.IncludeImages)
