@@ -244,7 +244,19 @@ namespace Melromex.Reporting
                         e.Result = new object[] { info, viewer};
                     };
 
-                    worker.RunWorkerCompleted += SanctionReport_RunWorkerCompleted;
+                    worker.RunWorkerCompleted += delegate(object s, RunWorkerCompletedEventArgs e)
+                    {
+                        if (e.Error != null)
+                        {
+                            MessageBox.Show(this, e.Error.Message, "Report Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            if (!viewer.Disposing && !viewer.IsDisposed)
+                            {
+                                viewer.Close();
+                            }
+                            return;
+                        }
+                        SanctionReport_RunWorkerCompleted(s, e);
+                    };
                     worker.RunWorkerAsync();
                 }
             }
