@@ -540,22 +540,23 @@ namespace Melromex.Reporting
 					{
 						Regex regex = new Regex(@"(.*?SESSION_ID=)([^&]*)(&.*)");
 						Match m = regex.Match(e.Url.AbsoluteUri);
-						if (m.Success)
+						if (m.Success && m.Groups[2].Value != (WsSettings.AccurintSessionId ?? ""))
 						{
 							// Only the id is swapped for the current session id, and every other
 							// parameter is kept. Fetch has already run above, so the value read
 							// here comes after that call.
 							string url = string.Format("{0}{1}{2}", m.Groups[1], WsSettings.AccurintSessionId, m.Groups[3]);
 							// Setting Url starts a new navigation. That navigation raises this
-							// handler again, and it stops only when the new page no longer
-							// contains the login marker.
+							// handler again, and it stops when the new page no longer contains
+							// the login marker or the session id has not changed.
 							frmViewer.Url = url;
 						}
 						else
 						{
 							MessageBox.Show(owner, "There was an error retrieving your report.  Please run the report again.", "Error Retrieving Report", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-							// With no session id in the address a reload cannot be built, so the
-							// viewer is closed rather than left on the login page.
+							// With no session id in the address, or no renewed session id, a
+							// useful reload cannot be built, so the viewer is closed rather than
+							// left on the login page.
 							frmViewer.Close();
 						}
 					}
