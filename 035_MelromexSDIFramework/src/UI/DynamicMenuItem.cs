@@ -215,7 +215,7 @@ namespace Melromex.SDIFramework.UI
                     break;
                 case DynamicMenuItemsPosition.Relative:
                     if (relativeDynamicMenuItemsPosition != null)
-                        index = MenuItems.IndexOf((MenuItem)relativeDynamicMenuItemsPosition);
+                        index = MenuItems.IndexOf((MenuItem)relativeDynamicMenuItemsPosition) + 1;
                     break;
             }
 
