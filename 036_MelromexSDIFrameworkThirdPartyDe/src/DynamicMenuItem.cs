@@ -25,6 +25,17 @@ namespace Melromex.SDIFramework.ThirdPartyDevExpress
 		{
 			this.ShowChecks = true;
 			this.ShowNumbers = true;
+			this.ListItemClick += new ListItemClickEventHandler(OnListItemClick);
+		}
+
+		private IList dynamicMenuItems = null;
+
+		private void OnListItemClick(object sender, ListItemClickEventArgs e)
+		{
+			if (dynamicMenuItems != null && e.Index >= 0 && e.Index < dynamicMenuItems.Count)
+			{
+				((DynamicMenuItemData)dynamicMenuItems[e.Index]).PerformClick();
+			}
 		}
 	
 		protected override void OnClick(BarItemLink link)
@@ -58,8 +69,9 @@ namespace Melromex.SDIFramework.ThirdPartyDevExpress
 			// Always returns a non-null list, so the loop below needs no null check.
 			this.CommonFormsLogic(e, UserApplicationContext.Forms, this.Manager.Form, true);
 
-			// Only the captions are kept; the data objects, with their click actions, are not
-			// stored.
+			// The captions are shown; the data objects, with their click actions, are kept
+			// alongside them.
+			this.dynamicMenuItems = (IList) e.DynamicMenuItems;
 			this.Strings.Clear();
 			foreach (DynamicMenuItemData i in e.DynamicMenuItems)
 			{

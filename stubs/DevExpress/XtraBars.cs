@@ -46,6 +46,15 @@ namespace DevExpress.XtraBars
 
     public delegate void ShortcutItemClickEventHandler(object sender, ShortcutItemClickEventArgs e);
 
+    public class ListItemClickEventArgs : EventArgs
+    {
+        public ListItemClickEventArgs(BarItem item, int index) { Item = item; Index = index; }
+        public BarItem Item { get; private set; }
+        public int Index { get; private set; }
+    }
+
+    public delegate void ListItemClickEventHandler(object sender, ListItemClickEventArgs e);
+
     /// <summary>One appearance of an item on a bar or in a sub menu.</summary>
     public class BarItemLink
     {
@@ -389,6 +398,8 @@ namespace DevExpress.XtraBars
         internal int ItemIndex { get; set; } = -1;
         public List<string> Strings { get; } = new List<string>();
 
+        public event ListItemClickEventHandler ListItemClick;
+
         /// <summary>True while the manager is being initialized by the designer code.</summary>
         protected bool IsLoading { get { return Manager != null && Manager.IsLoading; } }
 
@@ -406,7 +417,7 @@ namespace DevExpress.XtraBars
                 view.Checked = ShowChecks && i == ItemIndex;
                 view.Enabled = Enabled;
                 view.Tag = link;
-                view.Click += (s, e) => { ItemIndex = index; Click(link); };
+                view.Click += (s, e) => { ItemIndex = index; Click(link); if (ListItemClick != null) ListItemClick(this, new ListItemClickEventArgs(this, index)); };
                 yield return view;
             }
         }
