@@ -54,19 +54,19 @@ namespace Melromex.TypedCollections
 		/// Person's height.
 		/// </summary>
 		[DragInfo("Height")]
-		public string Height { get { return Person.HeightString; } }
+		public string Height { get { return (Person != null) ? Person.HeightString : ""; } }
 
 		/// <summary>
 		/// Person's weight.
 		/// </summary>
 		[DragInfo("Weight")]
-		public int Weight { get { return Person.Weight; } }
+		public int Weight { get { return (Person != null) ? Person.Weight : 0; } }
 
 		/// <summary>
 		/// Person's Race.
 		/// </summary>
 		[DragInfo("Race")]
-		public string Race { get { return Person.Race; } }
+		public string Race { get { return (Person != null) ? Person.Race : ""; } }
 
 		/// <summary>
 		/// Date first seen.
