@@ -110,11 +110,11 @@ namespace Melromex.TypedCollections
 		public string AddressString {
 			// Joins the lines with ", ", e.g. {"1 Main St", "Springfield"} gives "1 Main St,
 			// Springfield". The separator depends on the builder's length, so an empty first line
-			// adds no leading ", ". EntityAddress must be set before this is read.
+			// adds no leading ", ". An unset EntityAddress gives an empty string.
 			get {
 				StringBuilder address = new StringBuilder();
 
-				foreach (string line in EntityAddress) {
+				foreach (string line in EntityAddress ?? new string[0]) {
 					if (address.Length > 0)
 						address.Append(", ");
 					address.Append(line);
