@@ -137,10 +137,9 @@ namespace Melromex.TypedCollections
                 {
                     sb.Append("I");
                 }
-                // "22N" matches only when "2" and "2N" sit next to each other with no separator
-                // between them. With the "|" separator from the sample, "2|2N" falls through to
-                // the "2N" branch and shows only IIN.
-                if (drugSchedules.IndexOf("22N") >= 0)
+                // Both "2" and "2N" are present when "2N" occurs and a "2" remains once every "2N"
+                // is removed, with or without a separator between them, e.g. "2|2N" or "22N".
+                if (drugSchedules.IndexOf("2N") >= 0 && drugSchedules.Replace("2N", "").IndexOf("2") >= 0)
                 {
                     if (sb.Length > 0)
                         sb.Append(", ");
@@ -158,10 +157,10 @@ namespace Melromex.TypedCollections
                         sb.Append(", ");
                     sb.Append("II");
                 }
-                // Schedule III codes follow the same order rule as schedule II: "33N", then "3N",
-                // then "3". Unlike the other searches, these codes could also match digits inside
+                // Schedule III codes follow the same order rule as schedule II: both "3" and "3N",
+                // then "3N", then "3". Unlike the other searches, these codes could also match digits inside
                 // a longer value, so they assume single-digit codes.
-                if (drugSchedules.IndexOf("33N") >= 0)
+                if (drugSchedules.IndexOf("3N") >= 0 && drugSchedules.Replace("3N", "").IndexOf("3") >= 0)
                 {
                     if (sb.Length > 0)
                         sb.Append(", ");
