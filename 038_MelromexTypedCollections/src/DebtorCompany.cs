@@ -32,9 +32,8 @@ namespace Melromex.TypedCollections
 		[DragInfo("FEIN")]
 		public override string FEIN
 		{
-			// Unlike DisplayName, this does not check Company for null, so it throws when Company
-			// has been set to null.
-			get { return this.Company.FEIN; }
+			// Like DisplayName, this returns an empty string when Company has been set to null.
+			get { return this.Company != null ? this.Company.FEIN : ""; }
 		}
 
 		[DragInfo("Company"), NestedType(true)]
