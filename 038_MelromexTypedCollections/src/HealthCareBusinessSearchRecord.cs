@@ -15,7 +15,7 @@ namespace Melromex.TypedCollections
 
         /// <summary>
         /// CompanyName and the FEIN setter read company without a null check, so they rely on it
-        /// being set here. The deserialization constructor does not set it.
+        /// being set here. The deserialization constructor sets it when it is still null.
         /// </summary>
         public HealthCareBusinessSearchRecord()
         {
@@ -26,6 +26,10 @@ namespace Melromex.TypedCollections
         public HealthCareBusinessSearchRecord(SerializationInfo info, StreamingContext context) :
             base(info, context)
         {
+            if (company == null)
+            {
+                Company = new Company();
+            }
         }
 
         /// <summary>
