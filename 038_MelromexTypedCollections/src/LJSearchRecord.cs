@@ -188,6 +188,8 @@ namespace Melromex.TypedCollections
         public LJSearchRecord(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
+            if (JudgeSatisfactionDate == null)
+                JudgeSatisfactionDate = new DateInfo();
         }
 
         #endregion
