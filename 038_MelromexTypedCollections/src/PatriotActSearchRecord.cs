@@ -32,13 +32,13 @@ namespace Melromex.TypedCollections
         /// <summary>
         /// The kind of match is decided by the first filled field, checked in this order: person
         /// name, company name, vessel name. A record with several filled takes the earliest, and
-        /// only an empty string counts as unfilled.
+        /// only an empty string, or a Name that was never set, counts as unfilled.
         /// </summary>
         public PatriotActRecordType RecordType
         {
             get
             {
-                if (Name.Full != "")
+                if (Name != null && Name.Full != "")
                     return PatriotActRecordType.Owner;
                 else if (CompanyName != "")
                     return PatriotActRecordType.Company;
