@@ -96,9 +96,8 @@ namespace Melromex.TypedCollections
 
         public override int GetHashCode()
         {
-            // Returns the identity-based hash, so two equal searches can have different hash
-            // codes; keep this in mind before using it as a dictionary or set key.
-            return base.GetHashCode();
+            // Returns the hash of the source, so two equal searches have the same hash code.
+            return searchType.GetHashCode();
         }
     }
 }
