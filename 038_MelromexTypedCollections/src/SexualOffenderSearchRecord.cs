@@ -235,6 +235,8 @@ namespace Melromex.TypedCollections
                 var strTemp = new StringBuilder();
                 // Each conviction adds one line in list order, so three convictions give three
                 // lines, each ending in a line break.
+                if (Convictions == null)
+                    return "";
                 foreach (ConvictionInfo CI in Convictions)
                 {
                     // A conviction with no description still adds an empty line, so the line count
