@@ -10,6 +10,7 @@ namespace Melromex.TypedCollections
 	/// Inherits RecordCount and Clone from the base news collection, and only changes the record
 	/// type used for binding.
 	/// </summary>
+	[Serializable]
 	public class TelbenoAdvanceSearchCourtsCollection : TelbenoAdvanceSearchCollection
 	{
 		public TelbenoAdvanceSearchCourtsCollection() {}
