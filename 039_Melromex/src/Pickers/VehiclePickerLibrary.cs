@@ -115,9 +115,10 @@ namespace Melromex.Pickers {
 
 		private void WriteVehiclesData() {
 			string path = Path.Combine(cachePath, cacheFileName);
-			// The previous cache is copied to a .bak file first. If an IOException occurs while
+			// The previous cache is copied to a .bak file first. If an exception occurs while
 			// writing, the backup is copied back over the partial file.
 			string backupFile = string.Format("{0}.bak", path);
+			TextWriter writer = null;
 			try {
 				if ( !Directory.Exists(cachePath) )
 					Directory.CreateDirectory(cachePath);
@@ -127,14 +128,16 @@ namespace Melromex.Pickers {
 
 				// Serializes the whole list, including each item's children and keys.
 				XmlSerializer ser = new XmlSerializer(typeof(VehiclePickerLibrary));
-				TextWriter writer = new StreamWriter(path);
+				writer = new StreamWriter(path);
 				ser.Serialize(writer, this);
 				writer.Flush();
 				writer.Close();
-			} catch ( IOException ex ) {
+			} catch ( Exception ex ) {
 				Trace.Write(ex.ToString());
 				// move the backup file to the original file
 				try {
+					if ( writer != null )
+						writer.Close();
 					if ( File.Exists(backupFile) )
 						File.Copy(backupFile, path, true);
 
