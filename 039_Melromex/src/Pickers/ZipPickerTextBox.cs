@@ -138,7 +138,7 @@ namespace Melromex.Pickers {
 		#region ZipPickerTextBox Methods
 
 		/// <summary>
-		/// Text must not be null. Only lengths 5, 7, 8, 9 and 11 can pass: "12345", "12345/6" and
+		/// Text must not be null. Only lengths 5, 7, 8, 9 and 10 can pass: "12345", "12345/6" and
 		/// "12345/67" pass, while "1234" fails.
 		/// </summary>
 		public static bool ValidEntry( string Text ) {
@@ -147,8 +147,8 @@ namespace Melromex.Pickers {
 
 			if ( Text.Length == 5 )
 				zip = Regex.IsMatch(Text, @"[0-9][0-9][0-9][0-9][0-9]" );
-			if ( Text.Length == 11 ) 
-				zip4 = Regex.IsMatch(Text, @"[0-9][0-9][0-9][0-9][0-9]-[0-9][0-9][0-9][0-9][0-9]");
+			if ( Text.Length == 10 ) 
+				zip4 = Regex.IsMatch(Text, @"[0-9][0-9][0-9][0-9][0-9]-[0-9][0-9][0-9][0-9]");
 			if ( Text.Length == 7 )
 				zipSlash = Regex.IsMatch(Text, @"[0-9][0-9][0-9][0-9][0-9]/[0-9]" );
 			if ( Text.Length == 8 )
