@@ -159,13 +159,13 @@ namespace Melromex.UserControls
 				// stays the lookup key.
 				dataRow["displayindex"] = index + 1;
 
-				dataRow["originalName"] = record.originalData.Name.ToString();
+				dataRow["originalName"] = record.originalData.Name != null ? record.originalData.Name.ToString() : string.Empty;
                 dataRow["originalAddress"] = record.originalData.AddressLine1;
                 dataRow["originalCity"] = record.originalData.Address.City;
                 dataRow["originalState"] = record.originalData.Address.State;
                 dataRow["originalZip"] = record.originalData.Address.Zip5;
-                dataRow["originalPhone"] = record.originalData.Telephone.Phone10;
-                dataRow["originalSSN"] = record.originalData.SSN.SSN;
+                dataRow["originalPhone"] = record.originalData.Telephone != null ? record.originalData.Telephone.Phone10 : string.Empty;
+                dataRow["originalSSN"] = record.originalData.SSN != null ? record.originalData.SSN.SSN : string.Empty;
 				dataRow["originalDOB"] = record.originalData.DOB.ToString();
 
                 dataRow["bestName"] = record.bestInfoData.Name.ToString();
