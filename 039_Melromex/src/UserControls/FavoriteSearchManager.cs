@@ -213,6 +213,11 @@ namespace Melromex.UserControls
 					// XmlSerializer reports a document that does not match the list format as
 					// InvalidOperationException, so the file is parsed as the older format
 					// instead.
+					if (stream != null)
+					{
+						stream.Dispose();
+						stream = null;
+					}
 					mergeOldFormat( favoriteFilePath );
 				}
 				catch (Exception e)
