@@ -295,11 +295,17 @@ namespace Melromex.UserControls
 			if (longest <= view || longest - view <= 0)
 			{
 				hScrollBar1.Enabled = false;
+				if (hScrollBar1.Value != 0)
+				{
+					hScrollBar1.Value = 0;
+					this.simpleRulerControl1.StartValue = 0;
+					this.Invalidate(true);
+				}
 				return;
 			}
 
 			hScrollBar1.Enabled = true;
-			hScrollBar1.LargeChange = longest - view;
+			hScrollBar1.LargeChange = view;
 			hScrollBar1.Maximum = longest;
 			hScrollBar1.SmallChange = 1;
 		}
