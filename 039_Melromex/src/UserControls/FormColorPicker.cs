@@ -94,11 +94,10 @@ namespace Melromex.UserControls
                     if (iStart != iFinish)
                     {
                         string szColorAcronym = selectedColorsAsString.Substring(iStart, iFinish - iStart);
-                        // The value must not be null. Each code may appear only once and must not
-                        // already be in the list, because SortedList.Add throws ArgumentException
-                        // on a duplicate key. Spaces are kept, so "RED, BLK" stores " BLK", which
+                        // The value must not be null. A repeated code is stored only once.
+                        // Spaces are kept, so "RED, BLK" stores " BLK", which
                         // matches no swatch.
-                        selectedColors.Add(szColorAcronym, null);
+                        selectedColors[szColorAcronym] = null;
                     }
                     iStart = iFinish + 1;
                 } // End of loop adding codes to sorted list
