@@ -150,6 +150,7 @@ namespace Melromex.UserControls
 				// The assigned collection is kept by reference, not copied, and its first photo
 				// becomes current.
 				SetCurrentPhoto(0);
+				this.UpdateButtons();
 			}
 		}
 
