@@ -75,7 +75,7 @@ namespace Melromex.UserControls
 		private string[] locations;
 		private bool aborted = false;
 
-        private Object photoCollectionCacheLock = new Object();
+        private static Object photoCollectionCacheLock = new Object();
 
 		public WebServicePhotoHandler(string pLocation, string[] pLocations)
 		{
@@ -266,7 +266,9 @@ namespace Melromex.UserControls
         public PhotoCollection LoadPhotos(PhotoInfo photoInfo, bool returnNullOnNotFound)
 		{
             // A hit returns the cached collection instance itself, shared with every other caller.
-            LinkedListNode<PhotoInfoWithImages> pc = photoCollectionCache.Find(new PhotoInfoWithImages(photoInfo, null));
+            LinkedListNode<PhotoInfoWithImages> pc;
+            lock (photoCollectionCacheLock)
+                pc = photoCollectionCache.Find(new PhotoInfoWithImages(photoInfo, null));
             if (pc != null)
                 return pc.Value.PhotoCollection;
 
@@ -362,7 +364,9 @@ namespace Melromex.UserControls
                 for (int i = 0; i < photoInfoList.Count; i++)
                 {
                     // use the cached photos if this information is cached
-                    LinkedListNode<PhotoInfoWithImages> cachedPhoto = photoCollectionCache.Find(new PhotoInfoWithImages(photoInfoList[i], null));
+                    LinkedListNode<PhotoInfoWithImages> cachedPhoto;
+                    lock (photoCollectionCacheLock)
+                        cachedPhoto = photoCollectionCache.Find(new PhotoInfoWithImages(photoInfoList[i], null));
                     if (cachedPhoto != null)
                     {
                         pcList.Add(cachedPhoto.Value);
