@@ -30,6 +30,12 @@ namespace Melromex.UserControls
 
     public override int GetHashCode()
     {
+      if (PhotoInfo != null)
+      {
+        object hash = PhotoInfo.Hash;
+        return hash != null ? hash.GetHashCode() : 0;
+      }
+
       return base.GetHashCode();
     }
   }
