@@ -96,9 +96,9 @@ namespace Melromex.Utility
 
     public void SetPermissions(string permissions)
     {
-      // Compares against the masked string, so input that differs only in hidden positions returns
-      // early without touching the stored flags.
-      if (permissions == Permissions)
+      // Compares against the stored flags, hidden ones included, so only input identical to them
+      // returns early.
+      if (permissions == RawPermissions())
         return;
 
       string s = "000000";
@@ -117,6 +117,19 @@ namespace Melromex.Utility
 
       // Fires once, after each changed flag has already raised PropertyChanged.
       OnPermissionsChanged();
+    }
+
+    private string RawPermissions()
+    {
+      StringBuilder toReturn = new StringBuilder();
+      toReturn.Append(enableEnrollment ? '1' : '0');
+      toReturn.Append(enableOptIn ? '1' : '0');
+      toReturn.Append(internalToAccount ? '1' : '0');
+      toReturn.Append(internalToParent ? '1' : '0');
+      toReturn.Append(externalLE ? '1' : '0');
+      toReturn.Append(externalGov ? '1' : '0');
+
+      return toReturn.ToString();
     }
 
     [Bindable(true)]
