@@ -182,7 +182,7 @@ namespace Melromex.Utility
 				gridControl.DefaultView.SaveLayoutToStream(memStream, OptionsLayoutBase.FullLayout);
 				// The layout is tagged with the current product version, which the tree overload
 				// of the load compares against.
-				GridLayoutWrapper gw = new GridLayoutWrapper(Application.ProductVersion.ToString(), memStream.GetBuffer());
+				GridLayoutWrapper gw = new GridLayoutWrapper(Application.ProductVersion.ToString(), memStream.ToArray());
 				ConfigManager.Singleton.SetUserSetting(layoutSettingKey, gw);
 				// Persists at once rather than waiting for the settings to be flushed elsewhere.
 				ConfigManager.Singleton.FlushUserSettings();
@@ -199,7 +199,7 @@ namespace Melromex.Utility
 			{
 				MemoryStream memStream = new MemoryStream();
 				treeList.SaveLayoutToStream(memStream);
-				GridLayoutWrapper gw = new GridLayoutWrapper(Application.ProductVersion.ToString(), memStream.GetBuffer());
+				GridLayoutWrapper gw = new GridLayoutWrapper(Application.ProductVersion.ToString(), memStream.ToArray());
 				ConfigManager.Singleton.SetUserSetting(layoutSettingKey, gw);
 				ConfigManager.Singleton.FlushUserSettings();
 			}
