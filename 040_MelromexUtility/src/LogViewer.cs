@@ -127,14 +127,15 @@ namespace Melromex.Utility
 		}
 
 		/// <summary>
-		/// Closing is cancelled only when the close button started it. The flag is never cleared,
-		/// so every later close is cancelled too.
+		/// Closing is cancelled only when the close button started it. The flag is cleared after
+		/// each cancel, so later closes are not affected.
 		/// </summary>
 		private void LogViewer_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			if (_closeClick) 
 			{ 
 				e.Cancel = true; 
+				_closeClick = false;
 			}
 		}
 
@@ -170,6 +171,10 @@ namespace Melromex.Utility
 					FileInfo fi = new FileInfo(fr.GetFileName());
 					li.SubItems.Add(fi.Name);
 				}
+				else
+				{
+					li.SubItems.Add("");
+				}
 				li.SubItems.Add(fr.GetFileLineNumber().ToString());
 				li.SubItems.Add(message);
 				theList.Items.Add(li);
@@ -197,6 +202,10 @@ namespace Melromex.Utility
 				{
 					FileInfo fi = new FileInfo(fr.GetFileName());
 					li.SubItems.Add(fi.Name);
+				}
+				else
+				{
+					li.SubItems.Add("");
 				}
 				li.SubItems.Add(fr.GetFileLineNumber().ToString());
 				li.SubItems.Add(message);
