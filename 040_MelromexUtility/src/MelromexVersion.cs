@@ -18,14 +18,15 @@ namespace Melromex.Utility
 		public static int CompareVersions(string pVersion1, string pVersion2)
 		{
 			int iVersion1 = 0;
+			int[] aVersion1 = new int[0];
 			try
 			{
 				if (pVersion1 != null && pVersion1.Length > 0)
 				{
-					// Dots are dropped and the rest is read as one integer. For example, "1.2.10"
-					// becomes 1210 and "1.3" becomes 13. Null, empty, non-numeric or overflowing
-					// input counts as 0.
-					iVersion1 = Convert.ToInt32(pVersion1.Replace(".", string.Empty));
+					// Each dot-separated part is read as an integer and parts are compared in order,
+					// missing parts counting as 0. For example, "1.2.10" is newer than "1.2.9".
+					// Null, empty, non-numeric or overflowing input counts as 0.
+					aVersion1 = Array.ConvertAll<string, int>(pVersion1.Split('.'), Convert.ToInt32);
 				}
 			}
 			catch (Exception) 
@@ -33,15 +34,25 @@ namespace Melromex.Utility
 			}
 
 			int iVersion2 = 0;
+			int[] aVersion2 = new int[0];
 			try
 			{
 				if (pVersion2 != null && pVersion2.Length > 0)
 				{
-					iVersion2 = Convert.ToInt32(pVersion2.Replace(".", string.Empty));
+					aVersion2 = Array.ConvertAll<string, int>(pVersion2.Split('.'), Convert.ToInt32);
 				}
 			}
 			catch (Exception) 
 			{
+			}
+			for (int i = 0; i < Math.Max(aVersion1.Length, aVersion2.Length); i++)
+			{
+				iVersion1 = i < aVersion1.Length ? aVersion1[i] : 0;
+				iVersion2 = i < aVersion2.Length ? aVersion2[i] : 0;
+				if (iVersion1 != iVersion2)
+				{
+					break;
+				}
 			}
 			if (iVersion1 == iVersion2) 
 			{
