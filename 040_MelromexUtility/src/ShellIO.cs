@@ -70,10 +70,10 @@ namespace Melromex.Utility
 		public static int GetSmallIconIndex(string fileName, int fileAttributes)
 		{
 			Win32.ShFileInfo fileInfo = new Win32.ShFileInfo();
-			// SHGFI_ICON | SHGFI_SMALLICON | SHGFI_USEFILEATTRIBUTES
-			int status = Win32.SHGetFileInfo(fileName, fileAttributes, ref fileInfo, 352u, 0x111u);
+			// SHGFI_SYSICONINDEX | SHGFI_SMALLICON | SHGFI_USEFILEATTRIBUTES
+			int status = Win32.SHGetFileInfo(fileName, fileAttributes, ref fileInfo, 352u, 0x4011u);
 
-			// Asks for the icon too, so the icon handle is created and never released here; only
+			// Asks only for the system image list index, so no icon handle is created; only
 			// the index is returned.
 			return fileInfo.iIcon;
 		}
