@@ -22,7 +22,7 @@ namespace Melromex.Utility
 		public const int FILE_ATTRIBUTE_SYSTEM = 4;
 		public const int FILE_ATTRIBUTE_DIRECTORY = 16;
 		public const int FILE_ATTRIBUTE_ARCHIVE = 32;
-		public const int FILE_ATTRIBUTE_ENCRYPTED = 64;
+		public const int FILE_ATTRIBUTE_ENCRYPTED = 16384;
 		public const int FILE_ATTRIBUTE_NORMAL = 128;
 		public const int FILE_ATTRIBUTE_TEMPORARY = 256;
 		public const int FILE_ATTRIBUTE_SPARSE_FILE = 512;
