@@ -92,8 +92,8 @@ using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 									bool pIncludePaths,
 									String[] pExtraFiles )
 		{
-			// Starts true and is only cleared by the catch below, so one bad file ends the whole
-			// archive and returns false.
+			// Starts true and is cleared by the catch below, where an exception ends the whole
+			// archive, or by a folder file that cannot be added.
 			bool bSuccess = true;
 			ZipOutputStream zipStr = null;
 			
@@ -139,10 +139,10 @@ using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 					//Add each file to the file
 					foreach ( string file in Directory.GetFiles( folder ) )
 					{
-						// AddFileToZipStream reports failure by returning false, but that result
-						// is ignored here, so a file that cannot be read still leaves this method
-						// returning true.
-						AddFileToZipStream( zipStr, file, GetEntryName( file, strParentFolder, pIncludePaths, pRelativePaths ) );
+						// AddFileToZipStream reports failure by returning false, which clears the
+						// result while later files are still added.
+						if ( !AddFileToZipStream( zipStr, file, GetEntryName( file, strParentFolder, pIncludePaths, pRelativePaths ) ) )
+							bSuccess = false;
 						//Close Entry = write directory entry to the stream
 						zipStr.CloseEntry();
 					}
@@ -293,9 +293,16 @@ using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
             ZipInputStream zis = GetZipInputStream(pCompressedFile, FileAccess.Read);
             
             ZipEntry entry;
+			try
+			{
 				// Both the directory entries and the file entries are listed.
 				while ( ( entry = zis.GetNextEntry() ) != null )
 					arrEntries.Add( entry.Name );
+			}
+			finally
+			{
+				zis.Close();
+			}
 
 
 			string[] fileNames = new string[ arrEntries.Count ];
@@ -387,12 +394,13 @@ using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 			// Holds only the current entry's input stream; streams left open when an exception
 			// skips the close calls below are not closed here.
 			Stream si = null;
+			ZipFile zf = null;
 			DecompressionStatus retVal = DecompressionStatus.Success;
 			
 			try
 			{
 				// Create a new ZipFile instance
-				ZipFile zf = new ZipFile( pCompressedFile );
+				zf = new ZipFile( pCompressedFile );
 
 				// Has a password? If so set it
                 if (pPassword != null && !pPassword.Equals(string.Empty))
@@ -416,6 +424,9 @@ using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 						
 						//Determine path/name on disk
 						string fName = GetExtractionPath(pDestFolder, ze.Name);
+						string fDir = Path.GetDirectoryName(fName);
+						if (!string.IsNullOrEmpty(fDir))
+							Directory.CreateDirectory(fDir);
 
 						// Open an output file buffered stream
 						Stream so = new BufferedStream(File.Create( fName ), DEFAULT_BUFFER);
@@ -472,6 +483,11 @@ using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 			{
 				Trace.WriteLine( ex.ToString() );
 				retVal = DecompressionStatus.UnknownError;
+			}
+			finally
+			{
+				if ( zf != null )
+					zf.Close();
 			}
 			
 			return retVal;
