@@ -336,5 +336,26 @@ namespace BackEnd.Tests
             current.SetValue(grid, false);
             Assert.Same(current, changed);
         }
+
+        [Fact]
+        public void PropertiesGrid_AUserNamedPropertyOfATypedCodeShowsItsStoredText()
+        {
+            Plugin plugin = new Plugin();
+            VertexDescriptor person = new VertexDescriptor(PluginId, 0, "Person");
+            person.PropertyDescriptors.Add(new Melromex.Melvino.Api.PropertyDescriptor(5, "DOB", "DOB", typeof(DateTime), false, false, true));
+            plugin.VertexDescriptorCollection.Add(person);
+
+            MelvinoUserControl c = new MelvinoUserControl();
+            c.SetVertexPropertyAttribute(Person, 5, PropertyAttributeType.Code, "DOB");
+            c.SetVertexPropertyAttribute(Person, 5, PropertyAttributeType.DisplayName, "DOB");
+            Vertex john = Add(c, Person, "1", "John Smith");
+            john.SetProperty(5, "");
+
+            VertexPropertyContainer grid = new VertexPropertyContainer(john, plugin);
+            System.ComponentModel.PropertyDescriptor dob = ((ICustomTypeDescriptor)grid).GetProperties()
+                .Cast<System.ComponentModel.PropertyDescriptor>().Single(p => p.DisplayName == "DOB");
+
+            Assert.Equal("", dob.GetValue(grid));
+        }
     }
 }
