@@ -439,5 +439,28 @@ namespace BackEnd.Tests
 
             Assert.Equal("John Smith", Vertices(target).Single().Label);
         }
+
+        [Fact]
+        public void AddPlugIn_ChoosingAnotherManifestListsOnlyItsFiles()
+        {
+            string[] manifests = new[] { "Alpha", "Beta" }.Select(name =>
+            {
+                string file = Path.Combine(folder, name + ".xml");
+                File.WriteAllText(file, "<Plugins><Plugin Name=\"" + name + "\" ID=\"" + Guid.NewGuid() + "\" File=\"" + name
+                    + ".dll\" Description=\"d\" Publisher=\"p\" Type=\"t\" Required=\"false\"><Dependencies /></Plugin></Plugins>");
+                return file;
+            }).ToArray();
+            using (ZalsaRen.Plugin.Framework.Forms.InstallPluginWizard wizard = new ZalsaRen.Plugin.Framework.Forms.InstallPluginWizard(new ZalsaRen.Plugin.Framework.PluginHelper()))
+            {
+                foreach (string manifest in manifests)
+                {
+                    Get<TextBox>(wizard, "tbxFileName").Text = manifest;
+                    Assert.True((bool)Call(wizard, "ShowInstallConfirmation"));
+                }
+
+                Assert.Equal(new[] { "Beta.dll" }, Get<StringCollection>(wizard, "pluginFiles").Cast<string>());
+                Assert.DoesNotContain("Alpha", Get<RichTextBox>(wizard, "rtbConfirmInstall").Text);
+            }
+        }
     }
 }
