@@ -941,9 +941,8 @@ namespace Melromex.DataAccess
 				fLog.Log(e);
 				return -1;
 			}
-			// On success this method returns 0, not the counter under which the callback was
-			// stored.
-			return 0;
+			// On success this method returns the counter under which the callback was stored.
+			return counter;
 		}
 
 		/// <summary>
@@ -1007,9 +1006,8 @@ namespace Melromex.DataAccess
 				fLog.Log(e);
 				return -1;
 			}
-			// On success this method returns 0, not the counter under which the callback was
-			// stored.
-			return 0;
+			// On success this method returns the counter under which the callback was stored.
+			return counter;
 		}
 
 		/// <summary>
@@ -1075,9 +1073,8 @@ namespace Melromex.DataAccess
 				fLog.Log(e);
 				return -1;
 			}
-			// On success this method returns 0, not the counter under which the callback was
-			// stored.
-			return 0;
+			// On success this method returns the counter under which the callback was stored.
+			return counter;
 		}		
 	}
 }
