@@ -9,6 +9,7 @@ using Melromex.TypedCollections;
 using Melromex.Utility;
 using Xunit;
 using WsAccurint = ZalsaRen.WebService.WsAccurint;
+using WsAccurintAsync = ZalsaRen.WebService.WsAccurintAsync;
 
 namespace BackEnd.Tests
 {
@@ -79,6 +80,66 @@ namespace BackEnd.Tests
             Assert.Equal("Current", level(" VERIFIED "));
             Assert.Equal("Probable", level("current"));
             Assert.Equal("Historic", level(null));
+        }
+
+        [Fact]
+        public void PhoneFinderKeepsAPhoneWithoutIdentitiesAndReadsItsCapitalisedAlert()
+        {
+            using (var service = new SoapListener(typeof(WsAccurintAsync.WsAccurintServiceSoap), (action, body) => new WsAccurintAsync.PhoneFinderSearchResponse1
+            {
+                response = new WsAccurintAsync.PhoneFinderSearchResponse
+                {
+                    Records = new[] { new WsAccurintAsync.PhoneFinderSearchRecord { PrimaryPhoneDetails = new WsAccurintAsync.PhoneFinderDetailedInfo
+                    {
+                        Number = "7025550100",
+                        Alerts = new[] { new WsAccurintAsync.PhoneFinderAlert { Messages = new[] { "Phone # was the Destination phone used in a spoofing activity within the past 30 days." } } }
+                    } } }
+                }
+            }))
+            {
+                ConfigManager.Singleton["accurint_soap"] = service.Url;
+                IDataHandler handler = DataHandlerFactory.GetAccurintDataHandler(DataAccessType.Moxie);
+
+                PhoneFinderSearchCollection found = handler.PhoneFinderSearchAsync("", "", "", "", "", "", "", "", "7025550100", "", false, 10).Result;
+
+                var row = Assert.IsType<PhoneFinderSearchRecord>(Assert.Single(found));
+                Assert.Equal(PhoneFinderSearchRecord.IndicatorFlagColor.ColorRed, row.PhoneRiskStatus);
+            }
+        }
+
+        [Fact]
+        public void LienWithoutDebtorsKeepsItsAmountAndSkipsAnUnparsedCreditor()
+        {
+            using (var service = new SoapListener(typeof(WsAccurint.WsAccurintServiceSoap), (action, body) => new WsAccurint.BankruptcySearch2Response1
+            {
+                response = new WsAccurint.BankruptcySearch2Response
+                {
+                    Records = new[] { new WsAccurint.BankrupcyLienJudgmentRecord { LienJudgment = new WsAccurint.LienJudgmentSearchRecord2
+                    {
+                        Amount = "1500", Creditors = new[] { new WsAccurint.LienJudgmentCreditor { Name = "ACME" } }
+                    } } }
+                }
+            }))
+            {
+                ConfigManager.Singleton["accurint_soap"] = service.Url;
+                IDataHandler handler = DataHandlerFactory.GetAccurintDataHandler(DataAccessType.Moxie);
+
+                BLJSearchCollection found = handler.BLJSearch("BAKER", "", "", "", "", "", "", "", "", "", "", "", "", false, false, true, true, 10);
+
+                var lien = Assert.IsType<LJSearchRecord>(Assert.Single(found));
+                Assert.Equal(1500, lien.Amount);
+                Assert.Empty(lien.CreditorsList);
+            }
+        }
+
+        [Fact]
+        public void ConvertersKeepRecordsWhoseNamesOrAssessmentAreMissing()
+        {
+            var emails = TypedCollectionHelpers.GetEmailSearchRecord(new WsAccurint.EmailSearchRecord { Emails = new[] { new WsAccurint.EmailSearchEmail { EmailAddress = "ann@example.com" } } });
+            var deedOnly = TypedCollectionHelpers.GetPropertyAssessmentRecord(new WsAccurint.PropertySearch2Record { RecordType = "D", SourcePropertyRecordId = "P-1" });
+
+            Assert.Equal("ann@example.com", Assert.Single(emails).EmailAddress);
+            Assert.Equal("D P-1", deedOnly.RecordType + " " + deedOnly.UniquePropertyId);
         }
 
         [Fact]
