@@ -161,6 +161,22 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void Save_AFailedSaveLeavesTheFileItWouldReplace()
+        {
+            MelvinoFrame frame = Open();
+            Person(frame, "1", "John Smith");
+            string file = Path.Combine(folder, "kept.rel");
+            Assert.True(frame.SaveFile(file, true));
+            byte[] saved = File.ReadAllBytes(file);
+            // a label pasted with a vertical tab, which the chart's XML cannot hold
+            Person(frame, "2", "Jane\vSmith");
+
+            Assert.False(frame.SaveFile(file, true));
+
+            Assert.Equal(saved, File.ReadAllBytes(file));
+        }
+
+        [Fact]
         public void OpenNamedFile_OnlyAGoodLoadNamesTheWindowAndAFailedOneStaysUnsaved()
         {
             MelvinoFrame source = Open();
