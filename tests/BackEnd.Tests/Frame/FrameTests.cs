@@ -299,6 +299,23 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void AdvancedFind_ResultsGoToTheDialogSearchedIn()
+        {
+            MelvinoFrame frame = Open();
+            Person(frame, "1", "John Smith");
+            Click(frame, "editAdvancedFind_ItemClick");
+            Click(frame, "editAdvancedFind_ItemClick");
+            List<AdvancedSearchDialog> dialogs = Application.OpenForms.OfType<AdvancedSearchDialog>().ToList();
+
+            Get<TextBox>(dialogs[0], "tbxSearchText").Text = "smith";
+            Get<Button>(dialogs[0], "btnSearch").PerformClick();
+            string found = Get<StatusBar>(dialogs[0], "statusBar1").Text;
+            dialogs.ForEach(d => d.Close());
+
+            Assert.Equal("1 Items Found", found);
+        }
+
+        [Fact]
         public void View_PanelToggleHidesThePanelAndThePanelKeepsTheMenuCheckInStep()
         {
             MelvinoFrame frame = Open();
