@@ -116,6 +116,40 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void SearchPane_ManyParameterCategoryGetsTheGridWhereTypedValuesAreSearched()
+        {
+            MelvinoFrame frame = new MelvinoFrame();
+            RecordingHandler handler = Open(frame);
+            handler.QueryCategories[0].AddQueryParameter("City", string.Empty);
+            PluginTaskPane pane = (PluginTaskPane)Get(frame, "pluginTaskPane1");
+            pane.ResetState();
+            ITaskPaneListItem current = (ITaskPaneListItem)Call(Get(pane, "taskPaneList"), "GetCurrent");
+            LNPropertyGrid grid = (LNPropertyGrid)Get(Assert.IsType<GridSearchControl>(current.SearchUserControl), "propertyGridSearch");
+            grid.CurrentCell = new DataGridCell(0, 1);
+            Application.DoEvents();
+            TextBox box = grid.Controls.OfType<DataGridTextBox>().First(t => t.Visible);
+
+            // the characters of "Smith", then Enter down and up
+            foreach (char c in "Smith")
+                Key(box, 0x102, c);
+            Key(box, 0x100, 13);
+            Key(box, 0x101, 13);
+
+            Assert.Equal(new[] { "Smith" }, handler.SearchQueries);
+        }
+
+        /// <summary>
+        /// Hands a key message to the box the way the message loop does: first for preprocessing,
+        /// then, when nothing took it there, to the box itself.
+        /// </summary>
+        private static void Key(Control box, int msg, int key)
+        {
+            Message m = Message.Create(box.Handle, msg, (IntPtr)key, IntPtr.Zero);
+            if (!box.PreProcessMessage(ref m))
+                Call(box, "WndProc", m);
+        }
+
+        [Fact]
         public void CommandLineSetData_GoesToTheNamedPluginsHandler()
         {
             StringCollection args = new StringCollection();
