@@ -159,6 +159,8 @@ namespace Melromex.UserControls
 			// The factor is measured against the current Graphics and the bitmap is cleared, so
 			// the ticks are redrawn from scratch each time.
 			_scaleFactor = GetScaleFactor(graphics);
+			if (_bitmap != null)
+				_bitmap.Dispose();
 			_bitmap = null;
           
 			if (_bitmap == null)
@@ -207,6 +209,7 @@ namespace Melromex.UserControls
 					// The border is drawn after the ticks so it lies over them; Flat draws none.
 					if(_borderStyle != Border3DStyle.Flat)
 						ControlPaint.DrawBorder3D(g, base.ClientRectangle, _borderStyle);
+					g.Dispose();
 
 				}
 			}
