@@ -11,7 +11,9 @@ using Melromex.DataAccess;
 using Melromex.Interfaces;
 using Melromex.Reporting;
 using Melromex.TypedCollections;
+using Melromex.UserControls;
 using Melromex.Utility;
+using Melromex.WebService;
 using Xunit;
 using ZalsaRen.WebService.WsGalvizaReport;
 
@@ -106,6 +108,31 @@ namespace BackEnd.Tests
             }
             AccurintWebBrowserFrame.ReportLinkHandler = installed;
         }
+        [Fact]
+        public void FavoritesInTheOlderFileFormatAreReadAndSavedAgain()
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml(Config);
+            ConfigManager.Singleton.ConfigDoc = doc;
+            string folder = ConfigManager.GetAppDataPath(LocationTypes.LocalUserSettings);
+            string file = Path.Combine(folder, WsSettings.UserName + ".favorites");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(file, "<ArrayOfFavoriteSearch><FavoriteSearch><SearchName>Report Viewer</SearchName><AddInFactory>Reports</AddInFactory></FavoriteSearch></ArrayOfFavoriteSearch>");
+            IReportLinkHandler installed = AccurintWebBrowserFrame.ReportLinkHandler;
+            try
+            {
+                using (var host = new AddInHost())
+                    host.Start();
+                Assert.Contains(new FavoriteSearch("Report Viewer", "Reports"), FavoriteSearchManager.Singleton.Favorites.Collection);
+                Assert.Contains("<VersionedBindingList", File.ReadAllText(file));
+            }
+            finally
+            {
+                File.Delete(file);
+                AccurintWebBrowserFrame.ReportLinkHandler = installed;
+            }
+        }
+
         [Fact]
         public void SendToMenuOffersOnlyTheAddInsThatTakeTheRowsData()
         {
