@@ -48,5 +48,11 @@ namespace BackEnd.Tests
                 }
             }
         }
+
+        [Fact]
+        public void ZipBoxAcceptsAZipPlusFourCode()
+        {
+            Assert.True(ZipPickerTextBox.ValidEntry("12345-6789"));
+        }
     }
 }
