@@ -93,7 +93,7 @@ using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 									String[] pExtraFiles )
 		{
 			// Starts true and is cleared by the catch below, where an exception ends the whole
-			// archive, or by a folder file that cannot be added.
+			// archive, or by a file that cannot be added.
 			bool bSuccess = true;
 			ZipOutputStream zipStr = null;
 			
@@ -157,7 +157,8 @@ using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 						// Extra files are named against the same parent folder, so with relative
 						// paths only those under that parent lose their prefix; others keep their
 						// full cleaned path.
-						AddFileToZipStream( zipStr, file, GetEntryName(file, strParentFolder, pIncludePaths, pRelativePaths ));
+						if ( !AddFileToZipStream( zipStr, file, GetEntryName(file, strParentFolder, pIncludePaths, pRelativePaths )) )
+							bSuccess = false;
 						//Close Entry = write directory entry to the stream
 						zipStr.CloseEntry();
 					}
