@@ -182,16 +182,22 @@ namespace Melromex.Utility
 			
 			//define the stream/file	
 			FileStream fs = new FileStream( pCompressedFile, FileMode.Open );
+			try
+			{
+				//define the Tar archive using the stream
+				TarArchive archive = TarArchive.CreateInputTarArchive( fs );
 
-			//define the Tar archive using the stream
-			TarArchive archive = TarArchive.CreateInputTarArchive( fs );
-
-			//Establish the even handler, and list the files
-			archive.ProgressMessageEvent += new ProgressMessageHandler(listArchive_ProgressMessageEvent);
-			// ListContents fires the progress event once per entry, which fills _archiveContents.
-			archive.ListContents();
-			// Unhooked so a later listing on this instance does not add entries twice.
-			archive.ProgressMessageEvent -= new ProgressMessageHandler(listArchive_ProgressMessageEvent);
+				//Establish the even handler, and list the files
+				archive.ProgressMessageEvent += new ProgressMessageHandler(listArchive_ProgressMessageEvent);
+				// ListContents fires the progress event once per entry, which fills _archiveContents.
+				archive.ListContents();
+				// Unhooked so a later listing on this instance does not add entries twice.
+				archive.ProgressMessageEvent -= new ProgressMessageHandler(listArchive_ProgressMessageEvent);
+			}
+			finally
+			{
+				fs.Close();
+			}
 
 			string[] fileNames = new string[ _archiveContents.Count ];
 			
