@@ -152,6 +152,35 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void ZipFolderWithAFileThatCannotBeReadReportsFailure()
+        {
+            string source = NewTempFolder();
+            string file = Path.Combine(source, "graph.rel");
+            File.WriteAllText(file, "vertex data");
+
+            IFileCompression compression = FileCompressionFactory.GetIFileCompression(FileCompressionType.Zip);
+            using (new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                Assert.False(compression.CompressFolder(source, false, null, Path.Combine(NewTempFolder(), "out.zip"), FileMode.Create));
+        }
+
+        [Fact]
+        public void ZipOfFilesWithoutFolderEntriesExtractsAndIsReleased()
+        {
+            string source = NewTempFolder();
+            string file = Path.Combine(source, "graph.rel");
+            File.WriteAllText(file, "vertex data");
+            string target = NewTempFolder();
+            string zip = Path.Combine(target, "out.zip");
+
+            IFileCompression compression = FileCompressionFactory.GetIFileCompression(FileCompressionType.Zip);
+            Assert.True(compression.CompressFiles(new[] { file }, null, zip, FileMode.Create, source));
+            Assert.Equal(DecompressionStatus.Success, compression.DecompressFile(zip, Path.Combine(target, "x"), FileMode.Open, ""));
+            Assert.Equal("vertex data", File.ReadAllText(Path.Combine(target, "x", Path.GetFileName(source), "graph.rel")));
+            // The extraction let go of the archive, so it can be written again.
+            Assert.True(compression.CompressFiles(new[] { file }, null, zip, FileMode.Create, source));
+        }
+
+        [Fact]
         public void TarArchiveHoldsTheFolderFiles()
         {
             string source = NewTempFolder();
