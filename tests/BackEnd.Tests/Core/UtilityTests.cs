@@ -208,6 +208,13 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void VersionsCompareByEachPart()
+        {
+            Assert.Equal(-1, MelromexVersion.CompareVersions("1.2.10", "1.3"));
+            Assert.Equal(1, MelromexVersion.CompareVersions("2.0", "1.10"));
+        }
+
+        [Fact]
         public void ServiceErrorCodesBecomeUserTexts()
         {
             Assert.Equal("A person's last name must be specified for realtime data.",
