@@ -14,6 +14,7 @@ namespace Melromex.TypedCollections
     /// collection of PersonInfo and AddressInfo objects
     /// </summary>
     #endregion
+    [Serializable]
     public class SOPSearchRecord : BaseSearchRecord
     {
         /// <summary>
