@@ -128,6 +128,10 @@ namespace Melromex.Reporting
                 this.addInManager.Frame.Invoke(new MethodInvoker(() =>
                 {
                     MessageBox.Show(this, ex.Message, "Report Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    if (!viewer.Disposing && !viewer.IsDisposed)
+                    {
+                        viewer.Close();
+                    }
                 }));
                 // Rethrowing makes the worker report e.Error, so the completed handler returns
                 // without touching the result.
