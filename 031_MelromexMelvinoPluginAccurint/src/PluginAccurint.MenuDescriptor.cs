@@ -236,7 +236,7 @@ namespace Melromex.Melvino.Plugin.Accurint
                 // then the viewer.
                 e.Result = new object[] { res, vehicleViewer };
             });
-            worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(report_RunWorkerCompleted);
+            worker.RunWorkerCompleted += reportCompleted(vehicleViewer);
             worker.RunWorkerAsync();
         }
 
@@ -257,7 +257,7 @@ namespace Melromex.Melvino.Plugin.Accurint
 
                 var bw = new BackgroundWorker { WorkerReportsProgress = false, WorkerSupportsCancellation = false };
                 bw.DoWork += new DoWorkEventHandler(topBusinessReport_DoWork);
-                bw.RunWorkerCompleted += new RunWorkerCompletedEventHandler(report_RunWorkerCompleted);
+                bw.RunWorkerCompleted += reportCompleted(reportViewer);
                 // The order of these elements must match the casts in topBusinessReport_DoWork.
                 bw.RunWorkerAsync(new object[] { viewModel.OptionsState, reportViewer, business });
             }
@@ -297,7 +297,7 @@ namespace Melromex.Melvino.Plugin.Accurint
 
                 var bw = new BackgroundWorker { WorkerReportsProgress = false, WorkerSupportsCancellation = false };
                 bw.DoWork += new DoWorkEventHandler(compReport_DoWork);
-                bw.RunWorkerCompleted += new RunWorkerCompletedEventHandler(report_RunWorkerCompleted);
+                bw.RunWorkerCompleted += reportCompleted(reportViewer);
                 // The order of these elements must match the casts in compReport_DoWork.
                 bw.RunWorkerAsync(new object[] { viewModel.OptionsState, reportViewer, item });
             }
@@ -344,7 +344,7 @@ namespace Melromex.Melvino.Plugin.Accurint
                                                            handler.ProviderSanctionReport("", item.UniqueId, null, providerId, "", "", "", state, reportType, out res);
                                                            e.Result = new object[] {res, reportViewer};
                                                        });
-                bw.RunWorkerCompleted += new RunWorkerCompletedEventHandler(report_RunWorkerCompleted);
+                bw.RunWorkerCompleted += reportCompleted(reportViewer);
                 bw.RunWorkerAsync();
             }
         }
@@ -369,7 +369,7 @@ namespace Melromex.Melvino.Plugin.Accurint
                 handler.WatercraftReport2("", "", "", "", "", "", "", item.UniqueId, state, docNum, "", out res);
                 e.Result = new object[] { res, watercraftViewer };
             });
-            worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(report_RunWorkerCompleted);
+            worker.RunWorkerCompleted += reportCompleted(watercraftViewer);
             worker.RunWorkerAsync();
         }
 
@@ -390,7 +390,7 @@ namespace Melromex.Melvino.Plugin.Accurint
                 handler.FAAAircraftReport("", "", "", "", item.UniqueId, out res);
                 e.Result = new object[] { res, aircraftViewer };
             });
-            worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(report_RunWorkerCompleted);
+            worker.RunWorkerCompleted += reportCompleted(aircraftViewer);
             worker.RunWorkerAsync();
         }
 
@@ -463,7 +463,7 @@ namespace Melromex.Melvino.Plugin.Accurint
                 handler.SexOffenderReport(item.UniqueId, "", "", "", "", "", displayImages, productIds, out res);
                 e.Result = new object[] { res, sexOffenderViewer };
             });
-            worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(report_RunWorkerCompleted);
+            worker.RunWorkerCompleted += reportCompleted(sexOffenderViewer);
             worker.RunWorkerAsync();
         }
 
@@ -484,7 +484,7 @@ namespace Melromex.Melvino.Plugin.Accurint
                 handler.DocReport(item.UniqueId, "", "", "", "", "", displayImages, productIds, out res);
                 e.Result = new object[] { res, criminalRecordsViewer };
             });
-            worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(report_RunWorkerCompleted);
+            worker.RunWorkerCompleted += reportCompleted(criminalRecordsViewer);
             worker.RunWorkerAsync();
         }
 
@@ -492,6 +492,27 @@ namespace Melromex.Melvino.Plugin.Accurint
         {
             ReportWrapper.HandleSessionExpiration(pluginContainer.MelvinoFrame, sender, e);
         }
+        /// <summary>
+        /// A report that fails is shown to the user and its viewer closed, as the address report
+        /// does; one that finishes goes on to report_RunWorkerCompleted.
+        /// </summary>
+        private RunWorkerCompletedEventHandler reportCompleted(ReportViewerAddIn reportViewer)
+        {
+            return (s, e) =>
+            {
+                if (e.Error != null)
+                {
+                    MessageBox.Show(pluginContainer.MelvinoFrame, e.Error.Message, "Report Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    if (!reportViewer.Disposing && !reportViewer.IsDisposed)
+                    {
+                        reportViewer.Close();
+                    }
+                    return;
+                }
+                report_RunWorkerCompleted(s, e);
+            };
+        }
+
         protected void report_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             try
