@@ -174,6 +174,22 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void VehicleReport_RefusedByTheService_IsReportedAndItsViewerClosed()
+        {
+            WsSettings.DLPurpose = "0";
+            Vertex car = container.AddVertex(new UniqueId(PluginDetails.PluginId, (int)CategoryType.Vehicle, "V1"), "2003 HONDA ACCORD",
+                PluginDetails.GetVertexCategoryLabel((int)CategoryType.Vehicle));
+            car.SetProperty((int)VehicleProperty.vin, "1HGCM82633A000001");
+            answerer.Start();
+            typeof(Menus).GetMethod("pluginContainer_VertexContextMenu", Any).Invoke(menus, new object[] { container, new VertexEventArgs(0, 0, car) });
+            menus.GetVertexMenuItems(car)[0].PerformClick();
+
+            ReportViewerAddIn viewer = Application.OpenForms.OfType<ReportViewerAddIn>().Single();
+            WaitFor(() => viewer.IsDisposed);
+            Assert.Equal(1, answered);
+        }
+
+        [Fact]
         public void PersonReport_WhereTheOptionsViewCannotShow_RunsWithTheUsersSavedOptions()
         {
             ConfigManager.Singleton.LoadUserSettings("reports-" + Guid.NewGuid().ToString("N"));
