@@ -48,6 +48,13 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void ControlledSubstanceRecord_ShowsBothSchedulesOfANumberAndItsNarcoticForm()
+        {
+            var record = new DEAControlledSubstanceSearchRecord { DrugSchedules = "1|2|2N|3|3N|4" };
+            Assert.Equal("I, II, IIN, III, IIIN, IV", record.DrugSchedules);
+        }
+
+        [Fact]
         public void PublicationRecord_TakesPlainTextFromTheHtmlSummary()
         {
             var record = new DandBGlobalMarketSearchRecord
