@@ -138,7 +138,7 @@ namespace DevExpress.UserSkins
     }
 }
 
-// MelvinoFrame.4.cs imports these two namespaces without using a type from them; each needs one public type to exist.
+// MelvinoFrame.MenusAndToolbar.cs imports these two namespaces without using a type from them; each needs one public type to exist.
 namespace DevExpress.XtraTab
 {
     public enum TabHeaderLocation { Top, Bottom, Left, Right }
