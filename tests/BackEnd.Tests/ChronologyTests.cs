@@ -4,7 +4,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    // M22: the timeline places events by Chronology.Time; positions and dates must convert both ways.
+    // The timeline places events by Chronology.Time; positions and dates must convert both ways.
     public class ChronologyTests
     {
         [Fact]

@@ -24,7 +24,7 @@ using UniqueId = Melromex.Melvino.Control.UniqueId;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The Accurint plugin's jobs (JOBS.md A1-A3, A5) through its own query handler in a Melvino frame,
+    /// The Accurint plugin's sign-in, search, expand and set-data jobs through its own query handler in a Melvino frame,
     /// against the web-service stand-in started in this process.
     /// </summary>
     [Collection("Melromex.Utility singletons")]

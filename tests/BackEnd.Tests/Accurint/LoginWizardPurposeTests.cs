@@ -9,7 +9,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The login wizard's purpose pages (A1): the purpose is read from the form post the page's browser
+    /// The login wizard's purpose pages: the purpose is read from the form post the page's browser
     /// reports, and only then may the user go on.
     /// </summary>
     [Collection("Melromex.Utility singletons")]

@@ -20,7 +20,7 @@ using ZalsaRen.WebService.WsGalvizaReport;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// L4: the add-in manager builds the host's tool bar from config.xml, opens the add-in a button
+    /// The add-in manager builds the host's tool bar from config.xml, opens the add-in a button
     /// names through its factory as an MDI child of the host, and the report-link handler opens a
     /// report's source documents in another viewer; a file goes to the add-in its type is configured for.
     /// </summary>

@@ -21,7 +21,7 @@ using Address = ZalsaRen.WebService.WsFactsSoap.FactsSoap.Address;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// L6 controls in the add-in host: the mug shot control gets a person's pictures from the image service
+    /// User controls in the add-in host: the mug shot control gets a person's pictures from the image service
     /// (PhotoHandlerFactory), or the host skin's blank photo; the batch window's address control refuses a
     /// row that names nobody, and a person entered goes through the IDataHandler batch search into the batch
     /// person results control.

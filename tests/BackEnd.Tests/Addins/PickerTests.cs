@@ -10,7 +10,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// L6 pickers: the vehicle picker library loads makes and models from the data access service
+    /// Pickers: the vehicle picker library loads makes and models from the data access service
     /// (a listener on 127.0.0.1), the picker window shows them; checking every model of a make checks
     /// the make, which then comes back as one whole-make key, while a partly checked make gives its models.
     /// </summary>

@@ -13,7 +13,7 @@ using ZalsaRen.WebService.WsAuthentication2;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// Sign-in (A1/L1) and password change (A8) through the authentication manager the login wizard
+    /// Sign-in and password change through the authentication manager the login wizard
     /// uses, against an account service on 127.0.0.1 that knows one user, "analyst" / "secret".
     /// </summary>
     [Collection("Melromex.Utility singletons")]

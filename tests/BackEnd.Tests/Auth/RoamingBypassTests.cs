@@ -8,7 +8,7 @@ using ZalsaRen.WebService.WsAuthentication2;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The security-question bypass of a roaming sign-in (L1): a verified answer's cookie goes with later calls to
+    /// The security-question bypass of a roaming sign-in: a verified answer's cookie goes with later calls to
     /// the account service; questions the service has closed are told apart from a wrong answer.
     /// </summary>
     [Collection("Melromex.Utility singletons")]

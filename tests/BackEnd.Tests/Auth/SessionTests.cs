@@ -14,7 +14,7 @@ using ZalsaRen.WebService.WsDbHandler.WsDbHandler;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// Single sign-on to the account pages, SSN-view logging and the skipped-MFA note (L1), each against its service on
+    /// Single sign-on to the account pages, SSN-view logging and the skipped-MFA note, each against its service on
     /// 127.0.0.1.
     /// </summary>
     [Collection("Melromex.Utility singletons")]

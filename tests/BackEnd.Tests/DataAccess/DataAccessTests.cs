@@ -14,7 +14,7 @@ using WsAccurintAsync = ZalsaRen.WebService.WsAccurintAsync;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// L2 data access: the IDataHandler the factory hands out searches the Accurint service (a
+    /// Data access: the IDataHandler the factory hands out searches the Accurint service (a
     /// listener on 127.0.0.1 answering with the proxy's own response type) and converts the answer
     /// into typed records; Coms settings travel with every request; news documents become news records.
     /// </summary>

@@ -10,7 +10,7 @@ using ZalsaRen.WebService.WsNews;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The federal-court docket search of the news service (L2): it asks the docket source for federal courts only
+    /// The federal-court docket search of the news service: it asks the docket source for federal courts only
     /// and turns each document into a court record with its court and case number.
     /// </summary>
     [Collection("Melromex.Utility singletons")]

@@ -14,7 +14,7 @@ using UniqueId = Melromex.Melvino.Control.UniqueId;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The jobs that go through a plugin's query handler (JOBS.md M15, M16, M21), with a handler
+    /// The jobs that go through a plugin's query handler (queries, search results, set data), with a handler
     /// that records what the frame hands it.
     /// </summary>
     [Collection("Melromex.Utility singletons")]

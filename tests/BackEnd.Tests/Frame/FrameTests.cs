@@ -18,7 +18,7 @@ using UniqueId = Melromex.Melvino.Control.UniqueId;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The Melvino Desktop jobs (JOBS.md M1-M20) through MelvinoFrame as the program builds it:
+    /// The Melvino Desktop jobs through MelvinoFrame as the program builds it:
     /// a shown frame that loaded the base plugin, driven through its own menu and graph handlers.
     /// </summary>
     [Collection("Melromex.Utility singletons")]

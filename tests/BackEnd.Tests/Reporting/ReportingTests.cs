@@ -18,7 +18,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// Reports (A7, L3): the report handler the plugin gets from ReportWrapperFactory calls the
+    /// Reports: the report handler the plugin gets from ReportWrapperFactory calls the
     /// report service at the configured address and hands back the report page it answers; the
     /// options dialogs' view models keep the last choice per user.
     /// </summary>

@@ -24,7 +24,7 @@ using UniqueId = Melromex.Melvino.Control.UniqueId;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The Accurint plugin's report jobs (JOBS.md A7) through its own menus in a Melvino
+    /// The Accurint plugin's report jobs through its own menus in a Melvino
     /// frame, against the web-service stand-in started in this process. Under Mono the WPF report options views cannot
     /// show: the options dialog then offers to go on with the saved options.
     /// </summary>

@@ -160,7 +160,7 @@ namespace BackEnd.Tests
             }
         }
 
-        // M21: a second start hands its command line to the running instance (on that instance's
+        // A second start hands its command line to the running instance (on that instance's
         // application thread) and returns.
         [Fact]
         public void SecondInstancePassesItsArgumentsToTheFirst()
@@ -190,7 +190,7 @@ namespace BackEnd.Tests
             }
         }
 
-        // M5: the application ends when its last window closes, also when the first window (the
+        // The application ends when its last window closes, also when the first window (the
         // context's main form) was closed before the others.
         [Fact]
         public void ApplicationEndsWhenTheLastWindowClosesAfterTheFirst()
@@ -219,7 +219,7 @@ namespace BackEnd.Tests
             return null;
         }
 
-        // M2: the Window menu of a frame (036 DynamicMenuBarItem on the frame's main menu, as the
+        // The Window menu of a frame (036 DynamicMenuBarItem on the frame's main menu, as the
         // MelvinoFrame designer builds it) lists the open windows each time it opens, keeps its own
         // "New Window" entry, and past nine windows offers "More Windows...", whose dialog
         // (035 MoreWindowsDialog) brings back the chosen window.

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    // M22: the timeline's document (ChronoMelvino.ViewModel, WPF-free). The WPF controls do not run under
+    // The timeline's document (ChronoMelvino.ViewModel, WPF-free). The WPF controls do not run under
     // Mono; these tests go through the model the way Main.xaml.cs uses it (Model.Add/Remove, the .rtl save and
     // load with a DataContractSerializer, Model.Copy/New and the shared TimeSettings).
     public class TimelineModelTests

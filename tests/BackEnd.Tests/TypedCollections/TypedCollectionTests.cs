@@ -7,7 +7,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// Typed search records (L5) as they reach Melvino: a dragged collection is read record by
+    /// Typed search records as they reach Melvino: a dragged collection is read record by
     /// record through GetDataMap ("Person", "UniqueID", "Phone10" ... are the names the plugin looks for).
     /// </summary>
     public class TypedCollectionTests
