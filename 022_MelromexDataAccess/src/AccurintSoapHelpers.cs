@@ -292,9 +292,9 @@ namespace Melromex.DataAccess
 
             if (pDate != null)
             {
-                Day = pDate.DaySpecified ? (int)pDate.Day : 0;
-                Month = pDate.MonthSpecified ? (int)pDate.Month : 0;
-                Year = pDate.YearSpecified ? (int)pDate.Year : 0;
+                Day = pDate.DaySpecified ? pDate.Day : 0;
+                Month = pDate.MonthSpecified ? pDate.Month : 0;
+                Year = pDate.YearSpecified ? pDate.Year : 0;
             }
 
             return new DateInfo(Year, Month, Day);
@@ -308,9 +308,9 @@ namespace Melromex.DataAccess
 
             if (pDate != null)
             {
-                Day = pDate.DaySpecified ? (int)pDate.Day : 0;
-                Month = pDate.MonthSpecified ? (int)pDate.Month : 0;
-                Year = pDate.YearSpecified ? (int)pDate.Year : 0;
+                Day = pDate.DaySpecified ? pDate.Day : 0;
+                Month = pDate.MonthSpecified ? pDate.Month : 0;
+                Year = pDate.YearSpecified ? pDate.Year : 0;
             }
 
             return new DateInfo(Year, Month, Day);
@@ -328,9 +328,9 @@ namespace Melromex.DataAccess
 
             if (dob != null && dob.DOB != null)
             {
-                Day = dob.DOB.DaySpecified ? (int)dob.DOB.Day : 0;
-                Month = dob.DOB.MonthSpecified ? (int)dob.DOB.Month : 0;
-                Year = dob.DOB.YearSpecified ? (int)dob.DOB.Year : 0;
+                Day = dob.DOB.DaySpecified ? dob.DOB.Day : 0;
+                Month = dob.DOB.MonthSpecified ? dob.DOB.Month : 0;
+                Year = dob.DOB.YearSpecified ? dob.DOB.Year : 0;
             }
 
             return new DateInfo(Year, Month, Day);
@@ -347,9 +347,9 @@ namespace Melromex.DataAccess
 
             if (dod != null && dod.DOD != null)
             {
-                Day = dod.DOD.DaySpecified ? (int)dod.DOD.Day : 0;
-                Month = dod.DOD.MonthSpecified ? (int)dod.DOD.Month : 0;
-                Year = dod.DOD.YearSpecified ? (int)dod.DOD.Year : 0;
+                Day = dod.DOD.DaySpecified ? dod.DOD.Day : 0;
+                Month = dod.DOD.MonthSpecified ? dod.DOD.Month : 0;
+                Year = dod.DOD.YearSpecified ? dod.DOD.Year : 0;
             }
 
             return new DateInfo(Year, Month, Day);
@@ -363,9 +363,9 @@ namespace Melromex.DataAccess
 
             if (pDate != null)
             {
-                Day = pDate.DaySpecified ? (int)pDate.Day : 0;
-                Month = pDate.MonthSpecified ? (int)pDate.Month : 0;
-                Year = pDate.YearSpecified ? (int)pDate.Year : 0;
+                Day = pDate.DaySpecified ? pDate.Day : 0;
+                Month = pDate.MonthSpecified ? pDate.Month : 0;
+                Year = pDate.YearSpecified ? pDate.Year : 0;
             }
 
             return new DateInfo(Year, Month, Day);
@@ -379,9 +379,9 @@ namespace Melromex.DataAccess
 
             if (pDate != null)
             {
-                Day = pDate.DaySpecified ? (int)pDate.Day : 0;
-                Month = pDate.MonthSpecified ? (int)pDate.Month : 0;
-                Year = pDate.YearSpecified ? (int)pDate.Year : 0;
+                Day = pDate.DaySpecified ? pDate.Day : 0;
+                Month = pDate.MonthSpecified ? pDate.Month : 0;
+                Year = pDate.YearSpecified ? pDate.Year : 0;
             }
 
             return new DateInfo(Year, Month, Day);

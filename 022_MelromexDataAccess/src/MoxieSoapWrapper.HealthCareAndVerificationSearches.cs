@@ -691,7 +691,7 @@ namespace Melromex.DataAccess
 
             // AvailableRecords holds the service's total hit count, which can be larger than the
             // number of rows returned under ReturnCount.
-            results.AvailableRecords = (int)federalCourtResponse.response.AnswerSetRecordCount;
+            results.AvailableRecords = federalCourtResponse.response.AnswerSetRecordCount;
             if (federalCourtResponse.response.Header != null)
             {
                 results.TransactionId = federalCourtResponse.response.Header.TransactionId;

@@ -56,8 +56,7 @@ namespace Melromex.DataAccess
                 // The End call must run on the same client instance that began the call, which is
                 // why that instance travels in the state array. Faults from the service surface
                 // here as exceptions.
-                responseObject = (ZalsaRen.WebService.WsAccurint.PropertySearch2Response)
-                    (accurint.EndPropertySearch2(result));
+                responseObject = accurint.EndPropertySearch2(result);
 
                 // The header is passed only when a response exists, so a null response yields a
                 // null header rather than a NullReferenceException.
@@ -96,8 +95,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.PropertySearch2Response)
-                    (accurint.EndPropertySearch2(result));
+                responseObject = accurint.EndPropertySearch2(result);
 
                 this.QueryComplete(GetPropertySearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -126,8 +124,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.UCCSearch2Response)
-                    (accurint.EndUCCFilingSearch2(result));
+                responseObject = accurint.EndUCCFilingSearch2(result);
 
                 this.QueryComplete(GetUCCDebtorSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -156,8 +153,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.BankruptcySearch2Response)
-                    (accurint.EndBankruptcySearch2(result));
+                responseObject = accurint.EndBankruptcySearch2(result);
 
                 // Uses the QueryComplete overload that takes no header, so any header data in this
                 // response is not passed on.
@@ -184,8 +180,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.DEASearchResponse)
-                    (accurint.EndDEAControlledSubstanceSearch(result));
+                responseObject = accurint.EndDEAControlledSubstanceSearch(result);
 
                 this.QueryComplete(GetDEAControlledSubstanceSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -211,8 +206,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.FirearmSearchResponse)
-                    (accurint.EndFirearmExplosiveSearch(result));
+                responseObject = accurint.EndFirearmExplosiveSearch(result);
 
                 this.QueryComplete(GetFirearmsExplosivesSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -238,8 +232,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.OfficialRecSearchResponse)
-                    (accurint.EndOfficialRecordSearch(result));
+                responseObject = accurint.EndOfficialRecordSearch(result);
 
                 this.QueryComplete(GetOfficalRecordsSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -268,8 +261,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.AssistSearchResponse)
-                    (accurint.EndDirectoryAssistanceSearch(result));
+                responseObject = accurint.EndDirectoryAssistanceSearch(result);
 
                 this.QueryComplete(GetPhoneSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -299,8 +291,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.ReverseSearchResponse)
-                    accurint.EndDirectoryAssistanceReverseSearch(result);
+                responseObject = accurint.EndDirectoryAssistanceReverseSearch(result);
 
                 this.QueryComplete(GetPhoneSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -326,8 +317,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.InetDomainSearchResponse)
-                    accurint.EndInternetDomainSearch(result);
+                responseObject = accurint.EndInternetDomainSearch(result);
 
                 this.QueryComplete(GetInternetDomainSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -353,8 +343,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.HuntFishSearchResponse)
-                    accurint.EndHuntingFishingLicenseSearch(result);
+                responseObject = accurint.EndHuntingFishingLicenseSearch(result);
 
                 this.QueryComplete(GetHuntingFishingLicenseSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -380,8 +369,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.MarriageSearch2Response)
-                    accurint.EndMarriageDivorceSearch2(result);
+                responseObject = accurint.EndMarriageDivorceSearch2(result);
 
                 this.QueryComplete(GetMarriageDivorceSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -410,8 +398,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.CrimSearchResponse)
-                    accurint.EndCriminalSearch(result);
+                responseObject = accurint.EndCriminalSearch(result);
 
                 this.QueryComplete(GetDOCSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -450,8 +437,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsFactsEx facts = (WsFactsEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsFactsSoap.FactsSoap.MVSearchResponse)
-                    facts.EndMotorVehicleWildcardSearch(result);
+                responseObject = facts.EndMotorVehicleWildcardSearch(result);
 
                 this.QueryComplete(GetWildcardSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -477,8 +463,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.PeopleAtWorkSearch2Response)
-                    (accurint.EndPeopleAtWorkSearch2(result));
+                responseObject = accurint.EndPeopleAtWorkSearch2(result);
 
                 this.QueryComplete(GetPeopleAtWorkSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -510,8 +495,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsFactsEx facWrapper = (WsFactsEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsFactsSoap.FactsSoap.PhonesPlusBatchSearchResponse)
-                    facWrapper.EndPhonesPlusBatchSearch(result);
+                responseObject = facWrapper.EndPhonesPlusBatchSearch(result);
 
                 this.QueryComplete(GetPhoneBatchSearchCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -537,8 +521,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsFactsEx facWrapper = (WsFactsEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsFactsSoap.FactsSoap.PeopleBatchResponse)
-                    (facWrapper.EndPeopleBatchSearch(result));
+                responseObject = facWrapper.EndPeopleBatchSearch(result);
 
                 this.QueryComplete(GetPeopleBatchSearchCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -565,8 +548,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.GlobalWatchListSearchResponse)
-                    (accurint.EndGlobalWatchListSearch(result));
+                responseObject = accurint.EndGlobalWatchListSearch(result);
 
                 this.QueryComplete(GetGlobalWatchListSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -592,8 +574,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.WaterCraftSearch2Response)
-                    (accurint.EndWaterCraftSearch2(result));
+                responseObject = accurint.EndWaterCraftSearch2(result);
 
                 this.QueryComplete(GetWatercraftSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -621,8 +602,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.ForeclosureSearchResponse)
-                    (accurint.EndForeclosureSearch(result));
+                responseObject = accurint.EndForeclosureSearch(result);
 
                 this.QueryComplete(GetForeclosuresSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -648,8 +628,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.LienJudgmentSearchResponse)
-                    (accurint.EndLienJudgmentSearch(result));
+                responseObject = accurint.EndLienJudgmentSearch(result);
 
                 this.QueryComplete(GetLienJudgementSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -675,8 +654,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.AccidentSearchResponse)
-                    (accurint.EndAccidentSearch(result));
+                responseObject = accurint.EndAccidentSearch(result);
 
                 this.QueryComplete(GetAccidentSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -705,8 +683,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.DirAssistWirelessSearchResponse)
-                    (accurint.EndDirectoryAssistanceWirelessSearch(result));
+                responseObject = accurint.EndDirectoryAssistanceWirelessSearch(result);
 
                 // The null-conditional operators give a null header and null messages when the
                 // response is null.
@@ -747,8 +724,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsGatewayEx gateway = (WsGatewayEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsGateway.LocatePlusResponse)
-                    gateway.EndLocatePlus(result);
+                responseObject = gateway.EndLocatePlus(result);
 
                 this.QueryComplete(GetLocatePlusSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);
@@ -781,7 +757,7 @@ namespace Melromex.DataAccess
                 queryID = (int)(AsyncState[0]);
 
                 WsAccurintEx accurint = (WsAccurintEx)AsyncState[1];
-                responseObject = (ZalsaRen.WebService.WsAccurint.PowerSearchResponse)(accurint.EndPowerSearch(result));
+                responseObject = accurint.EndPowerSearch(result);
 
                 this.QueryComplete(GetBooleanSearchTypedCollection(responseObject), queryID,
                     (responseObject == null) ? null : responseObject.Header);

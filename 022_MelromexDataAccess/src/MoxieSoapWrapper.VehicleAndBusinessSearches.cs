@@ -74,7 +74,7 @@ namespace Melromex.DataAccess
 
 				options.IncludeCriminalIndicators = true;
 				options.MultiFamilyDwelling = mfdSearch;
-				options.RegistrationType = (int) registrationTypeCode;
+				options.RegistrationType = registrationTypeCode;
 
 				MotorVehicleSearch2By by = new MotorVehicleSearch2By();
                 by.Address = new Address();

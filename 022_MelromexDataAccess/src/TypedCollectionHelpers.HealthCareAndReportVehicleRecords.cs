@@ -195,7 +195,7 @@ namespace Melromex.DataAccess
           {
             // Missing DOB or DOD becomes an empty DateInfo rather than null, so callers can read
             // these without a null check.
-            outRec.Person.DOB = new DateInfo((int)inRec.Decedent.DOB.Year, (int)inRec.Decedent.DOB.Month, (int)inRec.Decedent.DOB.Day);
+            outRec.Person.DOB = new DateInfo(inRec.Decedent.DOB.Year, inRec.Decedent.DOB.Month, inRec.Decedent.DOB.Day);
           }
           else
           {
@@ -203,7 +203,7 @@ namespace Melromex.DataAccess
           }
           if (inRec.Decedent.DOD != null)
           {
-            outRec.Person.DOD = new DateInfo((int)inRec.Decedent.DOD.Year, (int)inRec.Decedent.DOD.Month, (int)inRec.Decedent.DOD.Day);
+            outRec.Person.DOD = new DateInfo(inRec.Decedent.DOD.Year, inRec.Decedent.DOD.Month, inRec.Decedent.DOD.Day);
           }
           else
           {
@@ -245,7 +245,7 @@ namespace Melromex.DataAccess
         outRec.Person.Sex = CheckNull.entry(inRec.Gender);
         if (inRec.DOB != null)
         {
-          outRec.Person.DOB = new DateInfo((int)inRec.DOB.Year, (int)inRec.DOB.Month, (int)inRec.DOB.Day);
+          outRec.Person.DOB = new DateInfo(inRec.DOB.Year, inRec.DOB.Month, inRec.DOB.Day);
         }
         else
         {
@@ -256,7 +256,7 @@ namespace Melromex.DataAccess
         outRec.RegistrationStateName = CheckNull.entry(inRec.RegistrateStateName);
         if (inRec.LastVoteDate != null)
         {
-          outRec.LastVoteDate = new DateInfo((int)inRec.LastVoteDate.Year, (int)inRec.LastVoteDate.Month, (int)inRec.LastVoteDate.Day);
+          outRec.LastVoteDate = new DateInfo(inRec.LastVoteDate.Year, inRec.LastVoteDate.Month, inRec.LastVoteDate.Day);
         }
         else
         {
@@ -266,7 +266,7 @@ namespace Melromex.DataAccess
         outRec.Occupation = CheckNull.entry(inRec.Occupation);
         if (inRec.RegistrationDate != null)
         {
-          outRec.RegistrationDate = new DateInfo((int)inRec.RegistrationDate.Year, (int)inRec.RegistrationDate.Month, (int)inRec.RegistrationDate.Day);
+          outRec.RegistrationDate = new DateInfo(inRec.RegistrationDate.Year, inRec.RegistrationDate.Month, inRec.RegistrationDate.Day);
         }
         else
         {

@@ -580,11 +580,11 @@ namespace Melromex.DataAccess
                     {
                         // DateFirstSeen is converted directly rather than through GetDateInfo, so
                         // zero or out-of-range parts reach the DateInfo constructor as they are.
-                        searchRec.FirstSeen = new DateInfo((int)inRec.DateFirstSeen.Year, (int)inRec.DateFirstSeen.Month, (int)inRec.DateFirstSeen.Day);
+                        searchRec.FirstSeen = new DateInfo(inRec.DateFirstSeen.Year, inRec.DateFirstSeen.Month, inRec.DateFirstSeen.Day);
                     }
                     if (inRec.DateLastSeen != null)
                     {
-                        searchRec.LastSeen = new DateInfo((int)inRec.DateLastSeen.Year, (int)inRec.DateLastSeen.Month, (int)inRec.DateLastSeen.Day);
+                        searchRec.LastSeen = new DateInfo(inRec.DateLastSeen.Year, inRec.DateLastSeen.Month, inRec.DateLastSeen.Day);
                     }
                     searchRec.DOD = AccurintSoapHelpers.GetDateInfo(inRec.DOD);
                     searchRec.DeceasedIndicator = (inRec.Deceased == TriStateBoolean.Y);

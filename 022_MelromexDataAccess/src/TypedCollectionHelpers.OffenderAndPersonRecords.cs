@@ -586,9 +586,9 @@ namespace Melromex.DataAccess
             TelephoneInfo ret = new TelephoneInfo();
             if ( inRec != null )
             {
-                ret.Phone10 = (string) CheckNull.entry(inRec.Phone10);
-                ret.PubNonpub = (string) CheckNull.entry(inRec.PubNonpub);
-                ret.ListingName = (string) CheckNull.entry(inRec.ListingName);
+                ret.Phone10 = CheckNull.entry(inRec.Phone10);
+                ret.PubNonpub = CheckNull.entry(inRec.PubNonpub);
+                ret.ListingName = CheckNull.entry(inRec.ListingName);
             }
             return ret;
         }
@@ -600,10 +600,10 @@ namespace Melromex.DataAccess
             TelephoneInfo ret = new TelephoneInfo();
             if ( inRec != null )
             {
-                ret.Phone10 = (string) CheckNull.entry(inRec.Phone10);
-                ret.PubNonpub = (string) CheckNull.entry(inRec.PubNonpub);
-                ret.ListingName = (string) CheckNull.entry(inRec.ListingName);
-                ret.TimeZone = (string) CheckNull.entry(inRec.TimeZone);
+                ret.Phone10 = CheckNull.entry(inRec.Phone10);
+                ret.PubNonpub = CheckNull.entry(inRec.PubNonpub);
+                ret.ListingName = CheckNull.entry(inRec.ListingName);
+                ret.TimeZone = CheckNull.entry(inRec.TimeZone);
             }
             return ret;
         }

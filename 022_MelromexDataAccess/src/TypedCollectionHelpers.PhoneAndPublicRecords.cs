@@ -59,7 +59,7 @@ namespace Melromex.DataAccess
 						rec.Name			= GetNameInfo(inRec.Name);
 						rec.PhoneNumber		= new TelephoneInfo(inRec.Phone10);
 						rec.CaptionText		= inRec.CaptionText;
-						((BaseSearchRecord)rec).Address	= GetAddressInfo(inRec.Address);
+						rec.Address	= GetAddressInfo(inRec.Address);
 					}
 					catch(Exception ex)
 					{
@@ -116,7 +116,7 @@ namespace Melromex.DataAccess
 						rec.Name			= GetNameInfo(inRec.Name);
 						rec.PhoneNumber		= new TelephoneInfo(inRec.Phone10);
 						rec.CaptionText		= inRec.CaptionText;
-						((BaseSearchRecord)rec).Address	= GetAddressInfo(inRec.Address);
+						rec.Address	= GetAddressInfo(inRec.Address);
 					}
 					catch(Exception ex)
 					{
@@ -176,7 +176,7 @@ namespace Melromex.DataAccess
 						rec.DocumentType= CheckNull.entry(inRec.DocumentType);
 						rec.FilingDate	= AccurintSoapHelpers.GetDateInfo(inRec.FilingDate);
 						rec.State		= CheckNull.entry(inRec.State);
-						((BaseSearchRecord)rec).UniqueId	= CheckNull.entry(inRec.OfficialRecordId);
+						rec.UniqueId	= CheckNull.entry(inRec.OfficialRecordId);
 						// A null Parties array throws here. That is caught and logged, and the
 						// fields set above are kept.
 						foreach (WSDLAcc.OfficialRecParty party in inRec.Parties)
@@ -364,7 +364,7 @@ namespace Melromex.DataAccess
 					#endregion
 					try
 					{
-						((BaseSearchRecord)rec).Address	= GetAddressInfo(inRec.Address);
+						rec.Address	= GetAddressInfo(inRec.Address);
 						rec.HomeState			= CheckNull.entry(inRec.HomeState);
 						rec.LicenseDate			= AccurintSoapHelpers.GetDateInfo(inRec.LicenseDate);
 						rec.LicenseNumber		= CheckNull.entry(inRec.LicenseNumber);
@@ -402,8 +402,8 @@ namespace Melromex.DataAccess
 					#endregion
 					try
 					{
-						((BaseSearchRecord)rec).IsAccurintData = inRec.IsAccurintData;
-						((BaseSearchRecord)rec).Address	= GetAddressInfo(inRec.Address);
+						rec.IsAccurintData = inRec.IsAccurintData;
+						rec.Address	= GetAddressInfo(inRec.Address);
 						rec.DOB				= AccurintSoapHelpers.GetDateInfo(inRec.DOB);
 						rec.Person.Names.Add(
 							GetNameInfo(inRec.Name));
@@ -558,7 +558,7 @@ namespace Melromex.DataAccess
 						// error gets logged. Only the first owner is mapped.
 						if (inRec.Owners.Length > 0)
 						{
-							((BaseSearchRecord)rec).Address	= GetAddressInfo(inRec.Owners[0].Address);
+							rec.Address	= GetAddressInfo(inRec.Owners[0].Address);
 							// An owner with no person name is treated as a company, and it fills
 							// OwnerName instead of Owner.
 							if (inRec.Owners[0].Name == null)
@@ -693,7 +693,7 @@ namespace Melromex.DataAccess
 								rec.DebtorName	= GetNameInfo(inRec.Debtors[0].ParsedParties[0].Name);
 								rec.SSN			= CheckNull.entry(inRec.Debtors[0].ParsedParties[0].SSN);
 								rec.FEIN		= CheckNull.entry(inRec.Debtors[0].ParsedParties[0].FEIN);
-								((BaseSearchRecord)rec).UniqueId	= inRec.Debtors[0].ParsedParties[0].UniqueId;
+								rec.UniqueId	= inRec.Debtors[0].ParsedParties[0].UniqueId;
 								rec.BusinessId	= inRec.Debtors[0].ParsedParties[0].BusinessId;
 							}
 						}
@@ -724,7 +724,7 @@ namespace Melromex.DataAccess
 						rec.AccidentDate		= AccurintSoapHelpers.GetDateInfo(inRec.AccidentDate);
 						rec.AccidentNumber		= CheckNull.entry(inRec.AccidentNumber);
 						rec.AccidentState		= CheckNull.entry(inRec.AccidentState);
-						((BaseSearchRecord)rec).Address	= GetAddressInfo(inRec.Address);
+						rec.Address	= GetAddressInfo(inRec.Address);
 						rec.DriversLicenseNumber= CheckNull.entry(inRec.DriverLicenseNumber);
 						rec.DriversLicenseState	= CheckNull.entry(inRec.DriverLicenseState);
 						rec.OwnerPerson			= GetNameInfo(inRec.Name);
@@ -769,13 +769,13 @@ namespace Melromex.DataAccess
 							inRec.Score <= 0)
 						{
 							rec.bestInfoData = new PersonSearchRecord();
-							((BaseSearchRecord)rec.bestInfoData).Address	= new AddressInfo();
+							rec.bestInfoData.Address	= new AddressInfo();
 							rec.bestInfoData.Person		= new PersonInfo();
 							rec.bestInfoData.Telephone	= new TelephoneInfo();
 						}
 						else
 						{ 
-							((BaseSearchRecord)rec.bestInfoData).Address	= GetAddressInfo(inRec.Address);
+							rec.bestInfoData.Address	= GetAddressInfo(inRec.Address);
 							rec.bestInfoData.Person.Names.Add(
 								GetNameInfo(inRec.Name));
 							rec.bestInfoData.Person.DOB		= AccurintSoapHelpers.GetDateInfo(inRec.DOB);
