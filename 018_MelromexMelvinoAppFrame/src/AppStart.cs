@@ -83,7 +83,7 @@ namespace Melromex.Melvino.AppFrame {
                     // The feature-control value is a DWORD; only rewrite it when it is missing or
                     // differs, so an already-correct entry is left untouched on every start.
                     if (value == null || (int)value != 11000)
-                        appEmulation.SetValue(exeName, (Int32)11000, RegistryValueKind.DWord);
+                        appEmulation.SetValue(exeName, 11000, RegistryValueKind.DWord);
                 }
             }
             catch (Exception e)
