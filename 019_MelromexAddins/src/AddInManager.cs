@@ -139,11 +139,11 @@ namespace Melromex.Addins
 
                 if (bar.Visible)
                 {
-                    bi.Text = "Hide " + ((Control)bar).Text;
+                    bi.Text = "Hide " + bar.Text;
                 }
                 else
                 {
-                    bi.Text = "Show " + ((Control)bar).Text;
+                    bi.Text = "Show " + bar.Text;
                 }
 
                 bi.Enabled = !bar.AutoHide;
