@@ -34,7 +34,7 @@ namespace Melromex.Authentication
                     string new_unique_specification_id;
                     bool specification_id_added;
 
-                    ((WsUtilityServiceSoapClient)wsUtilityEx).PIITrack(
+                    wsUtilityEx.PIITrack(
                         reason_code,
                         Melromex.WebService.WsSettings.CompanyId,
                         Melromex.WebService.WsSettings.UserName,
@@ -79,9 +79,9 @@ namespace Melromex.Authentication
                         var isDecimal = decimal.TryParse(Melromex.WebService.WsSettings.CompanyId, out cid);
                         if (isDecimal)
                         {
-                            bAddSucceeded = ((ZalsaRen.WebService.WsDbHandler.WsDbHandler.WsDbHandlerServiceSoapClient)wsDbHandlerEx).AccurintNotesInsert(
+                            bAddSucceeded = wsDbHandlerEx.AccurintNotesInsert(
                                 cid
-                                , (decimal)Melromex.WebService.WsSettings.UserId
+                                , Melromex.WebService.WsSettings.UserId
                                 , "SECURITY"
                                 , note
                                 , string.Format("{0} {1}", DateTime.Now.ToShortDateString(), DateTime.Now.ToLongTimeString())
