@@ -145,7 +145,7 @@ namespace Melromex.CollectionBaseClasses
 			{
                 DistrixLocationSortedList locations =null;
                 if(value!=null )
-                    locations = (DistrixLocationSortedList ) ((SortedList)value).Clone();
+                    locations = (DistrixLocationSortedList ) value.Clone();
 				_locations = locations;
 				foreach ( object o in this.InnerList)
 				{
