@@ -54,7 +54,7 @@ namespace Melromex.i2Interop
                 linkStyle.LineWidth = lineWidth;
                 try
                 {
-                    return chart.CreateLink(linkStyle, (LNEnd)entityFrom, (LNEnd)entityTo, label);
+                    return chart.CreateLink(linkStyle, entityFrom, entityTo, label);
                 }
                 catch (Exception ex)
                 {
@@ -68,7 +68,7 @@ namespace Melromex.i2Interop
         {
             // An existing link type keeps its first colour; the colour passed here is used only
             // when the type is created.
-            LNLinkType lnType = (LNLinkType)linkTypes.Find(type);
+            LNLinkType lnType = linkTypes.Find(type);
             if (lnType == null)
             {
                 // Packs the colour as blue, green, red with zero alpha, in the layout the chart
@@ -81,7 +81,7 @@ namespace Melromex.i2Interop
 
         protected LNLink linkExists(LNEntity entityFrom, LNEntity entityTo)
         {
-            LNEndIterator ei = ((LNEntity)entityFrom).LinkedEnds;
+            LNEndIterator ei = entityFrom.LinkedEnds;
             // Walks the entities linked to entityFrom. On a match it returns the first link of
             // entityFrom, which is not necessarily the link to entityTo.
             while (!ei.AtLast)
@@ -89,8 +89,8 @@ namespace Melromex.i2Interop
                 LNEntity fromEntity = (LNEntity)(object)ei.Current;
                 if (fromEntity != null && fromEntity.Identity == entityTo.Identity)
                 {
-                    ((LNEntity)entityFrom).Links.MoveFirst();
-                    return (LNLink)((LNEntity)entityFrom).Links.Current;
+                    entityFrom.Links.MoveFirst();
+                    return entityFrom.Links.Current;
                 }
                 ei.MoveNext();
             }

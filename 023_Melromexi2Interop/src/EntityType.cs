@@ -22,7 +22,7 @@ namespace Melromex.i2Interop
 				{
 					// Types are found by name and added on first use, using the icon name as both
 					// name and icon.
-					lnType = (LNEntityType)chart.EntityTypes.Find(icon);
+					lnType = chart.EntityTypes.Find(icon);
 					if (lnType == null)
 					{
 						lnType = chart.EntityTypes.Add(icon, icon, 0);
