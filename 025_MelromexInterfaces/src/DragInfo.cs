@@ -16,7 +16,7 @@ namespace Melromex.Interfaces
 		/// </summary>
 		public DragInfo(params string[] Labels)
 		{
-			labels.AddRange((string[])Labels);
+			labels.AddRange(Labels);
 		}
 		
 		public StringCollection Labels

@@ -215,7 +215,7 @@ namespace Melromex.Interfaces
 
 					// The argument true also returns DragInfo declared on overridden base
 					// properties.
-					object[] atts = (object[])property.GetCustomAttributes(true);
+					object[] atts = property.GetCustomAttributes(true);
 					
 					foreach (Attribute attribute in atts)
 					{
@@ -528,7 +528,7 @@ namespace Melromex.Interfaces
 				// excludes one.
 				if (getProperty.CanRead && getProperty.CanWrite)
 				{
-					object[] atts = (object[])getProperty.GetCustomAttributes(typeof(Cloneable),false);
+					object[] atts = getProperty.GetCustomAttributes(typeof(Cloneable),false);
 
 					if (atts.Length > 0)
 					{
@@ -602,7 +602,7 @@ namespace Melromex.Interfaces
 			foreach (PropertyInfo property in data.GetType().GetProperties())
 			{
 				// true also finds DragInfo inherited from base property declarations.
-				object[] atts = (object[])property.GetCustomAttributes(typeof(DragInfo),true);
+				object[] atts = property.GetCustomAttributes(typeof(DragInfo),true);
 				
 				foreach (Attribute attribute in atts)
 				{
