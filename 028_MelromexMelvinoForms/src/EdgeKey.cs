@@ -11,8 +11,8 @@ namespace Melromex.Melvino.Forms
 		{
 			// Each end is written as category code and id joined by a colon, then enciphered, so
 			// keys hold only enciphered strings.
-			toId = melvinoControl.Encipher(String.Format("{0}:{1}", edge.To.CategoryCode, ((UniqueId)edge.To).Id));
-			fromId = melvinoControl.Encipher(String.Format("{0}:{1}", edge.From.CategoryCode, ((UniqueId)edge.From).Id));
+			toId = melvinoControl.Encipher(String.Format("{0}:{1}", edge.To.CategoryCode, edge.To.Id));
+			fromId = melvinoControl.Encipher(String.Format("{0}:{1}", edge.From.CategoryCode, edge.From.Id));
 		}
 
 		public EdgeKey(string toId, string fromId)

@@ -420,7 +420,7 @@ namespace Melromex.Melvino.Forms
 				{
 					for (int j = 0; j < menuItem.ItemLinks.Count; j++)
 					{
-						BarItem item = ((BarCustomContainerItem) menuItem).ItemLinks[j].Item;
+						BarItem item = menuItem.ItemLinks[j].Item;
 						// Captions are compared without regard to case. Only the first matching
 						// item of the first matching plugin menu is changed.
 						if (item.Caption.ToLower() == name.ToLower())
@@ -491,7 +491,7 @@ namespace Melromex.Melvino.Forms
 			StringEnumerator enumerator = dragTags.GetEnumerator ();
 			while (enumerator.MoveNext())
 			{
-				string attribute = (string) enumerator.Current;
+				string attribute = enumerator.Current;
 				if (values.Contains(attribute) &&
 					values[attribute] != null &&
 					values[attribute].ToString().Length > 0)

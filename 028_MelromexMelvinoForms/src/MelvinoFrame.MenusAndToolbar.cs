@@ -117,7 +117,7 @@ namespace Melromex.Melvino.Forms
           // Every edge category uses the plug-in's single ShortestPathColor as its second colour.
           MelvinoUserControl.SetEdgeColors(descriptor.Category, (uint)descriptor.EdgeColor.ToArgb(), (uint)plugin.ShortestPathColor.ToArgb());
           // Every edge category gets a fixed width of 3, whatever the descriptor holds.
-          MelvinoUserControl.SetEdgeWidth(descriptor.Category, (short)3);
+          MelvinoUserControl.SetEdgeWidth(descriptor.Category, 3);
           MelvinoUserControl.SetEdgeXmlCategoryCode(descriptor.Category, descriptor.CategoryCode);
 
           // Add this lables color and category info to the legend
