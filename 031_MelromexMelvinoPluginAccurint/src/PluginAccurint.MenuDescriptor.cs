@@ -146,7 +146,7 @@ namespace Melromex.Melvino.Plugin.Accurint
                 case (int)CategoryType.CriminalRecord:
                     // Criminal records are looked up by the vertex's id property rather than the
                     // item's own UniqueId. The item is overwritten before it is passed on.
-                    item.UniqueId = ((GraphItem)currentVertex).GetProperty((int)CriminalRecordProperty.id);
+                    item.UniqueId = currentVertex.GetProperty((int)CriminalRecordProperty.id);
                     runCriminalRecordsReport(item, addInManager);
                     break;
             }
@@ -227,9 +227,9 @@ namespace Melromex.Melvino.Plugin.Accurint
                 IReportInfo res;
                 // Vertex properties are read inside the worker, from whichever vertex
                 // currentVertex refers to when the worker runs.
-                string state = ((GraphItem)currentVertex).GetProperty((int)VehicleProperty.state);
-                string vin = ((GraphItem)currentVertex).GetProperty((int)VehicleProperty.vin);
-                string plate = ((GraphItem)currentVertex).GetProperty((int)VehicleProperty.plate);
+                string state = currentVertex.GetProperty((int)VehicleProperty.state);
+                string vin = currentVertex.GetProperty((int)VehicleProperty.vin);
+                string plate = currentVertex.GetProperty((int)VehicleProperty.plate);
                 bool displayImages = !Melromex.Utility.ConfigManager.Singleton.GetBoolean("suppress_images");
                 handler.VehicleReport2("", "", "", vin, "", plate, state, displayImages, new[] { "boca" }, out res);
                 // report_RunWorkerCompleted expects exactly this shape: the report info first,
@@ -320,8 +320,8 @@ namespace Melromex.Melvino.Plugin.Accurint
 
         private void runSanctionsReport(InfoItem item, IAddInManager addInManager)
         {
-            var providerId = ((GraphItem)currentVertex).GetProperty((int)SanctionedProviderProperty.provider_id);
-            var state = ((GraphItem)currentVertex).GetProperty((int)SanctionedProviderProperty.state);
+            var providerId = currentVertex.GetProperty((int)SanctionedProviderProperty.provider_id);
+            var state = currentVertex.GetProperty((int)SanctionedProviderProperty.state);
             var options = ReportWrapper.GetProviderLicenseReportOptionsDialog(String.Format("Provider ID: {0}", providerId));
             if (options.ShowDialog() == DialogResult.OK)
             {
@@ -361,8 +361,8 @@ namespace Melromex.Melvino.Plugin.Accurint
             {
                 var handler = ReportWrapperFactory.GetReportHandler(ReportHandlerType.Accurint);
                 IReportInfo res = null;
-                string state = ((GraphItem)currentVertex).GetProperty((int)WatercraftProperty.registration_state);
-                string docNum = ((GraphItem)currentVertex).GetProperty((int)WatercraftProperty.documentation_number);
+                string state = currentVertex.GetProperty((int)WatercraftProperty.registration_state);
+                string docNum = currentVertex.GetProperty((int)WatercraftProperty.documentation_number);
 
                 // The watercraft is identified by UniqueId together with its registration state
                 // and documentation number. All other fields are empty.
@@ -397,10 +397,10 @@ namespace Melromex.Melvino.Plugin.Accurint
         private void runAddressReport(InfoItem item, IAddInManager addInManager)
         {
             AddressInfo address = new AddressInfo();
-            address.FirstLine = ((GraphItem)currentVertex).GetProperty((int)AddressProperty.address);
-            address.City = ((GraphItem)currentVertex).GetProperty((int)AddressProperty.city);
-            address.State = ((GraphItem)currentVertex).GetProperty((int)AddressProperty.state);
-            address.Zip = ((GraphItem)currentVertex).GetProperty((int)AddressProperty.zip);
+            address.FirstLine = currentVertex.GetProperty((int)AddressProperty.address);
+            address.City = currentVertex.GetProperty((int)AddressProperty.city);
+            address.State = currentVertex.GetProperty((int)AddressProperty.state);
+            address.Zip = currentVertex.GetProperty((int)AddressProperty.zip);
 
             // An address that cannot be reported is dropped silently, before any dialog or viewer
             // appears.
