@@ -125,7 +125,7 @@ namespace Melromex.Melvino.Printing
 			gr.Font = new Font("Arial", 8F, FontStyle.Regular);
 			int emptyHeight = 3;
 			// Each line is the font height plus 3 units of padding above and below.
-			int brickHeight =(int) (gr.Font.Height + emptyHeight*2);
+			int brickHeight = gr.Font.Height + emptyHeight*2;
 			// One unit narrower than the client area, so bricks stay inside the printable width.
 			int width = Convert.ToInt32(gr.ClientPageSize.Width-1.0F);
 			int top = 0;
@@ -214,7 +214,7 @@ namespace Melromex.Melvino.Printing
 			PageTableBrick tableBrick = new PageTableBrick();
 			//use the main client width for onttom in case 
 			//increased the margin left and reduce margin rigth to give more space.
-			tableBrick.Rect = new RectangleF((float)gr.PrintingSystem.PageMargins.Left,0,tableWidth,60);
+			tableBrick.Rect = new RectangleF(gr.PrintingSystem.PageMargins.Left,0,tableWidth,60);
 
 			gr.Font = new Font("Arial",16, FontStyle.Bold);			
 			PageInfoBrick brick = new PageInfoBrick();
@@ -258,7 +258,7 @@ namespace Melromex.Melvino.Printing
 
 			PageTableBrick tableBrick = new PageTableBrick();
 			//create 2 rows first row will contain disclaimer and second page count
-			tableBrick.Rect=new RectangleF((float)gr.PrintingSystem.PageMargins.Left,0,tableWidth,50);
+			tableBrick.Rect=new RectangleF(gr.PrintingSystem.PageMargins.Left,0,tableWidth,50);
 			tableBrick.Alignment = BrickAlignment.Center;
 
 			PageInfoBrick br = new PageInfoBrick();
