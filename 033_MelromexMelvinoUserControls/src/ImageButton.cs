@@ -241,7 +241,7 @@ namespace Melromex.Melvino.UserControls
 			// UserPaint lets OnPaint own all drawing; double buffering with AllPaintingInWmPaint
 			// avoids flicker when the image is swapped on every hover and press.
 			SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.DoubleBuffer,true);
-			container.Add((IComponent)this);
+			container.Add(this);
 			InitializeComponent();
 		}
 		/// <summary>
@@ -644,9 +644,9 @@ namespace Melromex.Melvino.UserControls
 
 			// Channels are scaled by 1.2 and capped at 255, so 100 becomes 120 and 230 becomes
 			// 255.
-			r = Math.Min(r*1.2f, (float)255);
-			g = Math.Min(g*1.2f, (float)255);
-			b = Math.Min(b*1.2f, (float)255);
+			r = Math.Min(r*1.2f, 255);
+			g = Math.Min(g*1.2f, 255);
+			b = Math.Min(b*1.2f, 255);
 			return Color.FromArgb((int)r, (int)g, (int)b);
 		}
 		#endregion

@@ -66,7 +66,7 @@ namespace Melromex.Melvino.UserControls
 			
 		public LNPropertyGrid(IContainer container) : this()
 		{
-			container.Add((IComponent)this);
+			container.Add(this);
 		}
 
 		public LNPropertyGrid()
@@ -74,8 +74,8 @@ namespace Melromex.Melvino.UserControls
 			// The casts require the PlaceableToolTip to be an LNToolTip, otherwise construction
 			// throws.
 			toolTip = new PlaceableToolTip();
-			((LNToolTip)toolTip).InPlace = true;
-			((LNToolTip)toolTip).Transparent = true;
+			toolTip.InPlace = true;
+			toolTip.Transparent = true;
 
 			InitializeComponent();
 			// Columns must exist before the table because the table style is bound by the mapping
@@ -183,7 +183,7 @@ namespace Melromex.Melvino.UserControls
 		{
 			base.OnCreateControl();
 			// Creates the tooltip
-			((LNToolTip)toolTip).Create();
+			toolTip.Create();
 		}
 		#endregion
 
@@ -213,7 +213,7 @@ namespace Melromex.Melvino.UserControls
 					// Set the cursor to the default
 					if(this.Cursor != Cursors.Default)
 						this.Cursor = Cursors.Default;
-					((LNToolTip)toolTip).Active = false;
+					toolTip.Active = false;
 					this.hitRow = -1;
 					this.hitCell = -1;
 
@@ -468,7 +468,7 @@ namespace Melromex.Melvino.UserControls
 				// disable the tooltip that we were displaying
 				if(hitRow != -1 || hitCell != -1)
 				{
-					((LNToolTip)toolTip).Active = false;
+					toolTip.Active = false;
 					hitRow = -1;
 					hitCell = -1;
 				}
@@ -494,20 +494,20 @@ namespace Melromex.Melvino.UserControls
 						// Check to see if we should display the tooltip
 						Graphics g = this.CreateGraphics();
 						SizeF sizeOfString = g.MeasureString(toolTipString, this.Font);
-						sizeOfString.Height = (float)this.GetCellBounds(hitRow,0).Height;
+						sizeOfString.Height = this.GetCellBounds(hitRow,0).Height;
 						// The tooltip is shown only when the text is wider than its column,
 						// meaning the value is cut off.
 						if(sizeOfString.Width > this.TableStyles[0].GridColumnStyles[hti.Column].Width-1)
 						{
-							((LNToolTip)toolTip).TipText = toolTipString;
-							((LNToolTip)toolTip).MaxTipWidth = (int)sizeOfString.Width;
-							((LNToolTip)toolTip).Location = PointToScreen(GetCellBounds(hitRow,hitCell-1).Location);
-							((LNToolTip)toolTip).SetToolTip(this.Handle);
-							((LNToolTip)toolTip).Active = true;
+							toolTip.TipText = toolTipString;
+							toolTip.MaxTipWidth = (int)sizeOfString.Width;
+							toolTip.Location = PointToScreen(GetCellBounds(hitRow,hitCell-1).Location);
+							toolTip.SetToolTip(this.Handle);
+							toolTip.Active = true;
 						}
 						else
 						{
-							((LNToolTip)toolTip).Active = false;
+							toolTip.Active = false;
 						}
 					}
 					else
