@@ -27,7 +27,7 @@ namespace Melromex.Reporting
 			this.TypeOfReport = ReportType.TopBusinessReport;
             // UniqueId is read through InfoItem. A null business throws here, before any other
             // criteria are set.
-            this.UniqueID = ((InfoClasses.InfoItem)(business)).UniqueId;
+            this.UniqueID = business.UniqueId;
             this.CompanyName = business.CompanyName;
 
             // With no address, the four address fields keep their empty defaults.

@@ -372,7 +372,7 @@ namespace Melromex.Reporting.WPF.ViewModel
             // Works on a clone so that ticking Selected does not mark the shared lookup entries
             // for every later caller.
             DistrixLocationSortedList locations
-                = ((SortedList)LocationsLookup.Singleton.GetLocations(serviceName)).Clone() as DistrixLocationSortedList;
+                = LocationsLookup.Singleton.GetLocations(serviceName).Clone() as DistrixLocationSortedList;
 
             foreach (DictionaryEntry entry in (SortedList)locations)
             {
