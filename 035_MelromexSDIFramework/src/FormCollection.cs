@@ -190,7 +190,7 @@ namespace Melromex.SDIFramework
 			public FormEnumerator(FormCollection mappings) 
 				: base()
 			{
-				this.temp = ((System.Collections.IEnumerable)(mappings));
+				this.temp = mappings;
 				this.baseEnumerator = temp.GetEnumerator();
 			}
 			

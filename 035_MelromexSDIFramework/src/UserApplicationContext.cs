@@ -129,7 +129,7 @@ namespace Melromex.SDIFramework
 
                 if((!UserApplicationContext.SingleInstance.WaitOne(1, true) || InstanceAnswers(UserApplicationContext.SingletonCommunicatorUrl)) && UserApplicationContext.SingletonCommunicatorUrl != null)
                 {
-                    SingletonCommunicator com = (SingletonCommunicator)RemotingServices.Connect(typeof(UserApplicationContext.SingletonCommunicator), (string)SingletonCommunicatorUrl);
+                    SingletonCommunicator com = (SingletonCommunicator)RemotingServices.Connect(typeof(UserApplicationContext.SingletonCommunicator), SingletonCommunicatorUrl);
                     com.ProcessRun(args, userApplicationType);
                 }
                 else
