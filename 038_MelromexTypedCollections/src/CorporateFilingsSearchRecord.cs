@@ -22,7 +22,7 @@ namespace Melromex.TypedCollections
 		public CorporateFilingsSearchRecord(SerializationInfo info, StreamingContext context) : base (info, context) {
             try
             {
-                string existingVersion = (string)info.GetString("Version");
+                string existingVersion = info.GetString("Version");
 
                 if (MelromexVersion.CompareVersions(existingVersion, "2.6.0.0") < 0)
                 {

@@ -91,19 +91,19 @@ namespace Melromex.TypedCollections
 		{
 			// The unique id lives on the debtor person, so replacing DebtorPerson also replaces
 			// the id.
-			get{return (string)debtorPerson.UniqueId;}
+			get{return debtorPerson.UniqueId;}
 			set{debtorPerson.UniqueId = value;}
 		}
 
 		public string TmsId
 		{
-			get{return (string)tmsId;}
+			get{return tmsId;}
 			set{tmsId = value;}
 		}
 
 		public string BusinessId
 		{
-			get{return (string)businessId;}
+			get{return businessId;}
 			set{businessId = value;}
 		}
 		[DragInfo("Case Number")]

@@ -240,7 +240,7 @@ namespace Melromex.TypedCollections
                 // Masking happens only when the stored value is exactly nine characters. Any other
                 // length, including a formatted value such as "123-45-6789" (11 characters), a
                 // null SSInfo or an empty SSN, yields "".
-                if (SSN != (SSInfo) null && (!String.IsNullOrEmpty(SSN.SSN)) && (SSN.SSN.Length == 9))
+                if (SSN != null && (!String.IsNullOrEmpty(SSN.SSN)) && (SSN.SSN.Length == 9))
                 {
                     // Substring(5, 4) keeps the last four of the nine characters. For example,
                     // "123456789" becomes "XXX-XX-6789".
