@@ -169,7 +169,7 @@ namespace Melromex.UserControls
                     if (recMap.Contains("BaseAddress1") && recMap["BaseAddress1"] != null)
                         sb.Append(recMap["BaseAddress1"].ToString() + Environment.NewLine);
                     if (!String.IsNullOrEmpty(Coms.Singleton.CaseName))
-                       sb.Append((string)Coms.Singleton.CaseName + Environment.NewLine);
+                       sb.Append(Coms.Singleton.CaseName + Environment.NewLine);
                     return sb.ToString();
                 }
                 // For a loaded file the caption is just the file name without its directory. Any

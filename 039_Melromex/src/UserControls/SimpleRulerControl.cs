@@ -277,18 +277,18 @@ namespace Melromex.UserControls
 			g.DrawLine(new Pen(ForeColor), pLocation, 0, pLocation, Height);
 			// The number sits at the tick's x from half height down and is always black, whatever
 			// ForeColor is.
-			g.DrawString(pControl.ToString(), new Font( "Courier New", (float)(7.0) ), Brushes.Black, (float)pLocation, Height/2, new StringFormat());
+			g.DrawString(pControl.ToString(), new Font( "Courier New", (float)(7.0) ), Brushes.Black, pLocation, Height/2, new StringFormat());
 		}
 
 		private void DrawDivisionInterval(int pLocation, Graphics g)
 		{
 			// A division tick spans 40% of the height; a minor tick spans 10%.
-			g.DrawLine(new Pen(ForeColor), (float)pLocation, 0, (float)pLocation, Height*.4f);
+			g.DrawLine(new Pen(ForeColor), pLocation, 0, pLocation, Height*.4f);
 			
 		}
 		private void DrawMinorInterval(int pLocation, Graphics g)
 		{
-			g.DrawLine(new Pen(ForeColor), (float)pLocation, 0, (float)pLocation, Height*.1f);
+			g.DrawLine(new Pen(ForeColor), pLocation, 0, pLocation, Height*.1f);
 		
 		}
 		private int CalculateOffset()
