@@ -104,7 +104,7 @@ namespace Melromex.Examples.AddInHost
         {
             var original = new PersonSearchRecord();
             original.Person.Names.Add(new NameInfo(entered.LastName, entered.FirstName, entered.MiddleName, "", ""));
-            ((BaseSearchRecord)original).Address = new AddressInfo(entered.Address, entered.City, entered.State, entered.Zip);
+            original.Address = new AddressInfo(entered.Address, entered.City, entered.State, entered.Zip);
             original.Telephone = new TelephoneInfo(entered.Phone);
             return original;
         }
