@@ -423,7 +423,7 @@ namespace ChronoMelvino.Controls
             // The other end must be a timeline or event node. Otherwise, nothing is created.
             if (otherNode == null) return;
             var topicConnector = new TopicConnector(topicLineNode);
-            topicConnector.Properties = new ConnectorProperties((NodeProperties)topicLineNode.Properties, otherNode.Properties);
+            topicConnector.Properties = new ConnectorProperties(topicLineNode.Properties, otherNode.Properties);
             topicLineNode.AddConnector(topicConnector);
             // A drag that started on the topic line uses the component's XPos. Otherwise, the
             // current mouse X is used.
