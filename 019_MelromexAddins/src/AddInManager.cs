@@ -503,8 +503,7 @@ namespace Melromex.Addins
             }
             else
             {
-                MenuItem t = sender;
-                object[] dd = sendTos[t.Text] as object[];
+                object[] dd = sendTos[sender.Text] as object[];
                 if (dd != null)
                 {
                     IMelromexAddInFactory factory = dd[1] as IMelromexAddInFactory;
