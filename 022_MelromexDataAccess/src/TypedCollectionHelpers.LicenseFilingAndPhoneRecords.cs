@@ -219,22 +219,21 @@ namespace Melromex.DataAccess
 
         private static void GetDebtorInfo(BankruptcySearch2Debtor pDebtor, ref PersonInfo pDebtorName, ref AddressInfo pDebtorAddress, ref Company pDebtorCompany)
         {
-            BankruptcySearch2Debtor debtor = pDebtor;
-            if (debtor != null)
+            if (pDebtor != null)
             {
-                if (debtor.Addresses != null && debtor.Addresses.Length > 0)
+                if (pDebtor.Addresses != null && pDebtor.Addresses.Length > 0)
                 {
-                    pDebtorAddress = GetAddressInfo(debtor.Addresses[0]);
+                    pDebtorAddress = GetAddressInfo(pDebtor.Addresses[0]);
                 }
 
-                if (debtor.Names != null)
+                if (pDebtor.Names != null)
                 {
-                    if (debtor.Names.Length > 0)
+                    if (pDebtor.Names.Length > 0)
                     {
                         // A first name entry with no company name is treated as a person.
                         // Otherwise the debtor is treated as a company, and the outputs not chosen
                         // keep the caller's empty instances.
-                        if (string.IsNullOrEmpty(debtor.Names[0].CompanyName))
+                        if (string.IsNullOrEmpty(pDebtor.Names[0].CompanyName))
                         {
                             pDebtorName = new PersonInfo();
                             pDebtorName.UniqueId = GetUniqueId(pDebtor.UniqueId);
@@ -245,15 +244,15 @@ namespace Melromex.DataAccess
                         {
                             // The debtor's own tax id is preferred, and the appended tax id is
                             // used only when it is null or empty.
-                            if (!string.IsNullOrEmpty(debtor.TaxId))
+                            if (!string.IsNullOrEmpty(pDebtor.TaxId))
                             {
-                                pDebtorCompany = new Company(debtor.TaxId);
+                                pDebtorCompany = new Company(pDebtor.TaxId);
                             }
                             else
                             {
-                                pDebtorCompany = new Company(debtor.AppendedTaxId);
+                                pDebtorCompany = new Company(pDebtor.AppendedTaxId);
                             }
-                            pDebtorCompany.Names.Add(debtor.Names[0].CompanyName);
+                            pDebtorCompany.Names.Add(pDebtor.Names[0].CompanyName);
                         }
                     }
                 }
