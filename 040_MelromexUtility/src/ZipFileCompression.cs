@@ -434,12 +434,11 @@ using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 						long size = 0;
 						int n = 0;
 						byte[] data = new byte[DEFAULT_BUFFER];
-						// Copies exactly ze.Size bytes, at most 8192 per read; this assumes
-						// DEFAULT_BUFFER is at least 8192. Example: Size 20000 reads 8192, 8192,
-						// then 3616.
+						// Copies exactly ze.Size bytes, at most DEFAULT_BUFFER (8192) per read.
+						// Example: Size 20000 reads 8192, 8192, then 3616.
 						while( size < ze.Size)
 						{
-							int n_target = (int)( ((ze.Size - size) > 8192) ? 8192 : ((ze.Size) - size));
+							int n_target = (int)( ((ze.Size - size) > DEFAULT_BUFFER) ? DEFAULT_BUFFER : ((ze.Size) - size));
 							// A read returning 0 before Size is reached would make this loop spin,
 							// since size no longer grows.
 							n = si.Read(data, 0, n_target);
