@@ -373,9 +373,9 @@ namespace Melromex.DataAccess
 		{
 			IDictionary dict = GetIDictionary();
             string website = "http://www." + dict["DomainName"].ToString().ToLower();
-            // Passing show command 1 makes the shell open the URL in its default handler as a
-            // normal window.
-            ShellExecute(IntPtr.Zero, "open", website, null, null, 1);
+            // SW_SHOWNORMAL makes the shell open the URL in its default handler as a normal
+            // window.
+            ShellExecute(IntPtr.Zero, "open", website, null, null, Win32.SW_SHOWNORMAL);
         }
 		private MelromexResultCollection GetDataToPass()
 		{
