@@ -181,7 +181,7 @@ namespace Melromex.SDIFramework
 			, System.Collections.IEnumerator
 		{
 			private System.Collections.IEnumerator baseEnumerator;
-			private System.Collections.IEnumerable temp;
+			private System.Collections.IEnumerable collection;
 
 			/// <summary>
 			/// Initializes a new instance of FormEnumerator.
@@ -190,8 +190,8 @@ namespace Melromex.SDIFramework
 			public FormEnumerator(FormCollection mappings) 
 				: base()
 			{
-				this.temp = mappings;
-				this.baseEnumerator = temp.GetEnumerator();
+				this.collection = mappings;
+				this.baseEnumerator = collection.GetEnumerator();
 			}
 			
 			/// <summary>
