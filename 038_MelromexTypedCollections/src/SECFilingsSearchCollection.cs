@@ -27,8 +27,8 @@ namespace Melromex.TypedCollections
 		public override PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors)
 		{
 			Type baseType = typeof(SECFilingsSearchRecord);
-			Attribute[] attes = new Attribute[] { new BindableAttribute(true) };
-			return TypeDescriptor.GetProperties(baseType, attes);
+			Attribute[] attrs = new Attribute[] { new BindableAttribute(true) };
+			return TypeDescriptor.GetProperties(baseType, attrs);
 		}
 
 
