@@ -185,11 +185,6 @@ namespace Melromex.Melvino.Forms
             advancedSearchDialog.Show();
         }
 
-        private void advancedSearchDialog_Search(string searchText, bool searchLabel, bool caseSensitive, bool visibleOnly, Guid pluginId, int categoryId, int propertyId)
-        {
-            RunAdvancedSearch(advancedSearchDialog, searchText, searchLabel, caseSensitive, visibleOnly, pluginId, categoryId, propertyId);
-        }
-
         private void RunAdvancedSearch(AdvancedSearchDialog dialog, string searchText, bool searchLabel, bool caseSensitive, bool visibleOnly, Guid pluginId, int categoryId, int propertyId)
         {
             // Each search replaces the previous results in the dialog and does not add to them.
