@@ -80,6 +80,16 @@ namespace BackEnd.Tests
             WsSettings.Password.Clear();
         }
 
+        private ReportViewerAddIn OpenVehicleReport()
+        {
+            Vertex car = container.AddVertex(new UniqueId(PluginDetails.PluginId, (int)CategoryType.Vehicle, "V1"), "2003 HONDA ACCORD",
+                PluginDetails.GetVertexCategoryLabel((int)CategoryType.Vehicle));
+            car.SetProperty((int)VehicleProperty.vin, "1HGCM82633A000001");
+            typeof(Menus).GetMethod("pluginContainer_VertexContextMenu", Any).Invoke(menus, new object[] { container, new VertexEventArgs(0, 0, car) });
+            menus.GetVertexMenuItems(car)[0].PerformClick();
+            return Application.OpenForms.OfType<ReportViewerAddIn>().Single();
+        }
+
         private static void WaitFor(Func<bool> done)
         {
             DateTime end = DateTime.Now.AddSeconds(60);
@@ -140,13 +150,7 @@ namespace BackEnd.Tests
             server.Data.Account.SessionIdleSeconds = 2;
             DateTime idle = DateTime.Now.AddSeconds(3);
             WaitFor(() => DateTime.Now > idle);
-            Vertex car = container.AddVertex(new UniqueId(PluginDetails.PluginId, (int)CategoryType.Vehicle, "V1"), "2003 HONDA ACCORD",
-                PluginDetails.GetVertexCategoryLabel((int)CategoryType.Vehicle));
-            car.SetProperty((int)VehicleProperty.vin, "1HGCM82633A000001");
-            typeof(Menus).GetMethod("pluginContainer_VertexContextMenu", Any).Invoke(menus, new object[] { container, new VertexEventArgs(0, 0, car) });
-            menus.GetVertexMenuItems(car)[0].PerformClick();
-
-            ReportViewerAddIn viewer = Application.OpenForms.OfType<ReportViewerAddIn>().Single();
+            ReportViewerAddIn viewer = OpenVehicleReport();
             WaitFor(() => !viewer.Loading && viewer.Html.Contains("1HGCM82633A000001"));
             // the page the service answered was the sign-in page; the viewer reloaded it under the renewed session
             Assert.NotEqual(viewer.ReportInfo.Url, viewer.Url);
@@ -160,15 +164,9 @@ namespace BackEnd.Tests
             server.Data.Account.SessionIdleSeconds = 2;
             DateTime idle = DateTime.Now.AddSeconds(3);
             WaitFor(() => DateTime.Now > idle);
-            Vertex car = container.AddVertex(new UniqueId(PluginDetails.PluginId, (int)CategoryType.Vehicle, "V1"), "2003 HONDA ACCORD",
-                PluginDetails.GetVertexCategoryLabel((int)CategoryType.Vehicle));
-            car.SetProperty((int)VehicleProperty.vin, "1HGCM82633A000001");
             answerer.Start();
-            typeof(Menus).GetMethod("pluginContainer_VertexContextMenu", Any).Invoke(menus, new object[] { container, new VertexEventArgs(0, 0, car) });
-            menus.GetVertexMenuItems(car)[0].PerformClick();
-
             // single sign-on cannot renew the session: the sign-in page is not reloaded again and again
-            ReportViewerAddIn viewer = Application.OpenForms.OfType<ReportViewerAddIn>().Single();
+            ReportViewerAddIn viewer = OpenVehicleReport();
             WaitFor(() => viewer.IsDisposed);
             Assert.Equal(1, answered);
         }
@@ -177,14 +175,8 @@ namespace BackEnd.Tests
         public void VehicleReport_RefusedByTheService_IsReportedAndItsViewerClosed()
         {
             WsSettings.DLPurpose = "0";
-            Vertex car = container.AddVertex(new UniqueId(PluginDetails.PluginId, (int)CategoryType.Vehicle, "V1"), "2003 HONDA ACCORD",
-                PluginDetails.GetVertexCategoryLabel((int)CategoryType.Vehicle));
-            car.SetProperty((int)VehicleProperty.vin, "1HGCM82633A000001");
             answerer.Start();
-            typeof(Menus).GetMethod("pluginContainer_VertexContextMenu", Any).Invoke(menus, new object[] { container, new VertexEventArgs(0, 0, car) });
-            menus.GetVertexMenuItems(car)[0].PerformClick();
-
-            ReportViewerAddIn viewer = Application.OpenForms.OfType<ReportViewerAddIn>().Single();
+            ReportViewerAddIn viewer = OpenVehicleReport();
             WaitFor(() => viewer.IsDisposed);
             Assert.Equal(1, answered);
         }
