@@ -258,7 +258,7 @@ namespace ZalsaRen.Plugin.Framework
                         assemblyPath, 
                         null);
             }
-            catch (XmlException)
+            catch (Exception ex) when (ex is XmlException || ex is NullReferenceException || ex is FormatException)
             {
             }
         }

@@ -495,5 +495,26 @@ namespace BackEnd.Tests
                 Assert.DoesNotContain("Alpha", Get<RichTextBox>(wizard, "rtbConfirmInstall").Text);
             }
         }
+
+        [Fact]
+        public void PluginDiscovery_AManifestMissingAnAttributeOrWithABadRequiredValueSkipsOnlyThatPlugin()
+        {
+            var manifests = new Dictionary<string, string>
+            {
+                { "Good", "<Plugins><Plugin Name=\"Good\" ID=\"" + Guid.NewGuid() + "\" File=\"Good.dll\" Description=\"d\" Publisher=\"p\" Type=\"t\" Required=\"false\" /></Plugins>" },
+                { "NoPublisher", "<Plugins><Plugin Name=\"NoPublisher\" ID=\"" + Guid.NewGuid() + "\" File=\"NoPublisher.dll\" Description=\"d\" Type=\"t\" Required=\"false\" /></Plugins>" },
+                { "RequiredYes", "<Plugins><Plugin Name=\"RequiredYes\" ID=\"" + Guid.NewGuid() + "\" File=\"RequiredYes.dll\" Description=\"d\" Publisher=\"p\" Type=\"t\" Required=\"yes\" /></Plugins>" },
+            };
+            foreach (KeyValuePair<string, string> manifest in manifests)
+            {
+                Directory.CreateDirectory(Path.Combine(folder, manifest.Key));
+                File.WriteAllText(Path.Combine(folder, manifest.Key, "manifest.xml"), manifest.Value);
+            }
+            ZalsaRen.Plugin.Framework.PluginHelper helper = new ZalsaRen.Plugin.Framework.PluginHelper();
+
+            Call(helper, "DiscoverInstalledPlugins", folder, folder);
+
+            Assert.Equal(new[] { "Good" }, helper.GetInstalledPlugins().Cast<ZalsaRen.Plugin.Framework.PluginInfo>().Select(p => p.Name));
+        }
     }
 }
