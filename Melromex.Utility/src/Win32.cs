@@ -84,10 +84,10 @@ namespace Melromex.Utility
 		public struct ShFileInfo
 		{
 			/// <summary>
-			/// Declared as short although the native field is a handle; the offsets of every field
-			/// after it depend on this width.
+			/// The native field is a handle, pointer-sized; the offsets of every field after it
+			/// depend on this width.
 			/// </summary>
-			public short hIcon;
+			public IntPtr hIcon;
 			public int iIcon;
 			public int dwAttributes;
 			/// <summary>
