@@ -172,11 +172,11 @@ namespace Melromex.Utility
 		public static extern bool DestroyIcon(IntPtr hIcon);
 
 		/// <summary>
-		/// The output string is passed by value, so text written by the native call is not seen in
-		/// pdzOut.
+		/// pdzOut is a buffer the native call writes into; pcchOut holds its capacity on the way in
+		/// and the length written (or needed) on the way out.
 		/// </summary>
 		[DllImport("Shlwapi.dll", CharSet = CharSet.Ansi)]
-		public static extern int AssocQueryStringA(ASSOCF flags, ASSOCSTR typeString, [MarshalAs(UnmanagedType.LPStr)] string pszAssoc, [MarshalAs(UnmanagedType.LPStr)] string pszExtra, [MarshalAs(UnmanagedType.LPStr)] string pdzOut, int pcchOut);
+		public static extern int AssocQueryStringA(ASSOCF flags, ASSOCSTR typeString, [MarshalAs(UnmanagedType.LPStr)] string pszAssoc, [MarshalAs(UnmanagedType.LPStr)] string pszExtra, [MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder pdzOut, ref uint pcchOut);
 
 		/// <summary>
 		/// Results of 32 or less are errors, e.g. SE_ERR_NOASSOC when no program is associated with
