@@ -191,7 +191,7 @@ namespace Melromex.Utility
 						int nShowCmd);
 
 		[DllImport("kernel32.dll", CharSet = CharSet.Ansi)]
-		public static extern int GetSystemDirectory(string szBuffer, int nSize);
+		public static extern int GetSystemDirectory(System.Text.StringBuilder szBuffer, int nSize);
 
 		[DllImport("User32.dll", CharSet = CharSet.Ansi)]
 		public static extern int GetDesktopWindow();
