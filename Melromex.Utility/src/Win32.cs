@@ -153,7 +153,7 @@ namespace Melromex.Utility
 		/// phToken receives the logon token handle only when the call returns true.
 		/// </summary>
 		[DllImport("advapi32.dll", CharSet = CharSet.Ansi)]
-		public static extern bool LogonUserA(string lpszUsername, string lpszDomain, string lpszPassword, int dwLogonType, int dwLogonProvider, out int phToken);
+		public static extern bool LogonUserA(string lpszUsername, string lpszDomain, string lpszPassword, int dwLogonType, int dwLogonProvider, out IntPtr phToken);
 
 		[DllImport("advapi32.dll", CharSet = CharSet.Ansi)]
 		public static extern bool RevertToSelf();
