@@ -437,10 +437,10 @@ namespace Melromex.UserControls
         {
             IPhotoHandler serverHandler = null;
             PhotoInfo photoInfo = (PhotoInfo)pPhotoInfo;
-            // The worker makes its own Wsia handler from config. It does not reuse the
-            // serverHandler field, which FillFromDataExchange may have set to a DxPhoto handler
-            // for this same request.
-            serverHandler = PhotoHandlerFactory.GetPhotoHandler( PhotoType.Server, ConfigManager.Singleton["esp_imageaccessserver"] );
+            // The worker makes its own handler from config for the locations the request
+            // carries, so it queries the DxPhoto (or, without locations, Wsia) handler that
+            // FillFromDataExchange chose, and not the serverHandler field a later drop may change.
+            serverHandler = PhotoHandlerFactory.GetPhotoHandler( PhotoType.DistrixServer, ConfigManager.Singleton["esp_imageaccessserver"], photoInfo.Locations );
             try
             {
                 PhotoCollection photos = serverHandler.LoadPhotos(photoInfo);

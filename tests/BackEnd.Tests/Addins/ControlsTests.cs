@@ -1,11 +1,14 @@
 using System;
+using System.Collections;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Melromex.Examples.AddInHost;
+using Melromex.InfoClasses;
 using Melromex.Interfaces;
 using Melromex.Skinning;
 using Melromex.TypedCollections;
@@ -71,6 +74,50 @@ namespace BackEnd.Tests
                     Assert.False(mugShot.Photos[0].IsImageValid);
                     Assert.Same(SkinManager.Singleton.GetResource(SkinResourceType.Icon, SkinTags.BlankPhoto), mugShot.Photos[0].ThePhoto);
                 }
+            }
+        }
+
+        /// <summary>A result record that is just its data map.</summary>
+        private class MapRecord : IMelromexResult
+        {
+            private readonly Hashtable map = new Hashtable();
+            public MapRecord(params object[] keysAndValues)
+            {
+                for (int i = 0; i < keysAndValues.Length; i += 2)
+                    map[keysAndValues[i]] = keysAndValues[i + 1];
+            }
+            public bool Selected { get; set; }
+            public IDictionary GetDataMap() { return map; }
+        }
+
+        private static MelromexResultCollection Records(params IMelromexResult[] records)
+        {
+            var collection = new MelromexResultCollection();
+            foreach (var record in records)
+                collection.Add(record);
+            return collection;
+        }
+
+        [Fact]
+        public void MugShotAsksForThePicturesAtTheRecordsLocationsInTheBackground()
+        {
+            string asked = null;
+            var done = new ManualResetEvent(false);
+            using (var service = new SoapListener(typeof(ws_iasServiceSoap), (action, body) =>
+            {
+                asked = string.Join(",", body.Descendants().Where(e => e.Name.LocalName == "RemoteLocations").SelectMany(e => e.Elements()).Select(e => e.Value));
+                done.Set();
+                return new GetMultipleTokensExResponse(new ImageEx[0], new string[0]);
+            }))
+            using (var mugShot = new MugShotControl())
+            {
+                ConfigManager.Singleton["esp_imageaccessserver"] = service.Url;
+                var locations = new DistrixLocationSortedList();
+                locations.Add("L1", new DistrixLocationRecord { LocationID = "L1", Selected = true });
+                locations.Add("L2", new DistrixLocationRecord { LocationID = "L2" });
+                mugShot.FillFromDataExchange(Records(new MapRecord("UniqueID", "000000000074", "Locations", locations)));
+                Assert.True(done.WaitOne(20000));
+                Assert.Equal("L1", asked);
             }
         }
 
