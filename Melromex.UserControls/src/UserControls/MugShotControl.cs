@@ -405,8 +405,10 @@ namespace Melromex.UserControls
                     else
                     {
                         // Records that are not eligible go to whatever handler serverHandler
-                        // already holds from an earlier load. On the first drop that field may
-                        // still be null.
+                        // already holds from an earlier load, or to the Wsia handler on the first
+                        // drop.
+                        if (serverHandler == null)
+                            serverHandler = PhotoHandlerFactory.GetPhotoHandler(PhotoType.Server, config["esp_imageaccessserver"]);
                         Melromex.TypedCollections.PhotoCollection photos = serverHandler.LoadPhotos(new PhotoInfo("XXX", "FLDL", 1 /*depth */, 0, logInfo, this));
                         photoControl1.AddPhotos(photos, true);
                         UpdatePhoto();

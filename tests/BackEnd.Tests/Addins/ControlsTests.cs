@@ -99,6 +99,21 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void MugShotShowsTheBlankPhotoForARecordWithoutAnId()
+        {
+            using (var service = new SoapListener(typeof(ws_iasServiceSoap), (action, body) => new GetMultipleTokensExResponse(new ImageEx[0], new string[0])))
+            {
+                ConfigManager.Singleton["esp_imageaccessserver"] = service.Url;
+                // a licence number without its issuing state, dropped first on a new control
+                using (var mugShot = new MugShotControl { LoadThreaded = false })
+                {
+                    mugShot.FillFromDataExchange(Records(new MapRecord("DLNumber", "D1234567")));
+                    Assert.False(mugShot.Photos[0].IsImageValid);
+                }
+            }
+        }
+
+        [Fact]
         public void MugShotAsksForThePicturesAtTheRecordsLocationsInTheBackground()
         {
             string asked = null;
