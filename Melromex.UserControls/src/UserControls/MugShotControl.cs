@@ -342,7 +342,7 @@ namespace Melromex.UserControls
                     bool eligibleToQuery = false;
 
                     // Mugshot does not have a valid merge string.We need to just rebuild this one here
-                    if (recMap.Contains("UniqueID") && !String.IsNullOrEmpty(recMap["UniqueID"].ToString()))
+                    if (recMap.Contains("UniqueID") && recMap["UniqueID"] != null && !String.IsNullOrEmpty(recMap["UniqueID"].ToString()))
                     {
                         eligibleToQuery = true;
                         strUniqueID = recMap["UniqueID"].ToString();

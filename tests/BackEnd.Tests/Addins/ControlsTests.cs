@@ -99,7 +99,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void MugShotShowsTheBlankPhotoForARecordWithoutAnId()
+        public void MugShotShowsTheBlankPhotoForARecordWithoutAnIdOrWithANullId()
         {
             using (var service = new SoapListener(typeof(ws_iasServiceSoap), (action, body) => new GetMultipleTokensExResponse(new ImageEx[0], new string[0])))
             {
@@ -108,6 +108,11 @@ namespace BackEnd.Tests
                 using (var mugShot = new MugShotControl { LoadThreaded = false })
                 {
                     mugShot.FillFromDataExchange(Records(new MapRecord("DLNumber", "D1234567")));
+                    Assert.False(mugShot.Photos[0].IsImageValid);
+                }
+                using (var mugShot = new MugShotControl { LoadThreaded = false })
+                {
+                    mugShot.FillFromDataExchange(Records(new MapRecord("UniqueID", null)));
                     Assert.False(mugShot.Photos[0].IsImageValid);
                 }
             }
