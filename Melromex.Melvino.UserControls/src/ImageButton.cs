@@ -44,6 +44,12 @@ namespace Melromex.Melvino.UserControls
 		private bool mouseEnter;
 		private bool autoImages;
 		/// <summary>
+		/// Set while ImageHot or ImageClicked holds a picture given through its property rather than one
+		/// the control generated.
+		/// </summary>
+		private bool imageHotGiven;
+		private bool imageClickedGiven;
+		/// <summary>
 		/// Set whenever size, mode or flat style change so OnPaint recomputes the drawing
 		/// rectangles once before the next draw.
 		/// </summary>
@@ -70,12 +76,15 @@ namespace Melromex.Melvino.UserControls
 				imageDisplayed = value;
 				image = value;
 				//need to reset these onces to indicate that this has been updated
-				if(AutoImages)
+				// Generated hot and clicked images are always cleared, given ones only with AutoImages;
+				// the next hover, press or focus rebuilds them from the new picture. Going through the
+				// ImageClicked setter clears the field and marks it as not given.
+				if(AutoImages || !imageHotGiven)
 				{
 					imageHot = null;
-					// Only the cached hot and clicked images are cleared; the next hover, press or
-					// focus rebuilds them from the new picture. Going through the ImageClicked
-					// setter has the same effect as clearing the field.
+				}
+				if(AutoImages || !imageClickedGiven)
+				{
 					ImageClicked = null;
 				}
 				imageState = ButtonState.ButtonUp;
@@ -93,7 +102,7 @@ namespace Melromex.Melvino.UserControls
 		public Image ImageHot
 		{
 			get { return imageHot; }
-			set { imageHot = value; }
+			set { imageHot = value; imageHotGiven = value != null; }
 		}
 		/// <summary>
 		/// The image that is displayed when the button is clicked.
@@ -105,7 +114,7 @@ namespace Melromex.Melvino.UserControls
 		public Image ImageClicked
 		{
 			get { return imageClicked; }
-			set { imageClicked = value; }
+			set { imageClicked = value; imageClickedGiven = value != null; }
 		}		
 		/// <summary>
 		/// The image that is displayed when the button is disabled.

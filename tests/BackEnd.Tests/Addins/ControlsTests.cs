@@ -141,6 +141,44 @@ namespace BackEnd.Tests
             }
         }
 
+        private class PointedImageButton : Melromex.Melvino.UserControls.ImageButton
+        {
+            public void Hover() { OnMouseEnter(EventArgs.Empty); }
+            public void Press() { OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)); }
+        }
+
+        private static Bitmap Plain(Color color)
+        {
+            var picture = new Bitmap(4, 4);
+            using (var g = Graphics.FromImage(picture))
+                g.Clear(color);
+            return picture;
+        }
+
+        [Fact]
+        public void ImageButtonHoverAndPressFollowTheImageThatReplacedTheDisplayedOne()
+        {
+            // A plain picture keeps its colour when lightened or darkened, as the corner colour is left as it is.
+            using (Bitmap red = Plain(Color.Red), blue = Plain(Color.Blue), given = Plain(Color.Green))
+            using (var button = new PointedImageButton())
+            {
+                Assert.False(button.AutoImages);
+                button.ImageDisplayed = red;
+                button.Hover();
+                button.Press();
+
+                button.ImageDisplayed = blue;
+                button.Hover();
+                button.Press();
+                Assert.Equal(Color.Blue.ToArgb(), ((Bitmap)button.ImageHot).GetPixel(0, 0).ToArgb());
+                Assert.Equal(Color.Blue.ToArgb(), ((Bitmap)button.ImageClicked).GetPixel(0, 0).ToArgb());
+
+                button.ImageHot = given;
+                button.ImageDisplayed = red;
+                Assert.Same(given, button.ImageHot);
+            }
+        }
+
         [Fact]
         public void BatchWindowSearchesThePersonEnteredAndShowsTheMatches()
         {
