@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Windows;
 using Chronology;
@@ -104,8 +105,9 @@ namespace ChronoMelvino.Controls
         {
             get
             {
-                // Keeps the panner 6 units short of the right edge in addition to its own width.
-                return new Rect(0, 0, 800 - ReferenceElement.RenderSize.Width - 6, 600 - ReferenceElement.RenderSize.Height);
+                // Keeps the panner 6 units short of the right edge in addition to its own width; a
+                // panner wider than that is held at the left edge.
+                return new Rect(0, 0, Math.Max(0, 800 - ReferenceElement.RenderSize.Width - 6), 600 - ReferenceElement.RenderSize.Height);
             }
         }
     }

@@ -84,10 +84,10 @@ namespace ChronoMelvino.Controls
         {
           // Computed once and then cached, so a later size change keeps the old rect. For example,
           // a 100x50 element gets (0,0,700,550). An element wider than 800 or taller than 600
-          // gives a negative size, which Rect rejects.
+          // gets a size of 0 on that side, so it is held at the edge.
           boundaryRect = new Rect(0, 0,
-            800 - ReferenceElement.RenderSize.Width,
-            600 - ReferenceElement.RenderSize.Height);
+            Math.Max(0, 800 - ReferenceElement.RenderSize.Width),
+            Math.Max(0, 600 - ReferenceElement.RenderSize.Height));
         }
         return boundaryRect;
       }
