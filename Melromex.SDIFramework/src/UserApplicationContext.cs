@@ -245,7 +245,8 @@ namespace Melromex.SDIFramework
 			}
 
 			//Shutdown
-			OnShutdown(EventArgs.Empty);
+			if(firstInstance)
+				OnShutdown(EventArgs.Empty);
 
 			return 0;
 		}

@@ -45,11 +45,13 @@ namespace BackEnd.Tests
             public static string[] ForwardedArguments;
             public static bool ForwardedAsNewInstance = true;
             public static bool ForwardedOnApplicationThread;
+            public static bool ShutdownRaised;
             private static Thread applicationThread;
             public static Control Invoker;
 
             public TestApp()
             {
+                Shutdown += (sender, e) => ShutdownRaised = true;
                 StartupArguments += (sender, e) =>
                 {
                     if (e.NewInstance)
@@ -147,6 +149,13 @@ namespace BackEnd.Tests
                 return TestApp.ForwardedArguments;
             }
 
+            public bool ShutdownRaisedWhileRunning()
+            {
+                // Waits for the forwarded call to finish on the application thread.
+                TestApp.Invoker.Invoke(new MethodInvoker(() => { }));
+                return TestApp.ShutdownRaised;
+            }
+
             public bool Exit()
             {
                 TestApp.Invoker.Invoke(new MethodInvoker(() => UserApplicationContext.Current.ExitThread()));
@@ -182,6 +191,8 @@ namespace BackEnd.Tests
                 Assert.False(asNewInstance);
                 // The new window for these arguments is built where the first instance's message loop runs.
                 Assert.True(onApplicationThread);
+                // The running instance goes on running, so its shutdown is not raised.
+                Assert.False(first.ShutdownRaisedWhileRunning());
             }
             finally
             {
