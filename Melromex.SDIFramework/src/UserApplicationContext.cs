@@ -26,6 +26,7 @@ namespace Melromex.SDIFramework
 		private static UserApplicationContext current;
 		private readonly FormCollection forms = new FormCollection();
 		private static Mutex SingleInstance;
+		private static bool OwnsSingleInstance;
 		private static readonly string UniqueIdentifier;
 		private static readonly string SingletonCommunicatorName;
 		private static string SingletonCommunicatorUrl;
@@ -127,7 +128,8 @@ namespace Melromex.SDIFramework
             {
                 UserApplicationContext.SingletonCommunicatorUrl = (string)key.GetValue(SingletonCommunicatorName);
 
-                if((!UserApplicationContext.SingleInstance.WaitOne(1, true) || InstanceAnswers(UserApplicationContext.SingletonCommunicatorUrl)) && UserApplicationContext.SingletonCommunicatorUrl != null)
+                UserApplicationContext.OwnsSingleInstance = UserApplicationContext.SingleInstance.WaitOne(1, true);
+                if((!UserApplicationContext.OwnsSingleInstance || InstanceAnswers(UserApplicationContext.SingletonCommunicatorUrl)) && UserApplicationContext.SingletonCommunicatorUrl != null)
                 {
                     SingletonCommunicator com = (SingletonCommunicator)RemotingServices.Connect(typeof(UserApplicationContext.SingletonCommunicator), SingletonCommunicatorUrl);
                     com.ProcessRun(args, userApplicationType);
@@ -299,7 +301,9 @@ namespace Melromex.SDIFramework
 
 		protected override void ExitThreadCore()
 		{
-			SingleInstance.ReleaseMutex();
+			// An instance that started while another held the mutex runs without owning it
+			if(OwnsSingleInstance)
+				SingleInstance.ReleaseMutex();
 			base.ExitThreadCore ();
             try
             {

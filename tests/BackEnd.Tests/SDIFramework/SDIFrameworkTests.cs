@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
 using System.Threading;
@@ -156,6 +157,25 @@ namespace BackEnd.Tests
                 return TestApp.ShutdownRaised;
             }
 
+            /// <summary>Holds the single-instance mutex on another thread with no address stored, as an
+            /// instance does that has started but not yet stored where it listens.</summary>
+            public void HoldInstanceMutexElsewhere()
+            {
+                string name = (string)typeof(UserApplicationContext).GetField("UniqueIdentifier", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                using (RegistryKey key = Registry.CurrentUser.CreateSubKey(InstanceKey))
+                    key.DeleteValue(name + ".rem", false);
+                var held = new ManualResetEvent(false);
+                var holder = new Thread(() =>
+                {
+                    var mutex = new Mutex(true, name);
+                    held.Set();
+                    Thread.Sleep(Timeout.Infinite);
+                });
+                holder.IsBackground = true;
+                holder.Start();
+                held.WaitOne();
+            }
+
             public bool Exit()
             {
                 TestApp.Invoker.Invoke(new MethodInvoker(() => UserApplicationContext.Current.ExitThread()));
@@ -166,6 +186,18 @@ namespace BackEnd.Tests
                     ChannelServices.UnregisterChannel(channel);
                 }
                 return exited;
+            }
+
+            /// <summary>Ends the message loop where the context failed to end it, so the domain can be unloaded.</summary>
+            public void EndMessageLoop()
+            {
+                TestApp.Invoker.Invoke(new MethodInvoker(Application.ExitThread));
+                thread.Join(20000);
+                foreach (IChannel channel in ChannelServices.RegisteredChannels)
+                {
+                    ((TcpChannel)channel).StopListening(null);
+                    ChannelServices.UnregisterChannel(channel);
+                }
             }
         }
 
@@ -197,6 +229,30 @@ namespace BackEnd.Tests
             finally
             {
                 Assert.True(first.Exit(), "first instance did not exit");
+                AppDomain.Unload(domain);
+            }
+        }
+
+        // An instance started while another holds the single-instance mutex but has not yet
+        // stored its address runs on its own, and ends when told to.
+        [Fact]
+        public void InstanceStartedBeforeTheOtherStoredItsAddressEnds()
+        {
+            var setup = new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(typeof(FirstInstance).Assembly.Location) };
+            AppDomain domain = AppDomain.CreateDomain("instance beside another", null, setup);
+            var instance = (FirstInstance)domain.CreateInstanceAndUnwrap(typeof(FirstInstance).Assembly.FullName, typeof(FirstInstance).FullName);
+            bool exited = false;
+            try
+            {
+                instance.HoldInstanceMutexElsewhere();
+                Assert.True(instance.Start(), "instance did not start");
+                exited = instance.Exit();
+                Assert.True(exited, "instance did not exit");
+            }
+            finally
+            {
+                if (!exited)
+                    instance.EndMessageLoop();
                 AppDomain.Unload(domain);
             }
         }
