@@ -132,12 +132,16 @@ namespace BackEnd.Tests
             using (var mugShot = new MugShotControl())
             {
                 ConfigManager.Singleton["esp_imageaccessserver"] = service.Url;
+                // the worker posts its answer back to this thread, before the service closes
+                IntPtr handle = mugShot.Handle;
                 var locations = new DistrixLocationSortedList();
                 locations.Add("L1", new DistrixLocationRecord { LocationID = "L1", Selected = true });
                 locations.Add("L2", new DistrixLocationRecord { LocationID = "L2" });
                 mugShot.FillFromDataExchange(Records(new MapRecord("UniqueID", "000000000074", "Locations", locations)));
                 Assert.True(done.WaitOne(20000));
                 Assert.Equal("L1", asked);
+                for (DateTime end = DateTime.Now.AddSeconds(20); DateTime.Now < end && mugShot.Photos.Count == 0;)
+                    Application.DoEvents();
             }
         }
 
