@@ -301,7 +301,7 @@ namespace Melromex.SDIFramework
 
 		protected override void ExitThreadCore()
 		{
-			// An instance that started while another held the mutex runs without owning it
+			// An instance that started while another held the mutex runs without owning it.
 			if(OwnsSingleInstance)
 				SingleInstance.ReleaseMutex();
 			base.ExitThreadCore ();

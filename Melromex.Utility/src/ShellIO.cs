@@ -44,7 +44,7 @@ namespace Melromex.Utility
 			int status = Win32.SHGetFileInfo(fileName, fileAttributes, ref fileInfo, 352u, 0x111u);
 
 			// The icon handle belongs to the caller and must be destroyed by the caller.
-			return (IntPtr)fileInfo.hIcon;
+			return fileInfo.hIcon;
 		}
 		
 	
@@ -59,7 +59,7 @@ namespace Melromex.Utility
 			// SHGFI_ICON | SHGFI_LARGEICON | SHGFI_USEFILEATTRIBUTES
 			int status = Win32.SHGetFileInfo(fileName, fileAttributes, ref fileInfo, 352u, 0x110u);
 
-			return (IntPtr)fileInfo.hIcon;
+			return fileInfo.hIcon;
 		}
 		
 		public static int GetSmallIconIndex(string fileName)
